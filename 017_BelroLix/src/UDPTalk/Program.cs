@@ -1,0 +1,17 @@
+using BelroLix;
+using System;
+using System.Windows.Forms;
+
+namespace UDPTalk {
+    static class Program {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main() {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new frmMain());
+        }
+    }
+}
