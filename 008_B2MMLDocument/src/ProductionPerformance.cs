@@ -955,7 +955,7 @@ namespace B2MMLDocument
                 String url = "http://" + Address + ":8000/LocalStorage/LocalStorageService";
                 EndpointAddress remoteAddress = new EndpointAddress(url);
 
-                WSHttpBinding wsHttpBinding = new WSHttpBinding();
+                WSHttpBinding wsHttpBinding = new WSHttpBinding(SecurityMode.None);
                 wsHttpBinding.ReceiveTimeout = new TimeSpan(0, 0, 5);
                 wsHttpBinding.SendTimeout = new TimeSpan(0, 0, 5);
 
