@@ -135,7 +135,7 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
 		private void XMLSimpleWrapperConfigtime_ConfigtimeDynamic(object sender, ref ConfigtimeSetHandlerEventArgs e)
 		{
 			// Handle set operations for dynamic attributes without existing set handler
-			var attributeName = (string)Get(e.attributeHandle.shAttributeId, e.attributeHandle.shPrimitiveId, EATTRIBUTEPROPERTY.EATTRIBUTEPROPERTY_CURRENT);
+			var attributeName = (string)Get(e.attributeHandle.shAttributeId, e.attributeHandle.shPrimitiveId, EATTRIBUTEPROPERTY.EAPROP_ATTRIBUTENAME);
 			// The value is stored first, and only then is a warning logged. A set on an attribute
 			// without its own handler is therefore never rejected.
 			SetValue(e.attributeHandle.shAttributeId, e.attributeHandle.shPrimitiveId, e.Value);
@@ -565,10 +565,9 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
 				AddAttribute(CurName + ".VChild.ListXML", MxAttributeCategory.MxCategoryWriteable_UC_Lockable, MxDataType.MxString,
 					MxPropertyLockedEnum.MxUnLocked, MxSecurityClassification.MxSecurityFreeAccess, 20, false, false, true, out attributeID);
 				this.addCreatedAttib(CurName + ".VChild.ListXML", attributeID);
-				// Only 20 of the 40 slots are blanked after the children are copied in. Any slot
-				// from 20 to 39 that no child filled stays null in what is passed to SetValue.
-				object[] oXMLList = new object[40];
-				object[] oXMLListName = new object[40];
+				// 20 slots, the size of the VChild list attributes; unused slots are blanked below.
+				object[] oXMLList = new object[20];
+				object[] oXMLListName = new object[20];
 				
 				aditionalAttr = 0;
 				foreach (ChildInfo vChild in mVChilds)

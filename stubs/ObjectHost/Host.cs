@@ -176,6 +176,7 @@ namespace ObjectHost
                         : (CMxType)Activator.CreateInstance(a.Holder.GetType());
                     b = to.Attributes.Add(a.Name, h, a.Handle.shPrimitiveId, a.Handle.shAttributeId);
                     b.IsDynamic = a.IsDynamic;
+                    b.HasSetHandler = a.HasSetHandler;
                     b.Primitive = a.Primitive;
                     b.Category = a.Category;
                 }

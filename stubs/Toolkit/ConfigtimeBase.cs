@@ -58,13 +58,17 @@ namespace ArchestrA.Toolkit
         public void AddAttribute(string name, MxAttributeCategory category, MxDataType type, MxPropertyLockedEnum locked,
             MxSecurityClassification security, bool b1, bool hasSetHandler, bool b3, out short id)
         {
-            id = AddDynamicAttribute(name, type, 0, category).Handle.shAttributeId;
+            AttributeEntry a = AddDynamicAttribute(name, type, 0, category);
+            a.HasSetHandler = hasSetHandler;
+            id = a.Handle.shAttributeId;
         }
 
         public void AddAttribute(string name, MxAttributeCategory category, MxDataType type, MxPropertyLockedEnum locked,
             MxSecurityClassification security, int arraySize, bool b1, bool hasSetHandler, bool b3, out short id)
         {
-            id = AddDynamicAttribute(name, type, arraySize, category).Handle.shAttributeId;
+            AttributeEntry a = AddDynamicAttribute(name, type, arraySize, category);
+            a.HasSetHandler = hasSetHandler;
+            id = a.Handle.shAttributeId;
         }
 
         public void DeleteAttribute(string name) { Attributes.Remove(name); }
@@ -115,7 +119,7 @@ namespace ArchestrA.Toolkit
             ConfigtimeSetHandlerDelegate h;
             if (handlers.TryGetValue(a.Name, out h)) { h(this, ref e); return true; }
             ConfigtimeDynamicSetHandlerDelegate d = ConfigtimeDynamic;
-            if (d != null) { d(this, ref e); return true; }
+            if (d != null && (a.IsDynamic ? a.HasSetHandler : a.Primitive != "")) { d(this, ref e); return true; }
             return false;
         }
 

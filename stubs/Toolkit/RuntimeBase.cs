@@ -120,7 +120,7 @@ namespace ArchestrA.Toolkit
             RuntimeSetHandlerDelegate h;
             if (handlers.TryGetValue(a.Name, out h)) { h(this, ref e); return true; }
             RuntimeDynamicSetHandlerDelegate d = RuntimeDynamic;
-            if (d != null) { d(this, ref e); return true; }
+            if (d != null && (a.IsDynamic ? a.HasSetHandler : a.Primitive != "")) { d(this, ref e); return true; }
             return false;
         }
 

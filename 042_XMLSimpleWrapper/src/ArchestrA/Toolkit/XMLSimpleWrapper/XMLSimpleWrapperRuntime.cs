@@ -57,7 +57,7 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
             try
             {
                 EndpointAddress endpoint = new EndpointAddress("http://" + Address + ":" + port.ToString() + "/LocalStorage/LocalStorageService");
-                WSHttpBinding binding = new WSHttpBinding();
+                WSHttpBinding binding = new WSHttpBinding(SecurityMode.None);
                 binding.ReceiveTimeout = new TimeSpan(0, 0, 5);
                 binding.SendTimeout = new TimeSpan(0, 0, 5);
                 XmlDictionaryReaderQuotas quotas = new XmlDictionaryReaderQuotas();
