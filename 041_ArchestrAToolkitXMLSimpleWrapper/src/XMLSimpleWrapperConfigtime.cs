@@ -281,6 +281,11 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
 				// LoadXml throws on malformed input. In that case no lists are filled and
 				// Cfg_AttributesCreated is not set.
 				xdoc.LoadXml(sXMLDef);
+				// An XML declaration (which "Open From File" keeps) describes no attribute.
+				if (xdoc.FirstChild is XmlDeclaration)
+				{
+					xdoc.RemoveChild(xdoc.FirstChild);
+				}
 				this.getChildInfo(xdoc.ChildNodes, out mIChilds, out mVChilds);
 				lxi = 1;
 				// Entries are written from index 1 upward, one per distinct iterator child of the

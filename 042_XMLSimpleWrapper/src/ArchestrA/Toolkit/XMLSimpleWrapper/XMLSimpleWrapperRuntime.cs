@@ -1351,9 +1351,9 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
                            }
                           if (this.Doc_IChild_DefaultID[index] != "" && this.Doc_IChild_DefaultID[index] != null)
                            {
-                               xArrNode = xSourceDoc.SelectSingleNode(curPath.curPath + "[" + Doc_IChild_ID[index] + "=\"" + this.Doc_IChild_DefaultID[index] + "\"]");
-                               curPath.curPath = curPath.curPath + "[" + this.Doc_IChild_ID[index] + "=\"" + this.Doc_IChild_DefaultID[index] + "\"]";
-                               curPath.curAbsPath = curPath.curAbsPath + "[" + this.Doc_IChild_ID[index] + "=\"" + this.Doc_IChild_DefaultID[index] + "\"]";
+                               xArrNode = xSourceDoc.SelectSingleNode(this.Doc_IChild_ListXml[index] + "[" + Doc_IChild_ID[index] + "=\"" + this.Doc_IChild_DefaultID[index] + "\"]");
+                               curPath.curPath = this.Doc_IChild_ListXml[index] + "[" + this.Doc_IChild_ID[index] + "=\"" + this.Doc_IChild_DefaultID[index] + "\"]";
+                               curPath.curAbsPath = this.Doc_IChild_ListXml[index] + "[" + this.Doc_IChild_ID[index] + "=\"" + this.Doc_IChild_DefaultID[index] + "\"]";
                                curPath.curParent = this.Doc_IChild_List[index].ToString();
                             }
                             else
@@ -2226,7 +2226,8 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
                         this.ls.Close();
                         ls = null;
                         // An empty reply leaves the attributes untouched. The reply is a Rows/Row
-                        // document; each field read below throws if its element is missing.
+                        // document; each field read below but lastUpdatedUser throws if its
+                        // element is missing.
                         if (strData != "" && strData != null)
                         {
                             xSourceDoc.LoadXml(strData);
@@ -2238,7 +2239,8 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
                             this.Doc_FilterField.Value = xSourceDoc.SelectSingleNode("/Rows/Row/FilterField").InnerText;
                             this.Doc_Created.Value = xSourceDoc.SelectSingleNode("/Rows/Row/created").InnerText;
                             this.Doc_LastUpdated.Value = xSourceDoc.SelectSingleNode("/Rows/Row/lastUpdated").InnerText;
-                            this.Doc_LastUpdatedUser.Value = xSourceDoc.SelectSingleNode("/Rows/Row/lastUpdatedUser").InnerText;
+                            // The service returns lastUpdatedUser only when the row holds one.
+                            this.Doc_LastUpdatedUser.Value = xSourceDoc.SelectSingleNode("/Rows/Row/lastUpdatedUser")?.InnerText ?? "";
                             // Writer ID and sub key are read only for the "ActiveXML" storage.
                             if (this.Cfg_Storage.Value == "ActiveXML")
                             {
