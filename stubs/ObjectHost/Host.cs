@@ -200,21 +200,33 @@ namespace ObjectHost
             return "stopped";
         }
 
-        /// <summary>Opens the object's editor in a window on the configtime object; returns what it wrote when closed.</summary>
-        private string Editor(int closeAfterSeconds)
+        /// <summary>What the editor wrote since it was opened.</summary>
+        public IList<string> EditorWrites { get { return editorWrites; } }
+
+        /// <summary>Creates the object's editor on the configtime object and shows it in a window (not modal).</summary>
+        public aaBaseEditorForm OpenEditor(out Form window)
         {
-            if (editorType == null) return "error: no editor for " + Name;
+            if (editorType == null) throw new InvalidOperationException("no editor for " + Name);
             if (configtime == null) CreateConfigtime();
             editorWrites.Clear();
             aaBaseEditorForm.Host = this;
-            using (Form f = new Form())
+            aaBaseEditorForm editor = (aaBaseEditorForm)Activator.CreateInstance(editorType);
+            window = new Form { Text = Name + " editor - " + Tagname };
+            window.ClientSize = new System.Drawing.Size(Math.Max(editor.Width, 400), Math.Max(editor.Height, 300));
+            editor.Dock = DockStyle.Fill;
+            window.Controls.Add(editor);
+            window.Show();
+            editor.HostLoad();
+            return editor;
+        }
+
+        /// <summary>Opens the editor and waits until its window is closed; returns what it wrote.</summary>
+        private string Editor(int closeAfterSeconds)
+        {
+            Form f;
+            OpenEditor(out f);
+            using (f)
             {
-                aaBaseEditorForm editor = (aaBaseEditorForm)Activator.CreateInstance(editorType);
-                f.Text = Name + " editor - " + Tagname;
-                f.ClientSize = new System.Drawing.Size(Math.Max(editor.Width, 400), Math.Max(editor.Height, 300));
-                editor.Dock = DockStyle.Fill;
-                f.Controls.Add(editor);
-                f.Shown += (s, e) => editor.HostLoad();
                 if (closeAfterSeconds > 0)
                 {
                     Timer t = new Timer { Interval = closeAfterSeconds * 1000 };
