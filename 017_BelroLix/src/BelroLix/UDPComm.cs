@@ -251,24 +251,6 @@ namespace BelroLix
     /// </summary>
     public class UdpComm: CTh
     {
-        public class UdpState
-        {
-            public IPEndPoint e;
-            public Object u;
-        };
-
-        public class UdpResp
-        {
-            public IPEndPoint e;
-            public String s;
-
-            public UdpResp(IPEndPoint ep, String str)
-            {
-                e = ep;
-                s = str;
-            }
-        };
-
         protected UdpClient m_server;
         protected UdpClient m_client;
         protected List<UdpResp> m_messages = new List<UdpResp>();
