@@ -23,8 +23,8 @@ namespace ArchestrA.Toolkit.AppDomainTest
 		{ get { return _iQueryErrors; } set { _iQueryErrors = value; } }
 		private int _iQueryErrors;
 		/// <summary>
-		/// Set only by the constructor, never refreshed after CloseSQLConn or a dropped connection;
-		/// the parameterized methods check it, createQuery and execQScalar do not.
+		/// Set by the constructor and cleared by CloseSQLConn, not refreshed after a dropped
+		/// connection; the parameterized methods check it, createQuery and execQScalar do not.
 		/// </summary>
 		public bool bool_IsConnectionOpen
 		{ get { return _bool_IsConnectionOpen; } set { _bool_IsConnectionOpen = value; } }
@@ -78,6 +78,7 @@ namespace ArchestrA.Toolkit.AppDomainTest
 		public bool CloseSQLConn()
 		{
 			conn.Close();
+			bool_IsConnectionOpen = false;
 			return true;
 		}
 
@@ -219,7 +220,7 @@ namespace ArchestrA.Toolkit.AppDomainTest
 		/// </returns>
 		public bool parameter_Query(string string_Client_Name, string sqlQuery, string[] sParameters, SqlDbType[] ParDataType, int[] iSize, object[] values, string string_Name)
 		{
-			// Relies on the flag fixed at construction, not on conn.State, so a connection lost
+			// Relies on the flag, not on conn.State, so a connection lost
 			// later fails here as an execution error instead.
 			if (bool_IsConnectionOpen == false)
 			{
