@@ -13,7 +13,7 @@ namespace SqlServer
 		public static int Main(string[] args)
 		{
 			int port = 1433;
-			string data = "data", run = null, connect = null;
+			string data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data"), run = null, connect = null;
 			for (int i = 0; i + 1 < args.Length; i += 2)
 			{
 				switch (args[i].ToLowerInvariant())

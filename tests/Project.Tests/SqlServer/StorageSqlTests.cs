@@ -23,9 +23,9 @@ namespace Project.Tests.SqlServer
 			server = new global::SqlServer.TdsServer(0, folder);
 			server.Start();
 			Port = server.Port;
-			string root = AppDomain.CurrentDomain.BaseDirectory;
-			while (!File.Exists(Path.Combine(root, "Project.sln"))) root = Path.GetDirectoryName(root.TrimEnd('/'));
-			global::SqlServer.Program.RunScript(Path.Combine(root, "005_ArchestrA/src/ArchestrA/Toolkit/AppDomainTest/XMLDB.sql"),
+			Root = AppDomain.CurrentDomain.BaseDirectory;
+			while (!File.Exists(Path.Combine(Root, "Project.sln"))) Root = Path.GetDirectoryName(Root.TrimEnd('/'));
+			global::SqlServer.Program.RunScript(Path.Combine(Root, "005_ArchestrA/src/ArchestrA/Toolkit/AppDomainTest/XMLDB.sql"),
 				"server=127.0.0.1," + Port + ";User=sa;PWD=pw;Pooling=false");
 		}
 
@@ -33,6 +33,8 @@ namespace Project.Tests.SqlServer
 		public string Service { get { return "User=sa;PWD=pw;database=XMLDB;server=127.0.0.1," + Port; } }
 
 		public string DataFile { get { return Path.Combine(folder, "XMLDB.db"); } }
+
+		public readonly string Root;
 
 		public void Dispose()
 		{
@@ -261,6 +263,33 @@ namespace Project.Tests.SqlServer
 				Assert.Equal(208, e.Number);
 				// the connection stays usable
 				Assert.IsType<int>(Cmd(c, "select count (distinct Type) from XMLStorage").ExecuteScalar());
+			}
+		}
+
+		/// <summary>
+		/// openCon's default: Integrated Security=SSPI. Needs the realm of stubs/SqlServer/krb5-realm.sh
+		/// with KRB5_CONFIG and KRB5CCNAME exported (README, .ci/run); the script adds this port's SPN.
+		/// </summary>
+		[Fact]
+		public void Integrated_security_logs_in_with_a_Kerberos_ticket()
+		{
+			string config = Environment.GetEnvironmentVariable("KRB5_CONFIG");
+			Assert.True(config != null && Environment.GetEnvironmentVariable("KRB5CCNAME") != null,
+				"run stubs/SqlServer/krb5-realm.sh and export KRB5_CONFIG and KRB5CCNAME as the README says");
+			System.Diagnostics.ProcessStartInfo realm = new System.Diagnostics.ProcessStartInfo("bash",
+				"\"" + Path.Combine(db.Root, "stubs/SqlServer/krb5-realm.sh") + "\" " + db.Port) { UseShellExecute = false };
+			realm.EnvironmentVariables["KRBDIR"] = Path.GetDirectoryName(config);
+			using (System.Diagnostics.Process p = System.Diagnostics.Process.Start(realm))
+			{
+				Assert.True(p.WaitForExit(60000));
+				Assert.Equal(0, p.ExitCode);
+			}
+			using (SqlConnection c = new SqlConnection("Integrated Security=SSPI;database=XMLDB;server=127.0.0.1," + db.Port))
+			{
+				c.Open();
+				Insert(c, "XMLStorage", "Sspi", "Login", "New", "W", "<s/>");
+				XmlElement row = Assert.Single(GetDocuments(c, "XMLStorage", "Sspi", "Login", "%"));
+				Assert.Equal(Environment.UserName, row.SelectSingleNode("lastUpdatedUser").InnerText);
 			}
 		}
 
