@@ -185,7 +185,7 @@ namespace SqlServer
 			engine.Execute(sql, all.GetRange(Math.Min(2, all.Count), Math.Max(0, all.Count - 2)), w);
 		}
 
-		/// <summary>Reads one TYPE_INFO and its value; gives string, long, double, bool, decimal, DateTime, Guid, byte[] or null.</summary>
+		/// <summary>Reads one TYPE_INFO and its value (the types SqlParameter and AddWithValue send for strings, xml, numbers, dates); gives string, long, double, bool, DateTime, Guid, byte[] or null.</summary>
 		static object ReadValue(byte[] m, ref int p, out bool isXml)
 		{
 			isXml = false;
@@ -225,10 +225,6 @@ namespace SqlServer
 					byte[] data = ReadPlp(m, ref p);
 					return data == null ? null : Encoding.Unicode.GetString(data).TrimStart('\ufeff');
 				}
-				case 0x30: p--; return (long)ReadFixed(m, ref p, 1);
-				case 0x34: p--; return (long)ReadFixed(m, ref p, 2);
-				case 0x38: p--; return (long)ReadFixed(m, ref p, 4);
-				case 0x7f: p--; return (long)ReadFixed(m, ref p, 8);
 				case 0x26: case 0x68: case 0x6d: case 0x6f: case 0x24: // intn, bitn, fltn, datetimn, guid
 				{
 					p++; // max length
@@ -239,45 +235,13 @@ namespace SqlServer
 					else if (type == 0x68) v = m[p] != 0;
 					else if (type == 0x6d) v = len == 4 ? BitConverter.ToSingle(m, p) : BitConverter.ToDouble(m, p);
 					else if (type == 0x24) { byte[] g = new byte[16]; Array.Copy(m, p, g, 0, 16); v = new Guid(g); }
-					else if (len == 4) v = new DateTime(1900, 1, 1).AddDays(BitConverter.ToUInt16(m, p)).AddMinutes(BitConverter.ToUInt16(m, p + 2));
 					else v = new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(m, p)).AddMilliseconds(Math.Round(BitConverter.ToUInt32(m, p + 4) * 10 / 3.0));
 					p += len;
 					return v is byte || v is short || v is int ? Convert.ToInt64(v) : v;
 				}
-				case 0x6c: case 0x6a: // decimal, numeric: maxlen, precision, scale; value: len, sign, magnitude
-				{
-					p += 2;
-					int scale = m[p++];
-					int len = m[p++];
-					if (len == 0) return null;
-					bool positive = m[p] == 1;
-					byte[] mag = new byte[16];
-					Array.Copy(m, p + 1, mag, 0, Math.Min(len - 1, 12));
-					p += len;
-					return new decimal(BitConverter.ToInt32(mag, 0), BitConverter.ToInt32(mag, 4), BitConverter.ToInt32(mag, 8), !positive, (byte)scale);
-				}
-				case 0x2a: // datetime2: scale; value: len, time (scaled units), date (days from 0001-01-01)
-				{
-					int scale = m[p++];
-					int len = m[p++];
-					if (len == 0) return null;
-					long units = 0;
-					for (int i = len - 4; i >= 0; i--) units = units * 256 + m[p + i];
-					int days = m[p + len - 3] | m[p + len - 2] << 8 | m[p + len - 1] << 16;
-					p += len;
-					return new DateTime(1, 1, 1).AddDays(days).AddTicks(units * (long)Math.Pow(10, 7 - scale));
-				}
 				default:
 					throw new InvalidDataException("parameter type 0x" + type.ToString("x2") + " is not supported by the stand-in");
 			}
-		}
-
-		static long ReadFixed(byte[] m, ref int p, int len)
-		{
-			p++;
-			long v = len == 1 ? m[p] : len == 2 ? BitConverter.ToInt16(m, p) : len == 4 ? BitConverter.ToInt32(m, p) : BitConverter.ToInt64(m, p);
-			p += len;
-			return v;
 		}
 
 		static byte[] ReadPlp(byte[] m, ref int p)
