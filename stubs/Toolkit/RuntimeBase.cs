@@ -67,9 +67,13 @@ namespace ArchestrA.Toolkit
             AddDynamicAttribute(name, type, isArray ? 1 : 0, category);
         }
 
+        /// <summary>A reference to an attribute of this object ("Me.Name"; a trailing ".Value" names its value).</summary>
         public CMxIndirect BindTo(string reference, string context)
         {
-            return Attributes.Find(reference) == null ? null : new CMxIndirect(this, Attributes.Find(reference).Name);
+            AttributeEntry a = Attributes.Find(reference);
+            if (a == null && reference.EndsWith(".value", StringComparison.OrdinalIgnoreCase))
+                a = Attributes.Find(reference.Substring(0, reference.Length - ".value".Length));
+            return a == null ? null : new CMxIndirect(this, a.Name);
         }
 
         // Typed access by handle, as the engine offers it.
