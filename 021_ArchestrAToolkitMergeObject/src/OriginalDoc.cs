@@ -123,10 +123,11 @@ namespace ArchestrA.Toolkit.MergeObject
 
         /// <summary>
         /// The first merge into an empty document takes newdoc as the base and returns false. Later
-        /// merges insert newdoc at its XPath, and only for a different row id, so a row is not
-        /// inserted into itself. Returns true only after a successful insert.
+        /// merges insert newdoc at its XPath; when fragments and master share one table, only for a
+        /// different row id, so a row is not inserted into itself. Returns true only after a
+        /// successful insert.
         /// </summary>
-        public bool Merge(OriginalDoc newdoc, ref String error_msg)
+        public bool Merge(OriginalDoc newdoc, ref String error_msg, bool same_table)
         {
             bool ok = false;
 
@@ -140,7 +141,7 @@ namespace ArchestrA.Toolkit.MergeObject
             }
             else
             {
-                if (m_row_id != newdoc.m_row_id)
+                if (!same_table || m_row_id != newdoc.m_row_id)
                 {
                     // insert
                     if (XmlHlp.InsertXPath(m_doc, newdoc.m_xpath, newdoc.m_xml_string))

@@ -413,7 +413,7 @@ namespace ArchestrA.Toolkit.MergeObject
                                     // A merge that fails with an empty error text is skipped
                                     // quietly, and its row stays unmarked so a later merge picks
                                     // it up again.
-                                    if (m_original.Merge(doc, ref error))
+                                    if (m_original.Merge(doc, ref error, m_table == m_dest_table))
                                     {
                                         // Only rows that merged are recorded, so only they are
                                         // marked with the merge mark below.

@@ -1,0 +1,71 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using ArchestrA.Toolkit;
+using ArchestraEditorFramework;
+using ObjectHost;
+using Xunit;
+
+namespace Project.Tests.MergeObject
+{
+    [Collection("MergeObject")]
+    public class MergeObjectConfigTests
+    {
+        private static Host NewHost()
+        {
+            return new Host(typeof(ArchestrA.Toolkit.MergeObject.MergeObjectRuntime).Assembly.Location, "MergeObject");
+        }
+
+        [Fact]
+        public void Configtime_validates_and_its_set_handlers_store_the_settings()
+        {
+            Host host = NewHost();
+            Assert.Contains("validate OK", host.Execute("configtime"));
+            Assert.Equal("Cfg.Db.Table = Fragments", host.Execute("set Cfg.Db.Table Fragments"));
+            Assert.Equal("Cfg.MergeInterval = 3", host.Execute("set Cfg.MergeInterval 3"));
+        }
+
+        [Fact]
+        public void Configtime_write_without_a_handler_is_kept_and_warned_about()
+        {
+            Host host = NewHost();
+            host.Execute("configtime");
+            List<string> log = new List<string>();
+            System.Action<string> h = log.Add;
+            AObjectSupport.Logged += h;
+            try { Assert.Equal("LastError = x", host.Execute("set LastError x")); }
+            finally { AObjectSupport.Logged -= h; }
+            Assert.Contains(log, l => l.Contains("Uknown set handler for attribute 'LastError'"));
+        }
+
+        [Fact]
+        public void Editor_shows_the_settings_and_writes_an_edit_back()
+        {
+            Host host = NewHost();
+            host.Execute("configtime");
+            host.Execute("set Cfg.Db.Table Fragments");
+            Form window;
+            aaBaseEditorForm editor = host.OpenEditor(out window);
+            try
+            {
+                Assert.Equal(new[] { "Database Cfg", "Merging" }, editor.MainTabControl.TabPages.Cast<TabPage>().Select(p => p.Text).ToArray());
+                aaTextBox table = Find<aaTextBox>(editor).Single(t => t.Attribute == "Cfg.Db.Table");
+                Assert.Equal("Fragments", table.Text);
+                table.Text = "Pieces";
+                Assert.Equal("Cfg.Db.Table = Pieces", host.Execute("get Cfg.Db.Table"));
+                Assert.True(editor.IsDirty);
+                Assert.Contains("Cfg.Db.Table = Pieces", host.EditorWrites);
+            }
+            finally { window.Close(); window.Dispose(); }
+        }
+
+        private static IEnumerable<T> Find<T>(Control parent) where T : Control
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is T) yield return (T)c;
+                foreach (T d in Find<T>(c)) yield return d;
+            }
+        }
+    }
+}
