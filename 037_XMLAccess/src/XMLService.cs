@@ -206,7 +206,7 @@ namespace XMLAccess
                 tString = "http://" + Address + ":" + Service.port.ToString() + "/LocalStorage/LocalStorageService";
                 System.ServiceModel.EndpointAddress addr = new System.ServiceModel.EndpointAddress(tString);
 
-                System.ServiceModel.WSHttpBinding wsBind = new System.ServiceModel.WSHttpBinding();
+                System.ServiceModel.WSHttpBinding wsBind = new System.ServiceModel.WSHttpBinding(System.ServiceModel.SecurityMode.None);
                 wsBind.ReceiveTimeout = Service.ReceiveTimeout;
                 wsBind.SendTimeout = Service.SendTimeout;
                 System.Xml.XmlDictionaryReaderQuotas myReaderQuotas = new System.Xml.XmlDictionaryReaderQuotas();
@@ -428,15 +428,17 @@ namespace XMLAccess
         }
 
         /// <summary>
-        /// Returns 0 on success and -1 after a failed call. Unlike the fetch and save methods, it
-        /// uses the existing client and does not build a new one first.
+        /// Returns 0 on success and -1 after a failed call. Like the fetch and save methods, it
+        /// builds a new client first.
         /// </summary>
         public Int16 deleteDocument(String ID, String tType, String Storage, String WriterID)
         {
             LastErrorMsg = "";
             try
             {
+                startLocalStorage(Service.Address);
                 ls.deleteDocument(Service.String_Client_name, ID, tType, Storage, WriterID);
+                ls.Close();
             }
             catch (Exception ex)
             {
