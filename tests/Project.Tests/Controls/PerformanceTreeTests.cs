@@ -1,0 +1,115 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Windows.Forms;
+using B2MMLTreeControl;
+using Xunit;
+
+namespace Project.Tests.Controls
+{
+    [Collection("Controls")]
+    public class PerformanceTreeTests
+    {
+        static string[] Shown(PerformanceTree tree)
+        {
+            return Helpers.Texts(Helpers.Find<TreeView>(tree).Nodes);
+        }
+
+        static void AssertShowsDocument(string[] texts, string description)
+        {
+            Assert.Equal("ProductionPerformance", texts[0]);
+            Assert.Contains("ID : PP1", texts);
+            Assert.Contains("Description : " + description, texts);
+            Assert.Contains("ProductionResponse", texts);
+            Assert.Contains("ID : PR1", texts);
+            Assert.Contains("SegmentResponse", texts);
+            Assert.Contains("ID : SR1", texts);
+        }
+
+        [Fact]
+        public void ShowsDocumentFromFileAndTheTimerReloadsItWhenChanged()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "pt_" + Path.GetRandomFileName() + ".xml");
+            File.WriteAllText(file, Helpers.Document("First", "SR1"));
+            try
+            {
+                using (PerformanceTree tree = new PerformanceTree())
+                {
+                    tree.setFileName(file);
+                    tree.buildTree(true);
+                    AssertShowsDocument(Shown(tree), "First");
+
+                    tree.setTimerIntervall(100);
+                    tree.setTimerState(true);
+                    File.WriteAllText(file, Helpers.Document("Second", "SR2"));
+                    Assert.True(Helpers.PumpUntil(() => System.Array.IndexOf(Shown(tree), "Description : Second") >= 0, 10000));
+                    Assert.Contains("ID : SR2", Shown(tree));
+                    tree.setTimerState(false);
+                }
+            }
+            finally { File.Delete(file); }
+        }
+
+        [Fact]
+        public void ShowsDocumentFromString()
+        {
+            using (PerformanceTree tree = new PerformanceTree())
+            {
+                tree.setXmlString(Helpers.Document("From a string", "SR1"));
+                tree.buildTree(true);
+                AssertShowsDocument(Shown(tree), "From a string");
+            }
+        }
+
+        // 008 builds the address as http://<host>:8000/LocalStorage/LocalStorageService; the host
+        // text here ends in '#' so the fixed port lands in the fragment and the test's port is used.
+        static string Address(int port)
+        {
+            return "127.0.0.1:" + port + "/LocalStorage/LocalStorageService#";
+        }
+
+        [Fact]
+        public void ShowsDocumentByIdFromStorage()
+        {
+            using (LocalStorageDouble storage = new LocalStorageDouble())
+            using (PerformanceTree tree = new PerformanceTree())
+            {
+                storage.SaveDocument("Tests", "PP1", "ProductionPerformance", "Running", "", "", Helpers.Document("Stored", "SR1"), "XMLStorage", "", "");
+                tree.setLocalStorage("PP1", "XMLStorage", Address(storage.Port), 65536);
+                tree.buildTree(true);
+                AssertShowsDocument(Shown(tree), "Stored");
+            }
+        }
+
+        [Fact]
+        public void MissingFileOrBadXmlLeaveTheTreeEmpty()
+        {
+            using (PerformanceTree tree = new PerformanceTree())
+            {
+                tree.setFileName(Path.Combine(Path.GetTempPath(), "pt_missing_" + Path.GetRandomFileName() + ".xml"));
+                tree.buildTree(true);
+                Assert.Empty(Shown(tree));
+
+                tree.setXmlString("<ProductionPerformance><ID>");
+                tree.buildTree(true);
+                Assert.Empty(Shown(tree));
+            }
+        }
+
+        [Fact]
+        public void UnreachableServiceReportsTheDocumentErrorInTheStatusBar()
+        {
+            using (PerformanceTree tree = new PerformanceTree())
+            {
+                List<string> messages = new List<string>();
+                ToolStripItem status = Helpers.Find<StatusStrip>(tree).Items[0];
+                status.TextChanged += (s, e) => messages.Add(status.Text);
+                tree.setLocalStorage("PP_" + Path.GetRandomFileName(), "XMLStorage", Address(LocalStorageDouble.FreePort()), 8192);
+                tree.buildTree(true);
+                Assert.Empty(Shown(tree));
+                // The document library's own error (its hub), then the tree's.
+                Assert.Contains(messages, m => m.Contains("hostAddress = 127.0.0.1:"));
+                Assert.Contains("Failed to connect to WEB service", status.Text);
+            }
+        }
+    }
+}
