@@ -28,13 +28,18 @@ namespace Project.Tests.Controls
             host.Open();
         }
 
+        // A free loopback port below 32768: XMLService keeps its port in an Int16.
         public static int FreePort()
         {
-            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
+            Random random = new Random();
+            while (true)
+            {
+                TcpListener l = new TcpListener(IPAddress.Loopback, random.Next(20000, 32768));
+                try { l.Start(); } catch (SocketException) { continue; }
+                int port = ((IPEndPoint)l.LocalEndpoint).Port;
+                l.Stop();
+                return port;
+            }
         }
 
         public void Dispose() { host.Abort(); }
