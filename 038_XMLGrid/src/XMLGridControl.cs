@@ -127,7 +127,7 @@ namespace XMLGrid
 
         public void setRowValue(int rowIndex, int index, string value)
         {
-            if (rowIndex > 0 && index > 0)
+            if (rowIndex >= 0 && index >= 0)
             {
                 dataGridView1.Rows[rowIndex].Cells[index].Value = value;
             }

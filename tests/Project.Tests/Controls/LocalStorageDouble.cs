@@ -13,7 +13,7 @@ using B2MMLDocument.LocalStorage;
 
 namespace Project.Tests.Controls
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, AddressFilterMode = AddressFilterMode.Any)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, AddressFilterMode = AddressFilterMode.Any, UseSynchronizationContext = false)]
     public class LocalStorageDouble : ILocalStorage, IDisposable
     {
         class Row { public string Storage, ID, Type, Status, Spare1, FilterField, Xml, WriterID, SubKey; }

@@ -1,0 +1,40 @@
+using System.Windows.Forms;
+using XMLGrid;
+using Xunit;
+
+namespace Project.Tests.Controls
+{
+    [Collection("Controls")]
+    public class XMLGridTests
+    {
+        [Fact]
+        public void ShowsListXmlAndAnEditComesBackThroughGetXML()
+        {
+            using (Form form = new Form())
+            using (XMLGridControl grid = new XMLGridControl())
+            {
+                form.Controls.Add(grid);
+                form.Show();
+                Assert.Equal(0, grid.setXML("<List><Row><ID>PP1</ID><Status>Running</Status></Row><Row><ID>PP2</ID><Status>Done</Status></Row></List>"));
+                Assert.Equal(2, grid.rowCount);
+
+                grid.setRowValue(0, 1, "Stopped");
+                string xml = grid.getXML();
+                Assert.Contains("<Status>Stopped</Status>", xml);
+                Assert.Contains("<Status>Done</Status>", xml);
+                Assert.DoesNotContain("Running", xml);
+            }
+        }
+
+        [Fact]
+        public void BadXmlIsReportedAndNothingLoadedGivesNoXml()
+        {
+            using (XMLGridControl grid = new XMLGridControl())
+            {
+                Assert.Equal("", grid.getXML());
+                Assert.Equal(-1, grid.setXML("<List><Row>"));
+                Assert.Contains("Failed to load XML data.", Helpers.Find<StatusStrip>(grid).Items[0].Text);
+            }
+        }
+    }
+}
