@@ -119,7 +119,7 @@ namespace ArchestrA.Toolkit
             ConfigtimeSetHandlerDelegate h;
             if (handlers.TryGetValue(a.Name, out h)) { h(this, ref e); return true; }
             ConfigtimeDynamicSetHandlerDelegate d = ConfigtimeDynamic;
-            if (d != null && (a.IsDynamic ? a.HasSetHandler : a.Primitive != "")) { d(this, ref e); return true; }
+            if (d != null) { d(this, ref e); return true; }
             return false;
         }
 

@@ -212,7 +212,7 @@ namespace ArchestrA.Toolkit
             }
         }
 
-        /// <summary>An outside write (host side): the registered set handler, else (for a dynamic attribute added with a set handler, or a primitive's) the dynamic handler, else a plain store.</summary>
+        /// <summary>An outside write (host side): the registered set handler, else the dynamic handler (at runtime only for a dynamic attribute added with a set handler or a primitive's attribute), else a plain store.</summary>
         public void HostWrite(string name, object value)
         {
             AttributeEntry a = Entry(name);
@@ -221,7 +221,7 @@ namespace ArchestrA.Toolkit
                 Store(a, v);
         }
 
-        /// <summary>Calls the handler registered for the attribute, or (dynamic attributes added with a set handler, primitives' attributes) the dynamic handler; false when there is none.</summary>
+        /// <summary>Calls the handler registered for the attribute, or the dynamic handler; false when there is none.</summary>
         protected abstract bool InvokeSetHandler(AttributeEntry a, MxValue value);
     }
 }

@@ -123,6 +123,8 @@ namespace ArchestrA.Toolkit
             RuntimeSetHandlerEventArgs e = new RuntimeSetHandlerEventArgs { attributeHandle = a.Handle, Value = value };
             RuntimeSetHandlerDelegate h;
             if (handlers.TryGetValue(a.Name, out h)) { h(this, ref e); return true; }
+            // The engine stores a write to one of the object's own attributes, or to a dynamic one added
+            // without a set handler, itself; the dynamic handler gets the rest.
             RuntimeDynamicSetHandlerDelegate d = RuntimeDynamic;
             if (d != null && (a.IsDynamic ? a.HasSetHandler : a.Primitive != "")) { d(this, ref e); return true; }
             return false;
