@@ -25,20 +25,20 @@ namespace Project.Tests.XMLSimpleWrapper
         const string Definition = "<?xml version=\"1.0\" encoding=\"utf-8\"?><Order _I=''><OrderNo _ID=''/><Customer _Alias='Cust'/>"
             + "<Line _I=''><LineID _ID=''/><Qty/><Price _Array='' _ID=''/></Line></Order>";
 
-        const string Document = "<Order><OrderNo>A1</OrderNo><Customer>ACME</Customer>"
+        internal const string Document = "<Order><OrderNo>A1</OrderNo><Customer>ACME</Customer>"
             + "<Line><LineID>1</LineID><Qty>5</Qty><Price>10</Price></Line>"
             + "<Line><LineID>2</LineID><Qty>7</Qty><Price>20</Price></Line></Order>";
 
         /// <summary>A host with the object configured from Definition (attributes created), not started.</summary>
-        static Host Configured()
+        internal static Host Configured(int servicePort = 0)
         {
             Host host = new Host(typeof(XMLSimpleWrapperRuntime).Assembly.Location, "XMLSimpleWrapper");
             host.Tagname = "XSW_" + Guid.NewGuid().ToString("N").Substring(0, 8);
             host.Execute("configtime");
             host.Execute("set Cfg.XMLDefinition " + Definition);
             host.Execute("set _Cfg.CreateAttributes true");
-            // No service here: registrations go to a port where nothing listens.
-            host.Execute("set Cfg.ServiceHostPort " + FreePort());
+            // Without a service port: registrations go to a port where nothing listens.
+            host.Execute("set Cfg.ServiceHostPort " + (servicePort != 0 ? servicePort : FreePort()));
             return host;
         }
 
@@ -51,7 +51,7 @@ namespace Project.Tests.XMLSimpleWrapper
             return port;
         }
 
-        static string Get(Host host, string name)
+        internal static string Get(Host host, string name)
         {
             AObjectSupport o = host.Runtime ?? (AObjectSupport)host.Configtime;
             object v = o.Attributes.Find(name).Holder.Data;
@@ -59,7 +59,7 @@ namespace Project.Tests.XMLSimpleWrapper
         }
 
         /// <summary>Runs the commands and returns the object's log lines they produced.</summary>
-        static List<string> Logged(Host host, params string[] commands)
+        internal static List<string> Logged(Host host, params string[] commands)
         {
             List<string> lines = new List<string>();
             Action<string> h = l => { if (l.Contains(host.Tagname)) lock (lines) lines.Add(l); };
@@ -73,7 +73,7 @@ namespace Project.Tests.XMLSimpleWrapper
             return lines;
         }
 
-        static Host StartedWithDocument()
+        internal static Host StartedWithDocument()
         {
             Host host = Configured();
             host.Execute("set Cfg.Use.LocalStorage false");
