@@ -142,28 +142,32 @@ namespace ArchestraEditorFramework
 
         private void Bind(Control c)
         {
+            if (c is aaControl) ((aaControl)c).m_ParentForm = this;
             if (c is IaaControl) { ((IaaControl)c).Initialize(this); return; }
             if (!(c is IAttributeBound)) return;
             Show(c);
             if (c is aaTextBox) c.TextChanged += (s, e) => Edited(c, c.Text);
             else if (c is aaCheckBox) ((CheckBox)c).CheckedChanged += (s, e) => Edited(c, ((CheckBox)c).Checked);
             else if (c is aaCustomUpDown) ((aaCustomUpDown)c).ValueChanged += (s, e) => Edited(c, (int)((aaCustomUpDown)c).Value);
+            else if (c is aaComboBox) ((ComboBox)c).SelectedIndexChanged += (s, e) => { if (((ComboBox)c).SelectedIndex >= 0) Edited(c, c.Text); };
         }
 
         /// <summary>Shows the value of the control's attribute (again after the attribute was changed).</summary>
         internal void Show(Control c)
         {
             string attr = ((IAttributeBound)c).Attribute;
-            if (string.IsNullOrEmpty(attr) || !(c is aaTextBox || c is aaCheckBox || c is aaCustomUpDown || c is aaGrid)) return;
+            if (string.IsNullOrEmpty(attr) || !(c is aaTextBox || c is aaCheckBox || c is aaCustomUpDown || c is aaGrid || c is aaComboBox || c is aaDynamicAttributeList)) return;
             object v = GetData(attr);
             if (v == null) return;
             loading = true;
             try
             {
                 if (c is aaTextBox) c.Text = Convert.ToString(v, CultureInfo.InvariantCulture);
-                else if (c is aaCheckBox) ((CheckBox)c).Checked = Convert.ToBoolean(v, CultureInfo.InvariantCulture);
+                else if (c is aaCheckBox) ((CheckBox)c).CheckState = Convert.ToBoolean(v, CultureInfo.InvariantCulture) ? CheckState.Checked : CheckState.Unchecked; // Mono raises CheckStateChanged only this way
                 else if (c is aaCustomUpDown) ((aaCustomUpDown)c).Value = Convert.ToDecimal(v, CultureInfo.InvariantCulture);
                 else if (c is aaGrid) ((aaGrid)c).Show(v);
+                else if (c is aaComboBox) ((ComboBox)c).SelectedIndex = ((ComboBox)c).FindStringExact(Convert.ToString(v, CultureInfo.InvariantCulture));
+                else if (c is aaDynamicAttributeList) ((aaDynamicAttributeList)c).Show(v);
             }
             catch (Exception ex) { LogError(attr + ": " + ex.Message); }
             finally { loading = false; }
@@ -175,6 +179,13 @@ namespace ArchestraEditorFramework
             if (loading || !EditorReady || string.IsNullOrEmpty(attr)) return;
             SetData(attr, value);
             MarkDirty();
+        }
+
+        /// <summary>An edit made by a control that writes its attribute itself (e.g. the item list).</summary>
+        internal static void Edit(Control c, object value)
+        {
+            for (Control p = c.Parent; p != null; p = p.Parent)
+                if (p is aaBaseEditorForm) { ((aaBaseEditorForm)p).Edited(c, value); return; }
         }
 
         internal static void Rebind(Control c)

@@ -389,6 +389,9 @@ namespace DeviceIntegration
                     {
                         m_SGAttributeEnumArray[indx] = Convert.ToString(array.GetValue(indx));
                     }
+                    // The scan modes are the drop-down's choices.
+                    this.Items.Clear();
+                    this.Items.AddRange(m_SGAttributeEnumArray);
                     // The list is split on commas, so "a,b,c" gives three entries. An empty or
                     // missing list leaves m_SGAttributeArray as it was.
                     if (sAttr != null && sAttr.Length > 0)

@@ -127,8 +127,15 @@ namespace InTouchProxyEditor
                     {
                         SGAttributeEnumArray[indx] = Convert.ToString(array.GetValue(indx));
                     }
+                    // The modes are the drop-down's choices, and the third scan group attribute is
+                    // the one the choice is written to (as in aaComboTextBox).
+                    this.scanModeComboBox.Items.Clear();
+                    this.scanModeComboBox.Items.AddRange(SGAttributeEnumArray);
                     if (sAttrList != null && sAttrList.Length > 0)
+                    {
                         SGAttributeArray = sAttrList.Split(new char[] { ',' });
+                        this.scanModeComboBox.Attribute = SGAttributeArray[2];
+                    }
 
                 }
             }
