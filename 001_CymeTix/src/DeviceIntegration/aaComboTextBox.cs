@@ -746,7 +746,6 @@ namespace DeviceIntegration
 			InitializeComponent();  // must be called
 			
 			this.SetStyle(ControlStyles.SupportsTransparentBackColor, true); // support transparent background colors
-			this.BackColor = Color.Transparent;	// set the backcolor
 			m_bEditorEnabled = this.Enabled; // Set EnableEditor as being Enabled by default
 			// Created here because Initialize, Attribute and Close all use it without a null
 			// check.
