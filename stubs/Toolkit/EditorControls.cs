@@ -23,6 +23,17 @@ namespace ArchestraEditorFramework
         private string attribute;
         public string Attribute { get { return attribute; } set { attribute = value; aaBaseEditorForm.Rebind(this); } }
 
+        /// <summary>
+        /// Choices filled by a DropDown handler: on a click, Mono opens no list while there are no
+        /// items (it only raises DropDown), so a list that gained its first items is opened here.
+        /// </summary>
+        protected override void OnDropDown(EventArgs e)
+        {
+            int before = Items.Count;
+            base.OnDropDown(e);
+            if (before == 0 && Items.Count > 0 && !DroppedDown && IsHandleCreated) DroppedDown = true;
+        }
+
         /// <summary>Mono's combo box rejects a transparent background; the designers ask for one.</summary>
         public override Color BackColor
         {
