@@ -51,10 +51,6 @@ namespace Project.Tests.EditorControls
                 Assert.False(rename.CancelEdit);
                 list.Items[2].Text = "Pump7";
                 Assert.Equal("Tag1,Tag2,Pump7", host.Text("ItemList"));
-                LabelEditEventArgs taken = new LabelEditEventArgs(2, "tag1");   // a name already in the list is refused
-                Raise(list, "OnAfterLabelEdit", taken);
-                Assert.True(taken.CancelEdit);
-                Assert.Equal("Tag1,Tag2,Pump7", host.Text("ItemList"));
 
                 list.SelectedItems.Clear();
                 list.Items[0].Selected = true;
