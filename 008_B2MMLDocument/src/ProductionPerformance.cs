@@ -952,7 +952,8 @@ namespace B2MMLDocument
         {
             try
             {
-                String url = "http://" + Address + ":8000/LocalStorage/LocalStorageService";
+                // The service's default port 8000 unless the address names the port ("host:port").
+                String url = "http://" + Address + (Address.Contains(":") ? "" : ":8000") + "/LocalStorage/LocalStorageService";
                 EndpointAddress remoteAddress = new EndpointAddress(url);
 
                 WSHttpBinding wsHttpBinding = new WSHttpBinding(SecurityMode.None);

@@ -60,11 +60,10 @@ namespace Project.Tests.Controls
             }
         }
 
-        // 008 builds the address as http://<host>:8000/LocalStorage/LocalStorageService; the host
-        // text here ends in '#' so the fixed port lands in the fragment and the test's port is used.
+        // The storage service on the test's own port: 008 takes "host:port" for the address.
         static string Address(int port)
         {
-            return "127.0.0.1:" + port + "/LocalStorage/LocalStorageService#";
+            return "127.0.0.1:" + port;
         }
 
         [Fact]
