@@ -311,10 +311,8 @@ namespace ArchestrA.Toolkit.AppDomainTest
 
         private void AppDomainTestConfigtime_ConfigtimeDynamic(System.Object sender, ref global::ArchestrA.Toolkit.ConfigtimeSetHandlerEventArgs e)
         {
-            // The attribute's current value is read before SetValue, so the warning shows the
-            // value from before this change. The value is cast to string, so it must be a string
-            // to reach the write.
-            string attributeName = (string)this.Get(e.attributeHandle.shAttributeId, e.attributeHandle.shPrimitiveId, global::ArchestrA.Core.EATTRIBUTEPROPERTY.ATTRIBUTEPROPERTY_VALUE);
+            // The attribute's name, for the warning below.
+            string attributeName = (string)this.Get(e.attributeHandle.shAttributeId, e.attributeHandle.shPrimitiveId, global::ArchestrA.Core.EATTRIBUTEPROPERTY.ATTRIBUTEPROPERTY_NAME);
             // Any attribute without its own registered handler arrives here. The write always goes
             // through unchanged, and the warning below only records that no dedicated handler
             // matched.

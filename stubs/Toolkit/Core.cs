@@ -89,3 +89,4 @@ namespace ArchestrA.Editor { internal static class NamespaceMarker { } }
 namespace ArchestrA.UserControls { internal static class NamespaceMarker { } }
 namespace ArchestrA.Utilities { internal static class NamespaceMarker { } }
 namespace ASB.DataCollection { internal static class NamespaceMarker { } }
+namespace AppDomainTest65 { internal static class NamespaceMarker { } }

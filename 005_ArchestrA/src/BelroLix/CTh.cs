@@ -8,6 +8,7 @@ using ArchestrA.Toolkit;
 
 namespace BelroLix
 {
+#if BELROLIX_OWN_CTH // class CTh: the BelroLix assembly builds it (017 UDPComm.cs)
     public class CTh
     {
         private Thread m_th;
@@ -181,6 +182,7 @@ namespace BelroLix
             return m_started;
         }
     }
+#endif
 
     public class AALog
     {

@@ -174,8 +174,16 @@ namespace BelroLix
 		{
 			string ip = "", cust_id = "", cfg = "";
 			int port = 0, trial_interval = 0, trial_number = 0, time_license = 0;
-			if (m_lc == null && LicenseClientCfg.GetConfig(ref ip, ref port, ref cust_id, ref cfg, ref trial_interval, ref trial_number, ref time_license))
+			if (m_lc == null)
 			{
+				LicenseClientCfg.GetConfig(ref ip, ref port, ref cust_id, ref cfg, ref trial_interval, ref trial_number, ref time_license);
+				// the object's settings come first, the registry fills what they leave empty
+				if (m_LicenseServer_IP.GetString(m_run).Length > 0)
+					ip = m_LicenseServer_IP.GetString(m_run);
+				if (m_LicenseServer_Port.GetInteger(m_run) > 0)
+					port = m_LicenseServer_Port.GetInteger(m_run);
+				if (m_LicenseServer_CustomerID.GetString(m_run).Length > 0)
+					cust_id = m_LicenseServer_CustomerID.GetString(m_run);
 				if (ip.Length > 0 && port > 0)
 				{
 					m_lc = new LicenseClient(port + 1, ip, port,
@@ -312,7 +320,7 @@ namespace BelroLix
 								m_log.Warning("Working in demo mode!");
 								bl_demo_ok = false; // by design! be warned!
 							}
-							else if (mo == "nonlicensed")
+							else if (mo == "nonlicensed" || m_lc.GetLevel() < 1)
 							{
 								m_log.Warning("Invalid or no license!");
 								bl_demo_ok = false;

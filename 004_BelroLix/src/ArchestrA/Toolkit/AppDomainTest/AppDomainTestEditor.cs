@@ -507,7 +507,7 @@ namespace ArchestrA.Toolkit.AppDomainTest
             // 
             // aaTextBox1
             // 
-            this.aaTextBox1.Attribute = "Cfg.ServiceName";
+            this.aaTextBox1.Attribute = "Cfg.Service.Name";
             this.aaTextBox1.BackColor = System.Drawing.Color.Transparent;
             this.aaTextBox1.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.aaTextBox1.Location = new System.Drawing.Point(154, 16);
@@ -534,7 +534,7 @@ namespace ArchestrA.Toolkit.AppDomainTest
             // 
             // aaSecurityClassificationIcon2
             // 
-            this.aaSecurityClassificationIcon2.Attribute = "Cfg.ServiceName";
+            this.aaSecurityClassificationIcon2.Attribute = "Cfg.Service.Name";
             this.aaSecurityClassificationIcon2.BackColor = System.Drawing.Color.Transparent;
             this.aaSecurityClassificationIcon2.Cursor = System.Windows.Forms.Cursors.Hand;
             this.aaSecurityClassificationIcon2.Image = ((System.Drawing.Image)(resources.GetObject("aaSecurityClassificationIcon2.Image")));
@@ -560,7 +560,7 @@ namespace ArchestrA.Toolkit.AppDomainTest
             // 
             // aaLockIcon2
             // 
-            this.aaLockIcon2.Attribute = "Cfg.ServiceName";
+            this.aaLockIcon2.Attribute = "Cfg.Service.Name";
             this.aaLockIcon2.BackColor = System.Drawing.Color.Transparent;
             this.aaLockIcon2.Cursor = System.Windows.Forms.Cursors.Hand;
             this.aaLockIcon2.Image = ((System.Drawing.Image)(resources.GetObject("aaLockIcon2.Image")));

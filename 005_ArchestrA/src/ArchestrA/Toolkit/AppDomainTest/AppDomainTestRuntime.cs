@@ -560,7 +560,7 @@ namespace ArchestrA.Toolkit.AppDomainTest
                 // start plus the remaining minutes, so the window is open up to and including its
                 // exact end. Demo mode is evaluated only when the local check failed; with a valid
                 // local key the method returns true without touching the grace clock.
-                if (1 == DateTime_Now_.CompareTo(DateTime_Grace_Mode_Start.AddMinutes(int_Minutes_Left_Demo_Mode)))
+                if (1 == DateTime_Now_.CompareTo(DateTime_Grace_Mode_Start.AddMinutes(int_Minutes_Left_Demo_Mode_)))
                 {
                     LicenseServer_Mode.Set(DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToLongTimeString() + " | " + int_Minutes_Left_Demo_Mode_ + " minutes Demo mode expired.");
                     wwLog_Adv_Logging_For_WW.Error(int_Minutes_Left_Demo_Mode_ + " minutes Demo mode is expired.", "License_DemoMode", 88888);
@@ -573,8 +573,6 @@ namespace ArchestrA.Toolkit.AppDomainTest
                 TimeSpan TimeSpan_Left = TimeSpan_Demo - TimeSpan_Elapsed;
                 // Remaining minutes are truncated toward zero by the cast. Example: grace started
                 // at 10:00 and it is now 10:45:30, so 60 - 45.5 = 14.5 minutes, published as 14.
-                // The field is also fed back into the window test above, so the deadline is
-                // recomputed from the shrinking remainder on each pass.
                 int_Minutes_Left_Demo_Mode = (int)TimeSpan_Left.TotalMinutes;
                 LicenseServer_Mode.Set(DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToLongTimeString() + " | Demo mode " + int_Minutes_Left_Demo_Mode_ + " minutes. Time remaining: " + int_Minutes_Left_Demo_Mode + " minutes.");
                 return true;
@@ -1155,6 +1153,7 @@ namespace ArchestrA.Toolkit.AppDomainTest
                 {
                     acked = false;
                     short i;
+                    this.Messages_Count = 0;
                     for (i = 1; i < Messages_ID.Length - 1; i++)
                     {
                         if (Messages_ID[i] == 0)  // delete
@@ -1183,7 +1182,7 @@ namespace ArchestrA.Toolkit.AppDomainTest
 
                         }
                         // Messages_Count ends as the highest index that still holds an entry among
-                        // the indices this loop visits.
+                        // the indices this loop visits, 0 when none does.
                         if (Messages_ID[i] != 0)
                         {
                             this.Messages_Count = i;
@@ -1220,7 +1219,7 @@ namespace ArchestrA.Toolkit.AppDomainTest
                             // Each queue entry must have the form "destination;message". An entry
                             // without a ';' has no split[1] and throws, which lands in the catch
                             // below after it has already been dequeued.
-                            string[] split = msg.Split(new Char[] { ';' });
+                            string[] split = msg.Split(new Char[] { ';' }, 2);
                             Messages_ID[i] = Messages_lastID;
                             Messages_Destination[i] = split[0];
                             Messages_Count = i;
@@ -1459,7 +1458,7 @@ namespace ArchestrA.Toolkit.AppDomainTest
         void Messages_AckSetHandler(object sender, ref RuntimeSetHandlerEventArgs e)
         {
         	Messages_Ack.SetHandlerValue = e;
-            for (short i = 1; i < Messages_ID.Length - 1; i++)
+            for (short i = 1; i < Messages_ID.Length; i++)
             {
                 if (Messages_ID[i] == Messages_Ack.Value)
                 {
@@ -1641,7 +1640,7 @@ namespace ArchestrA.Toolkit.AppDomainTest
 
                 try
                 {
-                    WSHttpBinding binding = new WSHttpBinding();
+                    WSHttpBinding binding = new WSHttpBinding(SecurityMode.None);
                     var quotas = new System.Xml.XmlDictionaryReaderQuotas();
                     // The configured message size becomes the reader's maximum string content
                     // length, which caps the length of any single string in an incoming message.

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using System.Xml;
 using System.Text.RegularExpressions;
-using wwLog;
 using ArchestrA.Toolkit.AppDomainTest;
 using ArchestrA.XmlWrapper;
 
@@ -13,7 +12,7 @@ namespace ArchestrA.Toolkit.AppDomainTest
     {
         #region "private data members"
         private serviceInfo serviceInfo_WCFService = null;
-        private wwLog.wwLog wwLog_Adv_Logging_For_WW = null;
+        private wwLog wwLog_Adv_Logging_For_WW = null;
         
         
         private XML_File_Storage XML_File_Storage_Inst = null;
