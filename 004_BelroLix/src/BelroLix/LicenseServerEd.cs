@@ -191,9 +191,21 @@ namespace BelroLix
             edPort.Text = port.ToString();
 
             m_lic_change_time = System.DateTime.Now;
+            m_lic_changed = false; // what was read is not an edit
         }
         void Editor_Initialized(object sender, EventArgs e)
         {
+            // the object's settings come first, the registry's fill what they leave empty
+            object ip = m_form.GetData("LicenseServer.IP");
+            object port = m_form.GetData("LicenseServer.Port");
+            object cust_id = m_form.GetData("LicenseServer.CustomerID");
+            if (ip != null && ip.ToString().Length > 0)
+                edIPAddr.Text = ip.ToString();
+            if (port != null && Convert.ToInt32(port) > 0)
+                edPort.Text = port.ToString();
+            if (cust_id != null && cust_id.ToString().Length > 0)
+                edCustID.Text = cust_id.ToString();
+            m_lic_changed = false;
         }
 
         void SetOldSWprotect(TabPage tp, string[] prod_ids)
