@@ -1,0 +1,98 @@
+using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Sockets;
+using System.ServiceModel;
+using ArchestrA.Toolkit;
+using ArchestrA.Toolkit.AppDomainTest;
+using Project.Tests.Licensing;
+using Xunit;
+
+namespace Project.Tests.XMLServiceHost
+{
+    /// <summary>
+    /// One XMLServiceHost object driven through ObjectHost, with its log lines, its own tag name,
+    /// free ports for its WCF service and an unreachable database, and the licence client's HKLM
+    /// values cleared (and put back afterwards). The object's runtime keeps process-wide state
+    /// (AppDomain data, static counters) and reads HKLM, so these tests run in the "Licensing"
+    /// collection, one at a time.
+    /// </summary>
+    sealed class XmlServiceHostRun : IDisposable
+    {
+        public readonly ObjectHost.Host Host;
+        public readonly RegistrySandbox Registry = new RegistrySandbox();
+        public readonly int ServicePort = FreeTcpPort();
+        public readonly List<string> Log = new List<string>();
+        readonly string m_tag;
+
+        public XmlServiceHostRun()
+        {
+            Registry.Set(RegistrySandbox.ClientKey, "Host", null);
+            Registry.Set(RegistrySandbox.ClientKey, "Port", null);
+            Registry.Set(RegistrySandbox.ClientKey, "CustomerID", null);
+            m_tag = "XSH" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Host = new ObjectHost.Host(typeof(AppDomainTestRuntime).Assembly.Location, "XMLServiceHost");
+            Host.Tagname = m_tag;
+            AObjectSupport.Logged += OnLogged;
+        }
+
+        void OnLogged(string line)
+        {
+            if (line.Contains(m_tag))
+                lock (Log) Log.Add(line);
+        }
+
+        public string LogText
+        {
+            get { lock (Log) return string.Join("\n", Log); }
+        }
+
+        public string Run(string command)
+        {
+            string r = Host.Execute(command);
+            Assert.DoesNotContain("error:", r);
+            return r;
+        }
+
+        public string Get(string attribute)
+        {
+            return Run("get " + attribute).Substring(attribute.Length + 3);
+        }
+
+        /// <summary>Configtime with the service on a free port and the database on a closed one, then start.</summary>
+        public void ConfigureAndStart(params string[] settings)
+        {
+            Run("configtime");
+            Run("set Cfg.Service.Port " + ServicePort);
+            Run("set Cfg.DBServerName 127.0.0.1," + FreeTcpPort());
+            foreach (string s in settings)
+                Run("set " + s);
+            Run("start");
+        }
+
+        public ILocalStorage Client()
+        {
+            WSHttpBinding b = new WSHttpBinding(SecurityMode.None);
+            b.SendTimeout = b.ReceiveTimeout = b.OpenTimeout = TimeSpan.FromSeconds(15);
+            ChannelFactory<ILocalStorage> f = new ChannelFactory<ILocalStorage>(b,
+                new EndpointAddress("http://localhost:" + ServicePort + "/LocalStorage/LocalStorageService"));
+            return f.CreateChannel();
+        }
+
+        public static int FreeTcpPort()
+        {
+            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int p = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return p;
+        }
+
+        public void Dispose()
+        {
+            Host.Execute("stop");
+            AObjectSupport.Logged -= OnLogged;
+            Registry.Dispose();
+        }
+    }
+}
