@@ -33,6 +33,10 @@ namespace Project.Tests.XMLServiceHost
             m_tag = "XSH" + Guid.NewGuid().ToString("N").Substring(0, 8);
             Host = new ObjectHost.Host(typeof(AppDomainTestRuntime).Assembly.Location, "XMLServiceHost");
             Host.Tagname = m_tag;
+            // Messages an earlier (failed) test left in the process-wide queue are not ours.
+            Queue<string> queue = AppDomain.CurrentDomain.GetData("MessageQueue") as Queue<string>;
+            if (queue != null)
+                lock (queue) queue.Clear();
             AObjectSupport.Logged += OnLogged;
         }
 
