@@ -73,6 +73,22 @@ namespace Project.Tests.XMLSimpleWrapper
             return lines;
         }
 
+        /// <summary>
+        /// Runs body on a thread of its own and rethrows what it threw. Mono's WCF client
+        /// (WSHttpBinding) leaves an ambient transaction on the calling thread, which a SqlClient
+        /// connection opened later on that thread would try to enlist in.
+        /// </summary>
+        internal static void OnOwnThread(Action body)
+        {
+            Exception error = null;
+            Thread t = new Thread(() => { try { body(); } catch (Exception e) { error = e; } });
+            t.IsBackground = true;
+            t.Start();
+            Assert.True(t.Join(60000), "test body hung");
+            if (error != null)
+                throw new Exception("test body failed", error);
+        }
+
         internal static Host StartedWithDocument()
         {
             Host host = Configured();
@@ -110,159 +126,180 @@ namespace Project.Tests.XMLSimpleWrapper
         [Fact]
         public void DocumentMapsOntoTheAttributesAndInstanceTriggersMoveOneElement()
         {
-            Host host = StartedWithDocument();
-            Assert.Equal("A1", Get(host, "Order.OrderNo"));
-            Assert.Equal("ACME", Get(host, "Order.Cust"));
-            Assert.Equal("1", Get(host, "Order.Line.LineID"));
-            Assert.Equal("10,20", Get(host, "Order.Line.Price.ValueArray"));
-            Assert.StartsWith("2,", Get(host, "Order.IChild.Count"));
+            OnOwnThread(() =>
+            {
+                Host host = StartedWithDocument();
+                Assert.Equal("A1", Get(host, "Order.OrderNo"));
+                Assert.Equal("ACME", Get(host, "Order.Cust"));
+                Assert.Equal("1", Get(host, "Order.Line.LineID"));
+                Assert.Equal("10,20", Get(host, "Order.Line.Price.ValueArray"));
+                Assert.StartsWith("2,", Get(host, "Order.IChild.Count"));
 
-            host.Execute("set Order.Line.Index 2");
-            host.Execute("set Order.Line.Load.ByIndex true");
-            Assert.Equal("7", Get(host, "Order.Line.Qty"));
-            Assert.Equal("Order[1]/Line[2]", Get(host, "Order.Line.XPath"));
+                host.Execute("set Order.Line.Index 2");
+                host.Execute("set Order.Line.Load.ByIndex true");
+                Assert.Equal("7", Get(host, "Order.Line.Qty"));
+                Assert.Equal("Order[1]/Line[2]", Get(host, "Order.Line.XPath"));
 
-            host.Execute("set Order.Line.LineID 1");
-            host.Execute("set Order.Line.Load.ByID true");
-            Assert.Equal("5", Get(host, "Order.Line.Qty"));
-            Assert.Equal("1", Get(host, "Order.Line.Index"));
+                host.Execute("set Order.Line.LineID 1");
+                host.Execute("set Order.Line.Load.ByID true");
+                Assert.Equal("5", Get(host, "Order.Line.Qty"));
+                Assert.Equal("1", Get(host, "Order.Line.Index"));
 
-            host.Execute("set Order.Line.Qty 99");
-            host.Execute("set Order.Line.Save true");
-            Assert.Contains("<Line><LineID>1</LineID><Qty>99</Qty>", Get(host, "Doc.XML"));
-            host.Execute("scan 1");
-            Assert.Equal("False", Get(host, "Order.Line.Save"));
+                host.Execute("set Order.Line.Qty 99");
+                host.Execute("set Order.Line.Save true");
+                Assert.Contains("<Line><LineID>1</LineID><Qty>99</Qty>", Get(host, "Doc.XML"));
+                host.Execute("scan 1");
+                Assert.Equal("False", Get(host, "Order.Line.Save"));
 
-            // A new ID saves a new element.
-            host.Execute("set Order.Line.LineID 3");
-            host.Execute("set Order.Line.Save true");
-            Assert.Contains("<Line><LineID>3</LineID><Qty>99</Qty><Price>10</Price></Line></Order>", Get(host, "Doc.XML"));
-            host.Execute("stop");
+                // A new ID saves a new element.
+                host.Execute("set Order.Line.LineID 3");
+                host.Execute("set Order.Line.Save true");
+                Assert.Contains("<Line><LineID>3</LineID><Qty>99</Qty><Price>10</Price></Line></Order>", Get(host, "Doc.XML"));
+                host.Execute("stop");
+            });
         }
 
         [Fact]
         public void RootDefaultIdSelectsTheRootByItsId()
         {
-            Host host = StartedWithDocument();
-            List<string> log = Logged(host, "scan 1", "set Doc.IChild.DefaultID A1", "set Doc.UpdateAttributesFromXML true");
-            Assert.DoesNotContain(log, l => l.Contains("updateAttributesFromXml"));
-            Assert.Equal("Order[OrderNo=\"A1\"]", Get(host, "Order.XPath"));
-            Assert.Equal("Order[OrderNo=\"A1\"]/Line[1]", Get(host, "Order.Line.XPath"));
-            host.Execute("stop");
+            OnOwnThread(() =>
+            {
+                Host host = StartedWithDocument();
+                List<string> log = Logged(host, "scan 1", "set Doc.IChild.DefaultID A1", "set Doc.UpdateAttributesFromXML true");
+                Assert.DoesNotContain(log, l => l.Contains("updateAttributesFromXml"));
+                Assert.Equal("Order[OrderNo=\"A1\"]", Get(host, "Order.XPath"));
+                Assert.Equal("Order[OrderNo=\"A1\"]/Line[1]", Get(host, "Order.Line.XPath"));
+                host.Execute("stop");
+            });
         }
 
         [Fact]
         public void XmlCommandAndStatisticsEvaluateTheirQueries()
         {
-            Host host = StartedWithDocument();
-            host.Execute("set XMLCmd.XQuery count(//Line)");
-            host.Execute("set XMLCmd.Trigg true");
-            Assert.Equal("2", Get(host, "XMLCmd.XResult"));
-            host.Execute("scan 1");
-            host.Execute("set XMLCmd.XQuery count(//Line[Qty>6])");
-            host.Execute("set XMLCmd.Trigg true");
-            Assert.Equal("1", Get(host, "XMLCmd.XResult"));
+            OnOwnThread(() =>
+            {
+                Host host = StartedWithDocument();
+                host.Execute("set XMLCmd.XQuery count(//Line)");
+                host.Execute("set XMLCmd.Trigg true");
+                Assert.Equal("2", Get(host, "XMLCmd.XResult"));
+                host.Execute("scan 1");
+                host.Execute("set XMLCmd.XQuery count(//Line[Qty>6])");
+                host.Execute("set XMLCmd.Trigg true");
+                Assert.Equal("1", Get(host, "XMLCmd.XResult"));
 
-            host.Execute("set Stats.Count 2");
-            host.Execute("set Stats.XQuery sum(//Qty),string(/Order/Customer)");
-            host.Execute("set Stats.CalcNow true");
-            Assert.StartsWith("12,ACME,", Get(host, "Stats.XResult"));
-            host.Execute("stop");
+                host.Execute("set Stats.Count 2");
+                host.Execute("set Stats.XQuery sum(//Qty),string(/Order/Customer)");
+                host.Execute("set Stats.CalcNow true");
+                Assert.StartsWith("12,ACME,", Get(host, "Stats.XResult"));
+                host.Execute("stop");
+            });
         }
 
         [Fact]
         public void FileModeSavesAndLoadsTheDocumentInItsFolder()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "Project.Tests.XMLSimpleWrapper." + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            try
+            OnOwnThread(() =>
             {
-                Host host = StartedWithDocument();
-                host.Execute("set Cfg.FileFolder " + dir + "/");
-                host.Execute("set Cfg.FileName order.xml");
-                host.Execute("set Cfg_GenSaveFileName false");
-                host.Execute("set Doc.SaveToFile true");
-                Assert.True(File.Exists(Path.Combine(dir, "order.xml")));
-                host.Execute("stop");
+                string dir = Path.Combine(Path.GetTempPath(), "Project.Tests.XMLSimpleWrapper." + Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(dir);
+                try
+                {
+                    Host host = StartedWithDocument();
+                    host.Execute("set Cfg.FileFolder " + dir + "/");
+                    host.Execute("set Cfg.FileName order.xml");
+                    host.Execute("set Cfg_GenSaveFileName false");
+                    host.Execute("set Doc.SaveToFile true");
+                    Assert.True(File.Exists(Path.Combine(dir, "order.xml")));
+                    host.Execute("stop");
 
-                Host other = Configured();
-                other.Execute("set Cfg.Use.LocalStorage false");
-                other.Execute("set Cfg.FileFolder " + dir + "/");
-                other.Execute("set Cfg.FileName order.xml");
-                other.Execute("start");
-                other.Execute("set Doc.LoadFromFile true");
-                Assert.Equal("order.xml", Get(other, "Doc.ID"));
-                Assert.Equal("Order", Get(other, "Doc.Type"));
-                Assert.Equal("ACME", Get(other, "Order.Cust"));
-                Assert.Equal("20", Get(other, "Order.Line.Price.ValueArray").Split(',')[1]);
-                other.Execute("stop");
-            }
-            finally { Directory.Delete(dir, true); }
+                    Host other = Configured();
+                    other.Execute("set Cfg.Use.LocalStorage false");
+                    other.Execute("set Cfg.FileFolder " + dir + "/");
+                    other.Execute("set Cfg.FileName order.xml");
+                    other.Execute("start");
+                    other.Execute("set Doc.LoadFromFile true");
+                    Assert.Equal("order.xml", Get(other, "Doc.ID"));
+                    Assert.Equal("Order", Get(other, "Doc.Type"));
+                    Assert.Equal("ACME", Get(other, "Order.Cust"));
+                    Assert.Equal("20", Get(other, "Order.Line.Price.ValueArray").Split(',')[1]);
+                    other.Execute("stop");
+                }
+                finally { Directory.Delete(dir, true); }
+            });
         }
 
         [Fact]
         public void SaveAndLoadGoThroughTheStorageServiceContract()
         {
-            // The Controls tests' in-memory storage double speaks the same LocalStorage wire contract.
-            using (Project.Tests.Controls.LocalStorageDouble storage = new Project.Tests.Controls.LocalStorageDouble())
+            OnOwnThread(() =>
             {
-                Host writer = StartedWithDocument();
-                writer.Execute("set Cfg.ServiceHostName 127.0.0.1");
-                writer.Execute("set Cfg.ServiceHostPort " + storage.Port);
-                writer.Execute("set Cfg.Use.LocalStorage true");
-                writer.Execute("set Doc.ID PO1");
-                writer.Execute("set Doc.Type Order");
-                writer.Execute("set Doc.Save true");
-                writer.Execute("stop");
+                // The Controls tests' in-memory storage double speaks the same LocalStorage wire contract.
+                using (Project.Tests.Controls.LocalStorageDouble storage = new Project.Tests.Controls.LocalStorageDouble())
+                {
+                    Host writer = StartedWithDocument();
+                    writer.Execute("set Cfg.ServiceHostName 127.0.0.1");
+                    writer.Execute("set Cfg.ServiceHostPort " + storage.Port);
+                    writer.Execute("set Cfg.Use.LocalStorage true");
+                    writer.Execute("set Doc.ID PO1");
+                    writer.Execute("set Doc.Type Order");
+                    writer.Execute("set Doc.Save true");
+                    writer.Execute("stop");
 
-                Host reader = Configured();
-                reader.Execute("set Cfg.ServiceHostName 127.0.0.1");
-                reader.Execute("set Cfg.ServiceHostPort " + storage.Port);
-                reader.Execute("set Doc.ID PO1");
-                reader.Execute("start");
-                List<string> log = Logged(reader, "scan 1");
-                Assert.DoesNotContain(log, l => l.StartsWith("Error"));
-                Assert.Equal("Order", Get(reader, "Doc.Type"));
-                Assert.Equal("ACME", Get(reader, "Order.Cust"));
-                Assert.Equal("10,20", Get(reader, "Order.Line.Price.ValueArray"));
-                reader.Execute("stop");
-            }
+                    Host reader = Configured();
+                    reader.Execute("set Cfg.ServiceHostName 127.0.0.1");
+                    reader.Execute("set Cfg.ServiceHostPort " + storage.Port);
+                    reader.Execute("set Doc.ID PO1");
+                    reader.Execute("start");
+                    List<string> log = Logged(reader, "scan 1");
+                    Assert.DoesNotContain(log, l => l.StartsWith("Error"));
+                    Assert.Equal("Order", Get(reader, "Doc.Type"));
+                    Assert.Equal("ACME", Get(reader, "Order.Cust"));
+                    Assert.Equal("10,20", Get(reader, "Order.Line.Price.ValueArray"));
+                    reader.Execute("stop");
+                }
+            });
         }
 
         [Fact]
         public void LoadWithoutDocIdOrCreatedAttributesIsRefused()
         {
-            Host host = Configured();
-            host.Execute("set Cfg.Use.LocalStorage false");
-            host.Execute("start");
-            List<string> log = Logged(host, "scan 1");
-            Assert.Contains(log, l => l.Contains("3-(11)") && l.Contains("invalid Doc_ID"));
+            OnOwnThread(() =>
+            {
+                Host host = Configured();
+                host.Execute("set Cfg.Use.LocalStorage false");
+                host.Execute("start");
+                List<string> log = Logged(host, "scan 1");
+                Assert.Contains(log, l => l.Contains("3-(11)") && l.Contains("invalid Doc_ID"));
 
-            Host bare = new Host(typeof(XMLSimpleWrapperRuntime).Assembly.Location, "XMLSimpleWrapper");
-            bare.Tagname = "XSW_" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            bare.Execute("configtime");
-            bare.Execute("set Cfg.ServiceHostPort " + FreePort());
-            bare.Execute("set Doc.ID PO1");
-            bare.Execute("start");
-            log = Logged(bare, "scan 1");
-            Assert.Contains(log, l => l.Contains("3-(12)") && l.Contains("no definition"));
-            host.Execute("stop");
-            bare.Execute("stop");
+                Host bare = new Host(typeof(XMLSimpleWrapperRuntime).Assembly.Location, "XMLSimpleWrapper");
+                bare.Tagname = "XSW_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+                bare.Execute("configtime");
+                bare.Execute("set Cfg.ServiceHostPort " + FreePort());
+                bare.Execute("set Doc.ID PO1");
+                bare.Execute("start");
+                log = Logged(bare, "scan 1");
+                Assert.Contains(log, l => l.Contains("3-(12)") && l.Contains("no definition"));
+                host.Execute("stop");
+                bare.Execute("stop");
+            });
         }
 
         [Fact]
         public void UnreachableServiceIsLoggedForLoadSaveAndMessage()
         {
-            Host host = Configured();
-            host.Execute("set Doc.ID PO1");
-            host.Execute("start");
-            List<string> log = Logged(host, "scan 1", "set Doc.Save true", "set Msg.Send true");
-            Assert.Contains(log, l => l.Contains("DocLoad ()"));
-            Assert.Contains(log, l => l.Contains("XMLSimplewrapper Save"));
-            Assert.Contains(log, l => l.Contains("XMLSimpleWrapper Send"));
-            host.Execute("scan 1");
-            Assert.Equal("False", Get(host, "Msg.Send"));
-            host.Execute("stop");
+            OnOwnThread(() =>
+            {
+                Host host = Configured();
+                host.Execute("set Doc.ID PO1");
+                host.Execute("start");
+                List<string> log = Logged(host, "scan 1", "set Doc.Save true", "set Msg.Send true");
+                Assert.Contains(log, l => l.Contains("DocLoad ()"));
+                Assert.Contains(log, l => l.Contains("XMLSimplewrapper Save"));
+                Assert.Contains(log, l => l.Contains("XMLSimpleWrapper Send"));
+                host.Execute("scan 1");
+                Assert.Equal("False", Get(host, "Msg.Send"));
+                host.Execute("stop");
+            });
         }
 
         [Fact]
