@@ -818,6 +818,7 @@ namespace ArchestrA.Toolkit.ProductionPerformance
 
         private void ProductionPerformance_RuntimeShutdown(object sender)
         {
+            this.UnSubscribe_To_Last_Error();
             this.AdviseOnlyActivateAttributes();
         }
 
@@ -841,6 +842,8 @@ namespace ArchestrA.Toolkit.ProductionPerformance
                 cglobal_Parameters.sTagname = "Production Performance Object";
             }
             wwLog_Adv_Logging_For_WW = new wwLog(LogError, LogWarning, LogInfo, cglobal_Parameters.sTagname);
+            cglobal_Parameters.int_DiagnosticLogging = (int)LogLevel;
+            this.Subscribe_To_Last_Error();
             DateTime dt;
             string sTemp;
             System.Reflection.Assembly a;
@@ -1084,7 +1087,7 @@ namespace ArchestrA.Toolkit.ProductionPerformance
             PR_Trigg_SaveProductionResponse.SetHandlerValue = e;
             if (wwLog_Adv_Logging_For_WW.Log_This_Diagnostic(1))
             {
-                wwLog_Adv_Logging_For_WW.Info("PR_Trigg_SaveProductionResponse = " + (string)e.Value, "SetHandler", 1002);
+                wwLog_Adv_Logging_For_WW.Info("PR_Trigg_SaveProductionResponse = " + e.Value.GetString(), "SetHandler", 1002);
             }
 		}
         private void PP_Trigg_GetSavedByIDSetHandler(object sender, ref RuntimeSetHandlerEventArgs e)
