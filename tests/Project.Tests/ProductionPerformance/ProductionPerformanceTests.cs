@@ -132,6 +132,9 @@ namespace Project.Tests.ProductionPerformance
         {
             // LogLevel 1 (the default): the response save also logs its trigger value.
             StartFileMode("set PP.ProductionScheduleID SCH1", "set PP.Use.PerformanceState true", "set PP.PerformanceState Running");
+            Run("set PP.ID PP1");
+            Run("set PP.Trigg.SaveProductionPerformance false");
+            Assert.Empty(Directory.GetFiles(m_dir));
             SavePerformance("PP1", "First run");
             Assert.Equal("False", Get("PP.Trigg.SaveProductionPerformance"));
             Assert.Equal("PP1", Text("PP1", "/b:ProductionPerformance/b:ID"));
@@ -247,6 +250,9 @@ namespace Project.Tests.ProductionPerformance
             Assert.DoesNotContain(m_log, l => l.Contains("Object runtime version"));
             Run("set PP.ID quiet");
             Assert.DoesNotContain(m_log, l => l.Contains("PP_ID = quiet"));
+            Run("set LogLevel 1");
+            Run("set PP.ID loud");
+            Assert.Contains(m_log, l => l.Contains("PP_ID = loud"));
         }
 
         static IEnumerable<Control> All(Control parent)
