@@ -17,7 +17,7 @@ namespace Project.Tests.Controls
         // equipment registration call).
         public static string Document(string description, string segmentID)
         {
-            ProductionPerformance pp = new ProductionPerformance("1.0", "utf-8", "yes", 0);
+            B2MMLDocument.ProductionPerformance pp = new B2MMLDocument.ProductionPerformance("1.0", "utf-8", "yes", 0);
             pp.addProductionPerformance("Tests", "PP1", "PS1", null, "Running", description);
             pp.addProductionResponse("Tests", "PP1", "PR1", "REQ1", 1, null, "Running", "RULE1");
             pp.addSegmentResponse("Tests", segmentID, new string[] { "PP1", "PR1", "" }, 1, new int[] { 0, 1, 0 }, 1, null, "Running", "Mixing");
