@@ -26,11 +26,14 @@ namespace Project.Tests.SqlServer
 			Root = AppDomain.CurrentDomain.BaseDirectory;
 			while (!File.Exists(Path.Combine(Root, "Project.sln"))) Root = Path.GetDirectoryName(Root.TrimEnd('/'));
 			global::SqlServer.Program.RunScript(Path.Combine(Root, "005_ArchestrA/src/ArchestrA/Toolkit/AppDomainTest/XMLDB.sql"),
-				"server=127.0.0.1," + Port + ";User=sa;PWD=pw;Pooling=false");
+				"server=127.0.0.1," + Port + ";User=sa;PWD=pw;Pooling=false;Enlist=false");
 		}
 
-		/// <summary>The connection string LocalStorageService.openCon builds for a SQL login.</summary>
-		public string Service { get { return "User=sa;PWD=pw;database=XMLDB;server=127.0.0.1," + Port; } }
+		/// <summary>
+		/// The connection string LocalStorageService.openCon builds for a SQL login, not enlisted: Mono's WCF
+		/// leaves an ambient transaction on a test thread that opened a WSHttpBinding host or channel.
+		/// </summary>
+		public string Service { get { return "User=sa;PWD=pw;database=XMLDB;server=127.0.0.1," + Port + ";Enlist=false"; } }
 
 		public string DataFile { get { return Path.Combine(folder, "XMLDB.db"); } }
 
