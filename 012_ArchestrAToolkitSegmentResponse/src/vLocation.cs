@@ -10,7 +10,7 @@ namespace ArchestrA.Toolkit.SegmentResponse
     /// The fixed Guid gives this primitive a stable COM identity.
     /// </summary>
     [Guid("57994d8e-1574-4c83-a1d9-74f604864112")]
-    public class vLocation : APrimitiveBase
+    public partial class vLocation : APrimitiveBase
     {
         public vLocation() 
 		{

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 
 namespace ArchestrA.Toolkit.SegmentResponse
 {
-    [Guid("A1603859-C279-496C-8680-C5A97A6AAF8A")]
-    [ProgId("Galleto Finland.SegmentResponse.60")]
     public partial class SegmentResponseEditor : ArchestraEditorFramework.aaBaseEditorForm
     {
         /// <summary>

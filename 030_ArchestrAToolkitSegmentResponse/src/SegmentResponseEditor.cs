@@ -6,8 +6,6 @@ using Microsoft.Win32;
 
 namespace ArchestrA.Toolkit.SegmentResponse
 {
-	[Guid("a1603859-c279-496c-8680-c5a97a6aaf8a")]
-	[ProgId("Galleto Finland.SegmentResponse.60")]
 	public partial class SegmentResponseEditor : ArchestraEditorFramework.aaBaseEditorForm
 	{
 		/// <summary>

@@ -316,22 +316,22 @@ namespace ArchestrA.Toolkit.SegmentResponse
         {
         }
 
-        void vMPARuntime_RuntimeDynamic(object sender, RuntimeDynamicSetHandlerEventArgs e)
+        void vMPARuntime_RuntimeDynamic(object sender, ref RuntimeSetHandlerEventArgs e)
         {
 
                 // Every method ID is routed to the default case here, so handled is always false
-                // and each dynamic set goes to PerformDefault. A new case must set handled to true
+                // and each dynamic set goes to the plain store. A new case must set handled to true
                 // itself, or the default handler will also run for that ID.
                 bool handled = true;
-            switch (e.methodID)
+            switch (e.attributeHandle.shAttributeId)
             {
-               // Clearing handled here is what sends unmatched IDs on to the base dispatcher.
+               // Clearing handled here is what sends unmatched IDs on to the plain store.
                // Dropping this line would make unmatched dynamic sets do nothing at all.
                default: handled = false; break;
             }
 
             if(!handled)
-                PerformDefault(this.Globals.Dispatcher, this.InstanceID, e);
+                SetValue(e.attributeHandle.shAttributeId, e.attributeHandle.shPrimitiveId, e.Value);
         }
 
         void vMPARuntime_RuntimeExecute(object sender)

@@ -311,7 +311,7 @@ namespace ArchestrA.Toolkit.SegmentResponse
         {
             // This local holds the same value as e.detailedErrorCode and is not read again; the
             // lookup below uses the event field directly.
-            uint sdkErrorCode = e.detailedErrorCode;
+            uint sdkErrorCode = (uint)e.detailedErrorCode;
 			// The uint code is cast to int before the text lookup. A code above int.MaxValue
 			// becomes negative, so its text is looked up under a negative key.
 			e.status = GetText((int) e.detailedErrorCode);
