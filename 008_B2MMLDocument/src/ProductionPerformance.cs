@@ -1786,7 +1786,7 @@ namespace B2MMLDocument
             psr = null;
             tNode = null;
 
-            pr = addProductionResponse(String_Compoment_Name, ParentID[0], ParentID[1], "", ParentIndex[1], null, null, null);
+            pr = addProductionResponse(String_Compoment_Name, ParentID[0], ParentID[1], null, ParentIndex[1], null, null, null);
             for (i = 1; i <= SRLevel; i++)
             {
                 if (i == 1)

@@ -76,9 +76,9 @@ namespace B2MMLDocument
                 if (bool_IsLicensed_Equipment_ != value)
                 {
                     bool_IsLicensed_Equipment_ = value;
-                    // Only the change to true writes the event log error; the change back to false
-                    // still notifies subscribers but logs nothing.
-                    if (value == true)
+                    // Only the change to false (the equipment limit reached) writes the event log
+                    // error; the change back to true still notifies subscribers but logs nothing.
+                    if (value == false)
                     {
                         // WriteEntry with a source name can throw if the source is not registered
                         // and the process cannot create it, and then subscribers are not notified

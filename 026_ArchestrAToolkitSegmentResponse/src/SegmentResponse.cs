@@ -44,7 +44,7 @@ namespace ArchestrA.Toolkit.SegmentResponse
 		public CMxInteger SegmentResponseIndex_Level1 = new CMxInteger();
 		// Adding to strings to '1' the response level is
 		[AAttrFrequentlyAccessed(true)]
-        public CMxInteger SegmentResponseLevel = new CMxInteger();
+        public CMxInteger SegmentResponseLevel = new CMxInteger(1);
 		// Primary key for the response
 		[AAttrFrequentlyAccessed(true)]
         public CMxString ID = new CMxString();

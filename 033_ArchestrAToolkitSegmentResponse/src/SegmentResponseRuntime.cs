@@ -1106,6 +1106,7 @@ namespace ArchestrA.Toolkit.SegmentResponse
             // DateTimeFormat is read once at initialization, so later changes to it are not
             // applied to the document's format.
             xPP.setDateFormat(DateTimeFormat.Value);
+            xPP.setRemoteAddress(Cfg_LocalStorageHost.Value);
             return;
 
         }
@@ -1402,7 +1403,7 @@ namespace ArchestrA.Toolkit.SegmentResponse
                 {
                     if (wwLog_Adv_Logging_For_WW.Log_This_Diagnostic(1))
                     {
-                        wwLog_Adv_Logging_For_WW.Info("1 Starting production process | .Start = " + (string)e.Value, "Start_SetHandler", 2014);
+                        wwLog_Adv_Logging_For_WW.Info("1 Starting production process | .Start = " + ((bool)e.Value).ToString(), "Start_SetHandler", 2014);
                     }
 
                     int iOpenXml = 0;
@@ -1465,7 +1466,7 @@ namespace ArchestrA.Toolkit.SegmentResponse
 
                         // ParentIndex and ParentID have five slots: performance, response and
                         // segment levels 1 to 3. SegmentResponseLevel + 1 picks this object's own
-                        // slot, so the level must be in the range 0 to 3. With level 0 the slot is
+                        // slot, so the level must be in the range 1 to 3. With level 1 the slot is
                         // 2, and with level 3 the slot is 4. A level of 4 or more throws
                         // IndexOutOfRangeException, which the catch below logs.
                         xPP.addSegmentNode(cglobal_Parameters.sTagname, ParentID[SegmentResponseLevel.Value + 1], ParentID, ParentIndex[SegmentResponseLevel.Value + 1], ParentIndex, SegmentResponseLevel.Value, "SingleNodes", Nodes);
@@ -1547,7 +1548,7 @@ namespace ArchestrA.Toolkit.SegmentResponse
                 {
                     if (wwLog_Adv_Logging_For_WW.Log_This_Diagnostic(1))
                     {
-                        wwLog_Adv_Logging_For_WW.Info("1 Stoping production process | .Start = " + (string)e.Value, "Stop_SetHandler", 3014);
+                        wwLog_Adv_Logging_For_WW.Info("1 Stoping production process | .Start = " + ((bool)e.Value).ToString(), "Stop_SetHandler", 3014);
                     }
 
                     int iOpenXml = 0;
@@ -2728,7 +2729,7 @@ namespace ArchestrA.Toolkit.SegmentResponse
                                 break;
 
                             case "PersonnelClassID":
-                                SetValue(sectionPrefix + ".PersonnelClassID", val.mValue);
+                                SetValue(sectionPrefix + ".PersonellClassID", val.mValue);
                                 break;
 
                             case "ID":
@@ -2779,7 +2780,7 @@ namespace ArchestrA.Toolkit.SegmentResponse
                 {
                     SetValue(sectionPrefix + ".MaterialDefinitionID", "");
                     SetValue(sectionPrefix + ".ID", "");
-                    SetValue(sectionPrefix + ".PersonnelClassID", "");
+                    SetValue(sectionPrefix + ".PersonellClassID", "");
                     SetValue(sectionPrefix + ".EquipmentClassID", "");
                     SetValue(sectionPrefix + ".EquipmentID", "");
                     SetValue(sectionPrefix + ".MaterialLotID", "");

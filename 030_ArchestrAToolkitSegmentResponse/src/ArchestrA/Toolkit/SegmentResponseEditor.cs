@@ -563,7 +563,7 @@ namespace ArchestrA.Toolkit
             aaLockIcon136.Attribute = oAttribute;
             aaSecurityClassificationIcon136.Attribute = oAttribute;
 
-            oAttribute = "PD.Value_UnitOfMPDsure";
+            oAttribute = "PD.Value_UnitOfMeasure";
             aaTextBox103.Attribute = oAttribute;
             aaLockIcon133.Attribute = oAttribute;
             aaSecurityClassificationIcon133.Attribute = oAttribute;
