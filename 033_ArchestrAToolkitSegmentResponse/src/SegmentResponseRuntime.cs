@@ -2812,7 +2812,7 @@ namespace ArchestrA.Toolkit.SegmentResponse
                         {
                             // Nested Quantity and Value children are read from their first
                             // occurrence only (position 1). Their fields are written under the
-                            // section prefix, for example "MPA.Quantity_UOM".
+                            // section prefix, for example "MPA.Quantity_UnitOfMeasure".
                             xPP.getSegmentSectionData(parentIDt, parentIndexT, SegmentResponseLevel.Value, sectionName, (int)this.GetValue(sectionPrefix + ".Index"), "Quantity", 1, out mnodesQ, out xLocationQ, out nCountsQ);
                             if (mnodesQ != null)
                             {
@@ -2827,7 +2827,7 @@ namespace ArchestrA.Toolkit.SegmentResponse
                                             SetValue(sectionPrefix + ".Quantity_DataType", valQ.mValue);
                                             break;
                                         case "UnitOfMeasure":
-                                            SetValue(sectionPrefix + ".Quantity_UOM", valQ.mValue);
+                                            SetValue(sectionPrefix + ".Quantity_UnitOfMeasure", valQ.mValue);
                                             break;
 
                                         case "Key":
@@ -2856,7 +2856,7 @@ namespace ArchestrA.Toolkit.SegmentResponse
                                             SetValue(sectionPrefix + ".Value_DataType", valQ.mValue);
                                             break;
                                         case "UnitOfMeasure":
-                                            SetValue(sectionPrefix + ".Value_UOM", valQ.mValue);
+                                            SetValue(sectionPrefix + ".Value_UnitOfMeasure", valQ.mValue);
                                             break;
 
                                         case "Key":
@@ -3067,7 +3067,7 @@ namespace ArchestrA.Toolkit.SegmentResponse
                                             SetValue(sectionPrefix + ".Quantity_DataType", valQ.mValue);
                                             break;
                                         case "UnitOfMeasure":
-                                            SetValue(sectionPrefix + ".Quantity_UOM", valQ.mValue);
+                                            SetValue(sectionPrefix + ".Quantity_UnitOfMeasure", valQ.mValue);
                                             break;
 
                                         case "Key":
@@ -3099,7 +3099,7 @@ namespace ArchestrA.Toolkit.SegmentResponse
                                             SetValue(sectionPrefix + ".Value_DataType", valQ.mValue);
                                             break;
                                         case "UnitOfMeasure":
-                                            SetValue(sectionPrefix + ".Value_UOM", valQ.mValue);
+                                            SetValue(sectionPrefix + ".Value_UnitOfMeasure", valQ.mValue);
                                             break;
 
                                         case "Key":

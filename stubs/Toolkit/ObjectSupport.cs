@@ -171,10 +171,41 @@ namespace ArchestrA.Toolkit
         }
 
         public object GetValue(short attributeId, short primitiveId) { return Entry(attributeId).Holder.Data; }
-        public object GetValue(string name) { return Entry(name).Holder.Data; }
+        public object GetValue(string name)
+        {
+            int index;
+            AttributeEntry a = Element(name, out index);
+            if (a == null) return Entry(name).Holder.Data;
+            return index > 0 ? ((Array)a.Holder.Data).GetValue(index - 1) : a.Holder.Data;
+        }
 
         public void SetValue(short attributeId, short primitiveId, object value) { Store(Entry(attributeId), value); }
-        public void SetValue(string name, object value) { Store(Entry(name), value); }
+        /// <summary>Writes an attribute, or one element of an array attribute named "name[i]" (1-based);
+        /// a write to a name the object doesn't have is logged and dropped.</summary>
+        public void SetValue(string name, object value)
+        {
+            int index;
+            AttributeEntry a = Element(name, out index);
+            if (a == null) { LogWarning("SetValue: no attribute named '" + name + "'"); return; }
+            if (index == 0) { Store(a, value); return; }
+            Array arr = (Array)a.Holder.Data;
+            object v = value is MxValue ? ((MxValue)value).Data : value;
+            arr.SetValue(Convert.ChangeType(v, arr.GetType().GetElementType(), CultureInfo.InvariantCulture), index - 1);
+            a.Holder.Data = arr;
+        }
+
+        /// <summary>The attribute of a name, or of "name[i]" with i (else 0); null when there is none.</summary>
+        private AttributeEntry Element(string name, out int index)
+        {
+            index = 0;
+            AttributeEntry a = attributes.Find(name);
+            if (a != null || name == null) return a;
+            int b = name.LastIndexOf('[');
+            if (b <= 0 || !name.EndsWith("]") || !int.TryParse(name.Substring(b + 1, name.Length - b - 2), out index)) { index = 0; return null; }
+            a = attributes.Find(name.Substring(0, b));
+            if (a == null || !a.IsArray) { index = 0; return null; }
+            return a;
+        }
 
         private static void Store(AttributeEntry a, object value)
         {
