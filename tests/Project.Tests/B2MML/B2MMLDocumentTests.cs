@@ -1,0 +1,65 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using B2MMLDocument;
+using Xunit;
+
+namespace Project.Tests.B2MML
+{
+    [Collection("SegmentResponse")]
+    public class B2MMLDocumentTests : IDisposable
+    {
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "b2mml-" + Guid.NewGuid().ToString("N"));
+
+        public B2MMLDocumentTests() { Directory.CreateDirectory(folder); }
+
+        public void Dispose() { Directory.Delete(folder, true); }
+
+        [Fact]
+        public void A_document_with_response_and_segments_is_saved_and_opened_from_file()
+        {
+            ProductionPerformance pp = new ProductionPerformance(0, "test");
+            pp.addProductionPerformance("test", "PP1", "", null, "Running", "plan");
+            pp.addProductionResponse("test", "PP1", "PR1", "REQ7", 1, null, "Running", "");
+            string[] ids = { "PP1", "PR1", "SEG1", "SUB1", "" };
+            int[] index = new int[5];
+            pp.addSegmentResponse("test", "SEG1", ids, 0, index, 1, new xLocation("Line1", "Area"), "Running", "outer");
+            pp.addSegmentResponse("test", "SUB1", ids, 0, index, 2, null, "Ready", "inner");
+            string file = Path.Combine(folder, "PP1.xml");
+            Assert.Equal(0, pp.saveXml(file));
+
+            ProductionPerformance back = new ProductionPerformance(0, "test");
+            Assert.Equal(0, back.openXmlFromLocalFile(file));
+            List<xValuePair> nodes;
+            xLocation location;
+            List<xNodeCount> counts;
+            back.getSegmentResponse(ids, index, 1, out nodes, out location, out counts);
+            Assert.Contains(nodes, n => n.mName == "ID" && n.mValue == "SEG1");
+            Assert.Equal("Line1", location.mEquipmentID);
+            Assert.Contains(counts, c => c.mName == "SegmentResponse" && c.mValue == 1);
+            Assert.NotNull(back.findSegmentResponse(ids, index, 2));
+            Assert.Contains("<ProductionRequestID>REQ7</ProductionRequestID>", back.getXmlString());
+        }
+
+        [Fact]
+        public void A_missing_file_and_an_unknown_segment_are_reported()
+        {
+            ProductionPerformance pp = new ProductionPerformance(0, "test");
+            Assert.Equal(-1, pp.openXmlFromLocalFile(Path.Combine(folder, "none.xml")));
+            pp.addProductionPerformance("test", "PP1", "", null, "Running", "");
+            pp.addProductionResponse("test", "PP1", "PR1", "", 1, null, "Running", "");
+            Assert.Null(pp.findSegmentResponse(new[] { "PP1", "PR1", "NOPE", "", "" }, new int[5], 1));
+        }
+
+        [Fact]
+        public void Unlicensed_equipment_refuses_the_storage_without_calling_it()
+        {
+            ProductionPerformance pp = new ProductionPerformance(0, "test");
+            pp.setRemoteAddress("127.0.0.1");
+            B2MMLDocument.cglobal_Parameters.bool_IsLicensed_Equipment = false;
+            try { Assert.Equal(-2, pp.openXmlFromLocalStorage("test", "PP1", "XMLStorage", 8192)); }
+            finally { new ProductionPerformance(0, "test"); }
+        }
+    }
+}

@@ -1,0 +1,150 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Xml;
+using ArchestrA.Toolkit;
+using B2MMLDocument;
+using ObjectHost;
+using Xunit;
+
+namespace Project.Tests.SegmentResponse
+{
+    [Collection("SegmentResponse")]
+    public class SegmentResponseRuntimeTests : IDisposable
+    {
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "sr-" + Guid.NewGuid().ToString("N"));
+
+        public SegmentResponseRuntimeTests() { Directory.CreateDirectory(folder); }
+
+        public void Dispose() { Directory.Delete(folder, true); }
+
+        private string DocPath { get { return Path.Combine(folder, "PP1.xml"); } }
+
+        /// <summary>A ProductionPerformance document with one response, written by B2MMLDocument's own API.</summary>
+        private ProductionPerformance NewDocument()
+        {
+            ProductionPerformance pp = new ProductionPerformance(0, "test");
+            pp.addProductionPerformance("test", "PP1", "", null, "Running", "");
+            pp.addProductionResponse("test", "PP1", "PR1", "REQ7", 1, null, "Running", "");
+            return pp;
+        }
+
+        private Host Started(params string[] uses)
+        {
+            Host host = SegmentResponseConfigTests.NewHost();
+            host.Execute("configtime");
+            foreach (string u in uses) host.Execute("set Use." + u + " true");
+            foreach (string s in new[] { "Cfg.FileFolder " + folder, "ProductionPerformanceID PP1", "ProductionResponseID PR1", "SegmentResponseID.Level1 SEG1", "ID SEG1" })
+                host.Execute("set " + s);
+            Assert.Contains("started", host.Execute("start"));
+            return host;
+        }
+
+        private XmlNode Segment()
+        {
+            XmlDocument d = new XmlDocument();
+            d.Load(DocPath);
+            XmlNamespaceManager ns = new XmlNamespaceManager(d.NameTable);
+            ns.AddNamespace("n", d.DocumentElement.NamespaceURI);
+            return d.SelectSingleNode("/n:ProductionPerformance/n:ProductionResponse[n:ID='PR1']/n:SegmentResponse[n:ID='SEG1']", ns);
+        }
+
+        private static string Text(XmlNode n, string path)
+        {
+            XmlNamespaceManager ns = new XmlNamespaceManager(n.OwnerDocument.NameTable);
+            ns.AddNamespace("n", n.OwnerDocument.DocumentElement.NamespaceURI);
+            XmlNode x = n.SelectSingleNode(path, ns);
+            return x == null ? null : x.InnerText.Trim();
+        }
+
+        [Fact]
+        public void File_mode_triggers_write_the_segment_and_its_sections_into_the_document()
+        {
+            NewDocument().saveXml(DocPath);
+            Host host = Started("Location", "MaterialProducedActual", "MaterialConsumedActual", "EquipmentActual", "ProductionData");
+            foreach (string s in new[] { "Description first", "Location.EquipmentID Mixer1", "Trigg.SaveSegmentResponse true", "Start true",
+                "MPA.MaterialDefinitionID Dough", "MPA.Quantity_QuantityString 12", "Trigg.SaveMPA true",
+                "MCA.MaterialDefinitionID Flour", "Trigg.SaveMCA true", "EA.EquipmentID Oven2", "Trigg.SaveEA true",
+                "PD.ID Temp", "PD.Value_ValueString 180", "Trigg.SavePData true",
+                "MPA.Property_ID Moisture", "MPA.Property_Value_ValueString 14", "Trigg.SaveMPA.Property true", "Stop true" })
+                host.Execute("set " + s);
+            XmlNode seg = Segment();
+            Assert.NotNull(seg);
+            Assert.Equal("first", Text(seg, "n:Description"));
+            Assert.Equal("Mixer1", Text(seg, "n:Location/n:EquipmentID"));
+            Assert.False(string.IsNullOrEmpty(Text(seg, "n:ActualStartTime")));
+            Assert.False(string.IsNullOrEmpty(Text(seg, "n:ActualEndTime")));
+            Assert.Equal("Dough", Text(seg, "n:MaterialProducedActual/n:MaterialDefinitionID"));
+            Assert.Equal("12", Text(seg, "n:MaterialProducedActual/n:Quantity/n:QuantityString"));
+            Assert.Equal("Moisture", Text(seg, "n:MaterialProducedActual/n:MaterialProducedActualProperty/n:ID"));
+            Assert.Equal("Flour", Text(seg, "n:MaterialConsumedActual/n:MaterialDefinitionID"));
+            Assert.Equal("Oven2", Text(seg, "n:EquipmentActual/n:EquipmentID"));
+            Assert.Equal("180", Text(seg, "n:ProductionData/n:ProductionData/n:Value/n:ValueString"));
+            Assert.Equal("REQ7", Text(seg.ParentNode, "n:ProductionRequestID"));
+        }
+
+        [Fact]
+        public void GetSaved_triggers_read_the_segment_and_its_sections_back()
+        {
+            ProductionPerformance pp = NewDocument();
+            string[] ids = { "PP1", "PR1", "SEG1", "", "" };
+            int[] index = new int[5];
+            pp.addSegmentResponse("test", "SEG1", ids, 0, index, 1, new xLocation("Mixer1", "Unit"), "Running", "saved");
+            pp.addMaterialProducedActual("test", ids, index, 0, 1, "Dough", "LOT5", "", "", "", null, new xQuantity("12", "kg"), null);
+            pp.addProductionData("test", ids, index, 0, 1, new[] { new xParameter("Temp", "", "180", "C") });
+            pp.saveXml(DocPath);
+
+            Host host = Started("MaterialProducedActual", "ProductionData");
+            host.Execute("set Trigg.GetSavedByID true");
+            Assert.Equal("ID = SEG1", host.Execute("get ID"));
+            Assert.Equal("Location.EquipmentID = Mixer1", host.Execute("get Location.EquipmentID"));
+            Assert.Contains("MaterialProducedActual", host.Execute("get Childs.Type"));
+            host.Execute("set ID x");
+            host.Execute("set SegmentResponseIndex 1");
+            host.Execute("set Trigg.GetSavedByIndex true");
+            Assert.Equal("ID = SEG1", host.Execute("get ID"));
+            host.Execute("set MPA.Index 1");
+            host.Execute("set Trigg.GetSavedMPAByIndex true");
+            Assert.Equal("MPA.MaterialLotID = LOT5", host.Execute("get MPA.MaterialLotID"));
+            Assert.Equal("MPA.Quantity_UnitOfMeasure = kg", host.Execute("get MPA.Quantity_UnitOfMeasure"));
+            host.Execute("set PD.Index 1");
+            host.Execute("set Trigg.GetSavedPDByIndex true");
+            Assert.Equal("PD.Value_ValueString = 180", host.Execute("get PD.Value_ValueString"));
+        }
+
+        [Fact]
+        public void A_missing_document_is_neither_written_nor_created()
+        {
+            Host host = Started();
+            Assert.Equal("Trigg.SaveSegmentResponse = False", host.Execute("set Trigg.SaveSegmentResponse true"));
+            Assert.Equal("Start = True", host.Execute("set Start true"));
+            Assert.Empty(Directory.GetFileSystemEntries(folder));
+        }
+
+        [Fact]
+        public void An_unknown_segment_reads_back_empty()
+        {
+            NewDocument().saveXml(DocPath);
+            Host host = Started();
+            host.Execute("set SegmentResponseID.Level1 NOPE");
+            host.Execute("set Trigg.GetSavedByID true");
+            Assert.Equal("ID = ", host.Execute("get ID"));
+            Assert.StartsWith("Childs.Count = [0, 0", host.Execute("get Childs.Count"));
+        }
+
+        [Fact]
+        public void Unlicensed_equipment_stops_local_storage_saves()
+        {
+            Host host = Started();
+            host.Execute("set Cfg.UseLocalStorage true");
+            List<string> log = new List<string>();
+            Action<string> h = log.Add;
+            AObjectSupport.Logged += h;
+            B2MMLDocument.cglobal_Parameters.bool_IsLicensed_Equipment = false;
+            try { host.Execute("set Trigg.SaveSegmentResponse true"); }
+            finally { AObjectSupport.Logged -= h; host.Execute("stop"); }
+            Assert.Equal("License.IsLicensed = False", host.Execute("get License.IsLicensed"));
+            Assert.Contains(log, l => l.Contains("Equipment limit exceeded"));
+        }
+    }
+}
