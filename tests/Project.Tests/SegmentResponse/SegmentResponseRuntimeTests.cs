@@ -66,7 +66,8 @@ namespace Project.Tests.SegmentResponse
                 "MPA.MaterialDefinitionID Dough", "MPA.Quantity_QuantityString 12", "Trigg.SaveMPA true",
                 "MCA.MaterialDefinitionID Flour", "Trigg.SaveMCA true", "EA.EquipmentID Oven2", "Trigg.SaveEA true",
                 "PD.ID Temp", "PD.Value_ValueString 180", "Trigg.SavePData true",
-                "MPA.Property_ID Moisture", "MPA.Property_Value_ValueString 14", "Trigg.SaveMPA.Property true", "Stop true" })
+                "MPA.Property_ID Moisture", "MPA.Property_Value_ValueString 14", "Trigg.SaveMPA.Property true",
+                "MCA.Property_ID Ash", "Trigg.SaveMCA.Property true", "EA.Property_ID Power", "Trigg.SaveEA.Property true", "Stop true" })
                 host.Execute("set " + s);
             XmlNode seg = Segment();
             Assert.NotNull(seg);
@@ -78,6 +79,8 @@ namespace Project.Tests.SegmentResponse
             Assert.Equal("12", Text(seg, "n:MaterialProducedActual/n:Quantity/n:QuantityString"));
             Assert.Equal("Moisture", Text(seg, "n:MaterialProducedActual/n:MaterialProducedActualProperty/n:ID"));
             Assert.Equal("Flour", Text(seg, "n:MaterialConsumedActual/n:MaterialDefinitionID"));
+            Assert.Equal("Ash", Text(seg, "n:MaterialConsumedActual/n:MaterialConsumedActualProperty/n:ID"));
+            Assert.Equal("Power", Text(seg, "n:EquipmentActual/n:EquipmentActualProperty/n:ID"));
             Assert.Equal("Oven2", Text(seg, "n:EquipmentActual/n:EquipmentID"));
             Assert.Equal("180", Text(seg, "n:ProductionData/n:ProductionData/n:Value/n:ValueString"));
             Assert.Equal("REQ7", Text(seg.ParentNode, "n:ProductionRequestID"));
@@ -90,7 +93,8 @@ namespace Project.Tests.SegmentResponse
             string[] ids = { "PP1", "PR1", "SEG1", "", "" };
             int[] index = new int[5];
             pp.addSegmentResponse("test", "SEG1", ids, 0, index, 1, new xLocation("Mixer1", "Unit"), "Running", "saved");
-            pp.addMaterialProducedActual("test", ids, index, 0, 1, "Dough", "LOT5", "", "", "", null, new xQuantity("12", "kg"), null);
+            xProperty moisture = new xProperty { ID = "Moisture", value = new xValue("14"), quantity = new xQuantity("") };
+            pp.addMaterialProducedActual("test", ids, index, 0, 1, "Dough", "LOT5", "", "", "", null, new xQuantity("12", "kg"), new[] { moisture });
             pp.addProductionData("test", ids, index, 0, 1, new[] { new xParameter("Temp", "", "180", "C") });
             pp.saveXml(DocPath);
 
@@ -107,6 +111,9 @@ namespace Project.Tests.SegmentResponse
             host.Execute("set Trigg.GetSavedMPAByIndex true");
             Assert.Equal("MPA.MaterialLotID = LOT5", host.Execute("get MPA.MaterialLotID"));
             Assert.Equal("MPA.Quantity_UnitOfMeasure = kg", host.Execute("get MPA.Quantity_UnitOfMeasure"));
+            host.Execute("set MPA.Property_Index 1");
+            host.Execute("set Trigg.GetSavedMPAPropertyByIndex true");
+            Assert.Equal("MPA.Property_ID = Moisture", host.Execute("get MPA.Property_ID"));
             host.Execute("set PD.Index 1");
             host.Execute("set Trigg.GetSavedPDByIndex true");
             Assert.Equal("PD.Value_ValueString = 180", host.Execute("get PD.Value_ValueString"));
