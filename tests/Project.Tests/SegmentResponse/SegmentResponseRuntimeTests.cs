@@ -149,7 +149,7 @@ namespace Project.Tests.SegmentResponse
             AObjectSupport.Logged += h;
             B2MMLDocument.cglobal_Parameters.bool_IsLicensed_Equipment = false;
             try { host.Execute("set Trigg.SaveSegmentResponse true"); }
-            finally { AObjectSupport.Logged -= h; host.Execute("stop"); }
+            finally { AObjectSupport.Logged -= h; host.Execute("stop"); new ProductionPerformance(0, "test"); }
             Assert.Equal("License.IsLicensed = False", host.Execute("get License.IsLicensed"));
             Assert.Contains(log, l => l.Contains("Equipment limit exceeded"));
         }
