@@ -7,19 +7,34 @@ using Xunit;
 
 namespace Project.Tests.B2MML
 {
-    [Collection("SegmentResponse")]
+    [Collection("Licensing")]
     public class B2MMLDocumentTests : IDisposable
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "b2mml-" + Guid.NewGuid().ToString("N"));
 
         public B2MMLDocumentTests() { Directory.CreateDirectory(folder); }
 
-        public void Dispose() { Directory.Delete(folder, true); }
+        public void Dispose()
+        {
+            Directory.Delete(folder, true);
+            // Under Mono a failed call of 008's storage client (its equipment registration, with no
+            // service here) leaves an ambient transaction on the thread, which a later SqlClient
+            // connection on it would try to enlist in.
+            System.Transactions.Transaction.Current = null;
+        }
+
+        /// <summary>A document whose storage address (used by its equipment registration) is a closed loopback port.</summary>
+        internal static ProductionPerformance NewDocument()
+        {
+            ProductionPerformance pp = new ProductionPerformance(0, "test");
+            pp.setRemoteAddress("127.0.0.1:" + Project.Tests.XMLServiceHost.XmlServiceHostRun.FreeTcpPort());
+            return pp;
+        }
 
         [Fact]
         public void A_document_with_response_and_segments_is_saved_and_opened_from_file()
         {
-            ProductionPerformance pp = new ProductionPerformance(0, "test");
+            ProductionPerformance pp = NewDocument();
             pp.addProductionPerformance("test", "PP1", "", null, "Running", "plan");
             pp.addProductionResponse("test", "PP1", "PR1", "REQ7", 1, null, "Running", "");
             string[] ids = { "PP1", "PR1", "SEG1", "SUB1", "" };
@@ -55,8 +70,7 @@ namespace Project.Tests.B2MML
         [Fact]
         public void Unlicensed_equipment_refuses_the_storage_without_calling_it()
         {
-            ProductionPerformance pp = new ProductionPerformance(0, "test");
-            pp.setRemoteAddress("127.0.0.1");
+            ProductionPerformance pp = NewDocument();
             B2MMLDocument.cglobal_Parameters.bool_IsLicensed_Equipment = false;
             try { Assert.Equal(-2, pp.openXmlFromLocalStorage("test", "PP1", "XMLStorage", 8192)); }
             finally { new ProductionPerformance(0, "test"); }

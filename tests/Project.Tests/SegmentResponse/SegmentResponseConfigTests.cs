@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Project.Tests.SegmentResponse
 {
-    [Collection("SegmentResponse")]
+    [Collection("Licensing")]
     public class SegmentResponseConfigTests
     {
         internal static Host NewHost()

@@ -9,21 +9,28 @@ using Xunit;
 
 namespace Project.Tests.SegmentResponse
 {
-    [Collection("SegmentResponse")]
+    [Collection("Licensing")]
     public class SegmentResponseRuntimeTests : IDisposable
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "sr-" + Guid.NewGuid().ToString("N"));
 
         public SegmentResponseRuntimeTests() { Directory.CreateDirectory(folder); }
 
-        public void Dispose() { Directory.Delete(folder, true); }
+        public void Dispose()
+        {
+            Directory.Delete(folder, true);
+            // Under Mono a failed call of 008's storage client (its equipment registration, with no
+            // service here) leaves an ambient transaction on the thread, which a later SqlClient
+            // connection on it would try to enlist in.
+            System.Transactions.Transaction.Current = null;
+        }
 
         private string DocPath { get { return Path.Combine(folder, "PP1.xml"); } }
 
         /// <summary>A ProductionPerformance document with one response, written by B2MMLDocument's own API.</summary>
         private ProductionPerformance NewDocument()
         {
-            ProductionPerformance pp = new ProductionPerformance(0, "test");
+            ProductionPerformance pp = Project.Tests.B2MML.B2MMLDocumentTests.NewDocument();
             pp.addProductionPerformance("test", "PP1", "", null, "Running", "");
             pp.addProductionResponse("test", "PP1", "PR1", "REQ7", 1, null, "Running", "");
             return pp;
@@ -34,7 +41,8 @@ namespace Project.Tests.SegmentResponse
             Host host = SegmentResponseConfigTests.NewHost();
             host.Execute("configtime");
             foreach (string u in uses) host.Execute("set Use." + u + " true");
-            foreach (string s in new[] { "Cfg.FileFolder " + folder, "ProductionPerformanceID PP1", "ProductionResponseID PR1", "SegmentResponseID.Level1 SEG1", "ID SEG1" })
+            foreach (string s in new[] { "Cfg.FileFolder " + folder, "ProductionPerformanceID PP1", "ProductionResponseID PR1", "SegmentResponseID.Level1 SEG1", "ID SEG1",
+                "Cfg.LocalStorageHost 127.0.0.1:" + Project.Tests.XMLServiceHost.XmlServiceHostRun.FreeTcpPort() })
                 host.Execute("set " + s);
             Assert.Contains("started", host.Execute("start"));
             return host;
