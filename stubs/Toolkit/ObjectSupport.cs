@@ -19,6 +19,8 @@ namespace ArchestrA.Toolkit
         public AttributeHandle Handle;
         public CMxType Holder;
         public bool IsDynamic;
+        /// <summary>Whether writes to this dynamic attribute go to the object's dynamic set handler (as AddAttribute asked).</summary>
+        public bool HasSetHandler = true;
         public string Primitive = "";
         public MxAttributeCategory Category;
 
@@ -241,7 +243,7 @@ namespace ArchestrA.Toolkit
             }
         }
 
-        /// <summary>An outside write (host side): the registered set handler, else the dynamic handler, else a plain store.</summary>
+        /// <summary>An outside write (host side): the registered set handler, else the dynamic handler (at runtime only for a dynamic attribute added with a set handler or a primitive's attribute), else a plain store.</summary>
         public void HostWrite(string name, object value)
         {
             AttributeEntry a = Entry(name);

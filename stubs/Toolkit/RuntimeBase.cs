@@ -67,9 +67,13 @@ namespace ArchestrA.Toolkit
             AddDynamicAttribute(name, type, isArray ? 1 : 0, category);
         }
 
+        /// <summary>A reference to an attribute of this object ("Me.Name"; a trailing ".Value" names its value).</summary>
         public CMxIndirect BindTo(string reference, string context)
         {
-            return Attributes.Find(reference) == null ? null : new CMxIndirect(this, Attributes.Find(reference).Name);
+            AttributeEntry a = Attributes.Find(reference);
+            if (a == null && reference.EndsWith(".value", StringComparison.OrdinalIgnoreCase))
+                a = Attributes.Find(reference.Substring(0, reference.Length - ".value".Length));
+            return a == null ? null : new CMxIndirect(this, a.Name);
         }
 
         // Typed access by handle, as the engine offers it.
@@ -119,8 +123,10 @@ namespace ArchestrA.Toolkit
             RuntimeSetHandlerEventArgs e = new RuntimeSetHandlerEventArgs { attributeHandle = a.Handle, Value = value };
             RuntimeSetHandlerDelegate h;
             if (handlers.TryGetValue(a.Name, out h)) { h(this, ref e); return true; }
+            // The engine stores a write to one of the object's own attributes, or to a dynamic one added
+            // without a set handler, itself; the dynamic handler gets the rest.
             RuntimeDynamicSetHandlerDelegate d = RuntimeDynamic;
-            if (d != null) { d(this, ref e); return true; }
+            if (d != null && (a.IsDynamic ? a.HasSetHandler : a.Primitive != "")) { d(this, ref e); return true; }
             return false;
         }
 
