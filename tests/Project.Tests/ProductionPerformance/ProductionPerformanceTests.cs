@@ -11,7 +11,7 @@ using ArchestraEditorFramework;
 using ObjectHost;
 using Xunit;
 
-namespace Project.Tests.ProductionPerformance
+namespace Project.Tests.ProductionPerformanceObject
 {
     // The object keeps its tag name, diagnostic level and last error in statics: one test at a time.
     [CollectionDefinition("ProductionPerformance", DisableParallelization = true)]

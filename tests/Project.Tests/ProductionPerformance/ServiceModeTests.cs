@@ -6,7 +6,7 @@ using Project.Tests.SqlServer;
 using Project.Tests.XMLServiceHost;
 using Xunit;
 
-namespace Project.Tests.ProductionPerformance
+namespace Project.Tests.ProductionPerformanceObject
 {
     /// <summary>
     /// The ProductionPerformance object in service mode: its documents go through the XMLServiceHost
