@@ -177,7 +177,9 @@ namespace ArchestraEditorFramework
         {
             string attr = ((IAttributeBound)c).Attribute;
             if (loading || !EditorReady || string.IsNullOrEmpty(attr)) return;
-            SetData(attr, value);
+            // A value the attribute's type can't take (e.g. letters for an integer) is refused, not written.
+            try { SetData(attr, value); }
+            catch (FormatException ex) { LogError(attr + ": " + ex.Message); return; }
             MarkDirty();
         }
 
