@@ -1,7 +1,7 @@
 // Example: mirrors one folder onto another with the folder synchronization library (007).
 // Usage: MONO_IOMAP=all mono bin/SyncExample/SyncExample.exe <source> <target> [excluded file name...]
+// The library upper-cases both paths, so on Mono 6.8 give them all upper case as typed (e.g. SRC DST).
 using System;
-using System.IO;
 using System.Linq;
 using System.Threading;
 using ElleLix.Visualization.Synchronization;
