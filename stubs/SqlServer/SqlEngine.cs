@@ -227,7 +227,7 @@ namespace SqlServer
 					throw new SqlError(134, "The variable name '" + p.Name + "' has already been declared. Variable names must be unique within a query batch or stored procedure.");
 				declared[p.Name] = p;
 				if (p.IsXml && p.Value != null)
-					CheckXml((string)p.Value);
+					p.Value = CheckXml((string)p.Value);
 				cmd.Parameters.Add(new SqliteParameter(p.Name.ToLowerInvariant(), ToSqlite(p.Value)));
 			}
 			return Regex.Replace(s, @"'(?:[^']|'')*'|\[[^\]]*\]|@@?\w+", m =>
@@ -239,8 +239,11 @@ namespace SqlServer
 			});
 		}
 
-		/// <summary>An xml value must parse (as a fragment), as SQL Server checks it.</summary>
-		static void CheckXml(string xml)
+		/// <summary>
+		/// An xml value must parse (as a fragment), as SQL Server checks it; like SQL Server's xml
+		/// type it does not keep the XML declaration.
+		/// </summary>
+		static string CheckXml(string xml)
 		{
 			try
 			{
@@ -251,6 +254,7 @@ namespace SqlServer
 			{
 				throw new SqlError(9400, "XML parsing: line " + e.LineNumber + ", character " + e.LinePosition + ", " + e.Message);
 			}
+			return Regex.Replace(xml, @"^\s*<\?xml\s[^>]*\?>", "");
 		}
 
 		static object ToSqlite(object v)
