@@ -2,6 +2,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using B2MMLTreeControl;
+using Project.Tests.SqlServer;
+using Project.Tests.XMLServiceHost;
 using Xunit;
 
 namespace Project.Tests.Controls
@@ -9,12 +11,12 @@ namespace Project.Tests.Controls
     [Collection("Controls")]
     public class PerformanceTreeTests
     {
-        static string[] Shown(PerformanceTree tree)
+        internal static string[] Shown(PerformanceTree tree)
         {
             return Helpers.Texts(Helpers.Find<TreeView>(tree).Nodes);
         }
 
-        static void AssertShowsDocument(string[] texts, string description)
+        internal static void AssertShowsDocument(string[] texts, string description)
         {
             Assert.Equal("ProductionPerformance", texts[0]);
             Assert.Contains("ID : PP1", texts);
@@ -61,22 +63,9 @@ namespace Project.Tests.Controls
         }
 
         // The storage service on the test's own port: 008 takes "host:port" for the address.
-        static string Address(int port)
+        internal static string Address(int port)
         {
             return "127.0.0.1:" + port;
-        }
-
-        [Fact]
-        public void ShowsDocumentByIdFromStorage()
-        {
-            using (LocalStorageDouble storage = new LocalStorageDouble())
-            using (PerformanceTree tree = new PerformanceTree())
-            {
-                storage.SaveDocument("Tests", "PP1", "ProductionPerformance", "Running", "", "", Helpers.Document("Stored", "SR1"), "XMLStorage", "", "");
-                tree.setLocalStorage("PP1", "XMLStorage", Address(storage.Port), 65536);
-                tree.buildTree(true);
-                AssertShowsDocument(Shown(tree), "Stored");
-            }
         }
 
         [Fact]
@@ -102,12 +91,38 @@ namespace Project.Tests.Controls
                 List<string> messages = new List<string>();
                 ToolStripItem status = Helpers.Find<StatusStrip>(tree).Items[0];
                 status.TextChanged += (s, e) => messages.Add(status.Text);
-                tree.setLocalStorage("PP_" + Path.GetRandomFileName(), "XMLStorage", Address(LocalStorageDouble.FreePort()), 8192);
+                tree.setLocalStorage("PP_" + Path.GetRandomFileName(), "XMLStorage", Address(XmlServiceHostRun.FreeTcpPort()), 8192);
                 tree.buildTree(true);
                 Assert.Empty(Shown(tree));
                 // The document library's own error (its hub), then the tree's.
                 Assert.Contains(messages, m => m.Contains("hostAddress = 127.0.0.1:"));
                 Assert.Contains("Failed to connect to WEB service", status.Text);
+            }
+        }
+    }
+
+    /// <summary>
+    /// The tree by ID from the XMLServiceHost's storage service on ObjectHost (documents in the SQL
+    /// Server stand-in), in the XMLServiceHost tests' collection.
+    /// </summary>
+    [Collection("Licensing")]
+    public class PerformanceTreeStorageTests : IClassFixture<XmlDbFixture>
+    {
+        readonly XmlDbFixture db;
+
+        public PerformanceTreeStorageTests(XmlDbFixture db) { this.db = db; }
+
+        [Fact]
+        public void ShowsDocumentByIdFromStorage()
+        {
+            using (XmlServiceHostRun x = new XmlServiceHostRun())
+            using (PerformanceTree tree = new PerformanceTree())
+            {
+                x.StartOnDatabase(db);
+                x.Client().SaveDocument("Tests", "PP1", "ProductionPerformance", "Running", "", "", Helpers.Document("Stored", "SR1"), "XMLStorage", "", "");
+                tree.setLocalStorage("PP1", "XMLStorage", PerformanceTreeTests.Address(x.ServicePort), 65536);
+                tree.buildTree(true);
+                PerformanceTreeTests.AssertShowsDocument(PerformanceTreeTests.Shown(tree), "Stored");
             }
         }
     }

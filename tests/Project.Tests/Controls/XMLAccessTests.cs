@@ -1,11 +1,21 @@
+using Project.Tests.SqlServer;
+using Project.Tests.XMLServiceHost;
 using XMLAccess;
 using Xunit;
 
 namespace Project.Tests.Controls
 {
-    [Collection("Controls")]
-    public class XMLAccessTests
+    /// <summary>
+    /// XMLAccess against the XMLServiceHost's storage service on ObjectHost, its documents in the
+    /// SQL Server stand-in; in the XMLServiceHost tests' collection (process-wide service state).
+    /// </summary>
+    [Collection("Licensing")]
+    public class XMLAccessTests : IClassFixture<XmlDbFixture>
     {
+        readonly XmlDbFixture db;
+
+        public XMLAccessTests(XmlDbFixture db) { this.db = db; }
+
         static XMLService Client(int port)
         {
             XMLService service = new XMLService("Tests", "127.0.0.1", "XMLStorage", (short)port, 65536);
@@ -16,13 +26,14 @@ namespace Project.Tests.Controls
         [Fact]
         public void SavesGetsListsWithXPathValuesAndDeletes()
         {
-            using (LocalStorageDouble storage = new LocalStorageDouble())
+            using (XmlServiceHostRun x = new XmlServiceHostRun())
             {
-                XMLService service = Client(storage.Port);
+                x.StartOnDatabase(db);
+                XMLService service = Client(x.ServicePort);
                 service.Doc.XML = Helpers.Document("Saved", "SR1");
                 Assert.Equal(0, service.saveDocument("PP1"));
 
-                XMLService reader = Client(storage.Port);
+                XMLService reader = Client(x.ServicePort);
                 string xml = reader.getDocument("PP1");
                 Assert.Equal("", reader.LastErrorMsg);
                 Assert.Contains("<Description>Saved</Description>", xml);
@@ -35,6 +46,7 @@ namespace Project.Tests.Controls
                 reader.Doc.userDefinedColumnList.Add(column);
                 string list = reader.getDocumentList("PP%");
                 Assert.Contains("<Description>Saved</Description>", list);
+                Assert.DoesNotContain("SourceXml", list);
                 Assert.Single(reader.Docs);
                 Assert.Equal("PP1", reader.Docs[0].ID);
 
@@ -47,20 +59,21 @@ namespace Project.Tests.Controls
         [Fact]
         public void DeleteWorksAsTheFirstCall()
         {
-            using (LocalStorageDouble storage = new LocalStorageDouble())
+            using (XmlServiceHostRun x = new XmlServiceHostRun())
             {
-                storage.SaveDocument("Tests", "PP1", "ProductionPerformance", "Running", "", "", "<a/>", "XMLStorage", "", "");
-                XMLService service = Client(storage.Port);
-                Assert.Equal(0, service.deleteDocument("PP1", "ProductionPerformance", "XMLStorage", ""));
+                x.StartOnDatabase(db);
+                x.Client().SaveDocument("Tests", "PP2", "ProductionPerformance", "Running", "", "", "<a></a>", "XMLStorage", "", "");
+                XMLService service = Client(x.ServicePort);
+                Assert.Equal(0, service.deleteDocument("PP2", "ProductionPerformance", "XMLStorage", ""));
                 Assert.Equal("", service.LastErrorMsg);
-                Assert.Equal("", storage.GetDocument("Tests", "PP1", "%", "%", "%", "XMLStorage", ""));
+                Assert.Equal("", x.Client().GetDocument("Tests", "PP2", "%", "%", "%", "XMLStorage", ""));
             }
         }
 
         [Fact]
         public void UnreachableServiceFailsEachCallWithoutThrowing()
         {
-            XMLService service = Client(LocalStorageDouble.FreePort());
+            XMLService service = Client(XmlServiceHostRun.FreeTcpPort());
             service.Doc.XML = "<a/>";
             Assert.Equal(-1, service.deleteDocument("PP1", "ProductionPerformance", "XMLStorage", ""));
             Assert.NotEqual("", service.LastErrorMsg);

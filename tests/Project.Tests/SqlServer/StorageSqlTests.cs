@@ -26,7 +26,7 @@ namespace Project.Tests.SqlServer
 			Root = AppDomain.CurrentDomain.BaseDirectory;
 			while (!File.Exists(Path.Combine(Root, "Project.sln"))) Root = Path.GetDirectoryName(Root.TrimEnd('/'));
 			global::SqlServer.Program.RunScript(Path.Combine(Root, "005_ArchestrA/src/ArchestrA/Toolkit/AppDomainTest/XMLDB.sql"),
-				"server=127.0.0.1," + Port + ";User=sa;PWD=pw;Pooling=false");
+				"server=127.0.0.1," + Port + ";User=sa;PWD=pw;Pooling=false;Enlist=false");
 		}
 
 		/// <summary>The connection string LocalStorageService.openCon builds for a SQL login.</summary>
@@ -35,6 +35,25 @@ namespace Project.Tests.SqlServer
 		public string DataFile { get { return Path.Combine(folder, "XMLDB.db"); } }
 
 		public readonly string Root;
+
+		/// <summary>
+		/// The Kerberos realm of stubs/SqlServer/krb5-realm.sh with this port's SPN, for Integrated
+		/// Security; needs KRB5_CONFIG and KRB5CCNAME exported (README, .ci/run).
+		/// </summary>
+		public void Realm()
+		{
+			string config = Environment.GetEnvironmentVariable("KRB5_CONFIG");
+			Assert.True(config != null && Environment.GetEnvironmentVariable("KRB5CCNAME") != null,
+				"run stubs/SqlServer/krb5-realm.sh and export KRB5_CONFIG and KRB5CCNAME as the README says");
+			System.Diagnostics.ProcessStartInfo realm = new System.Diagnostics.ProcessStartInfo("bash",
+				"\"" + Path.Combine(Root, "stubs/SqlServer/krb5-realm.sh") + "\" " + Port) { UseShellExecute = false };
+			realm.EnvironmentVariables["KRBDIR"] = Path.GetDirectoryName(config);
+			using (System.Diagnostics.Process p = System.Diagnostics.Process.Start(realm))
+			{
+				Assert.True(p.WaitForExit(60000));
+				Assert.Equal(0, p.ExitCode);
+			}
+		}
 
 		public void Dispose()
 		{
@@ -273,17 +292,7 @@ namespace Project.Tests.SqlServer
 		[Fact]
 		public void Integrated_security_logs_in_with_a_Kerberos_ticket()
 		{
-			string config = Environment.GetEnvironmentVariable("KRB5_CONFIG");
-			Assert.True(config != null && Environment.GetEnvironmentVariable("KRB5CCNAME") != null,
-				"run stubs/SqlServer/krb5-realm.sh and export KRB5_CONFIG and KRB5CCNAME as the README says");
-			System.Diagnostics.ProcessStartInfo realm = new System.Diagnostics.ProcessStartInfo("bash",
-				"\"" + Path.Combine(db.Root, "stubs/SqlServer/krb5-realm.sh") + "\" " + db.Port) { UseShellExecute = false };
-			realm.EnvironmentVariables["KRBDIR"] = Path.GetDirectoryName(config);
-			using (System.Diagnostics.Process p = System.Diagnostics.Process.Start(realm))
-			{
-				Assert.True(p.WaitForExit(60000));
-				Assert.Equal(0, p.ExitCode);
-			}
+			db.Realm();
 			using (SqlConnection c = new SqlConnection("Integrated Security=SSPI;database=XMLDB;server=127.0.0.1," + db.Port))
 			{
 				c.Open();

@@ -74,6 +74,16 @@ namespace Project.Tests.XMLServiceHost
             Run("start");
         }
 
+        /// <summary>ConfigureAndStart with the database on the SQL stand-in of the fixture, SQL login unless integrated.</summary>
+        public void StartOnDatabase(Project.Tests.SqlServer.XmlDbFixture db, bool integrated = false, params string[] settings)
+        {
+            List<string> all = new List<string> { "Cfg.DBServerName 127.0.0.1," + db.Port };
+            if (!integrated)
+                all.AddRange(new[] { "Cfg.UseIntegratedSecurity false", "Cfg.DBUser sa", "Cfg.DBPassword pw" });
+            all.AddRange(settings);
+            ConfigureAndStart(all.ToArray());
+        }
+
         public ILocalStorage Client()
         {
             WSHttpBinding b = new WSHttpBinding(SecurityMode.None);
@@ -83,13 +93,20 @@ namespace Project.Tests.XMLServiceHost
             return f.CreateChannel();
         }
 
+        /// <summary>A free loopback port below 32768: XMLAccess keeps the service port in an Int16.</summary>
+        static readonly Random random = new Random();
+
         public static int FreeTcpPort()
         {
-            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int p = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return p;
+            while (true)
+            {
+                TcpListener l;
+                lock (random) l = new TcpListener(IPAddress.Loopback, random.Next(20000, 32768));
+                try { l.Start(); } catch (SocketException) { continue; }
+                int p = ((IPEndPoint)l.LocalEndpoint).Port;
+                l.Stop();
+                return p;
+            }
         }
 
         public void Dispose()
