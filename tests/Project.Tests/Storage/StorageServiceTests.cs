@@ -160,7 +160,7 @@ namespace Project.Tests.Storage
             using (XmlServiceHostRun x = new XmlServiceHostRun())
             {
                 // the connect's retry of this error waits 10 s unless the connection string says otherwise
-                x.StartOnDatabase(db, false, "Cfg.Database OffDB", "Cfg.DBServerName 127.0.0.1," + db.Port + ";ConnectRetryCount=0");
+                x.StartOnDatabase(db, false, "Cfg.Database OffDB", "Cfg.DBServerName 127.0.0.1," + db.Port + ";ConnectRetryCount=0;Enlist=false");
                 ILocalStorage c = x.Client();
                 c.SaveDocument("Test", "O1", "Recipe", "New", "", "", Recipe1, "XMLStorage", "", "");
                 Assert.Equal("", c.GetDocument("Test", "O1", "Recipe", "%", "%", "XMLStorage", ""));

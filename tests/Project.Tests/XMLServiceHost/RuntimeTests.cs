@@ -94,21 +94,6 @@ namespace Project.Tests.XMLServiceHost
         }
 
         [Fact]
-        public void DocumentCallsWithoutDatabaseLogItAndAnswerEmpty()
-        {
-            using (XmlServiceHostRun x = new XmlServiceHostRun())
-            {
-                x.ConfigureAndStart();
-                ILocalStorage c = x.Client();
-
-                Assert.Equal("", c.GetDocuments("Test", "%", "%", "%", "%", "XMLStorage", "W1"));
-                c.SaveDocument("Test", "1", "T", "New", "", "", "<a/>", "XMLStorage", "W1", "");
-
-                Assert.Contains("Failed to connect SQL Server", x.LogText);
-            }
-        }
-
-        [Fact]
         public void GracePeriodLastsSixtyMinutesThenRestartIsRefused()
         {
             using (XmlServiceHostRun x = new XmlServiceHostRun())

@@ -71,13 +71,20 @@ namespace Project.Tests.XMLServiceHost
             Run("set Cfg.DBServerName 127.0.0.1," + FreeTcpPort());
             foreach (string s in settings)
                 Run("set " + s);
-            Run("start");
+            // The service host takes the starting thread's synchronization context: a WinForms one
+            // (a control made on this thread) would leave its calls waiting for this blocked thread.
+            System.Threading.SynchronizationContext context = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+            try { Run("start"); }
+            finally { System.Threading.SynchronizationContext.SetSynchronizationContext(context); }
         }
 
         /// <summary>ConfigureAndStart with the database on the SQL stand-in of the fixture, SQL login unless integrated.</summary>
         public void StartOnDatabase(Project.Tests.SqlServer.XmlDbFixture db, bool integrated = false, params string[] settings)
         {
-            List<string> all = new List<string> { "Cfg.DBServerName 127.0.0.1," + db.Port };
+            // Mono's WCF client leaves an ambient transaction on its thread, a pool thread the service
+            // may run on later; its connections would enlist in it, which the stand-in doesn't take.
+            List<string> all = new List<string> { "Cfg.DBServerName 127.0.0.1," + db.Port + ";Enlist=false" };
             if (!integrated)
                 all.AddRange(new[] { "Cfg.UseIntegratedSecurity false", "Cfg.DBUser sa", "Cfg.DBPassword pw" });
             all.AddRange(settings);
