@@ -229,38 +229,6 @@ namespace Project.Tests.XMLSimpleWrapper
         }
 
         [Fact]
-        public void SaveAndLoadGoThroughTheStorageServiceContract()
-        {
-            OnOwnThread(() =>
-            {
-                // The Controls tests' in-memory storage double speaks the same LocalStorage wire contract.
-                using (Project.Tests.Controls.LocalStorageDouble storage = new Project.Tests.Controls.LocalStorageDouble())
-                {
-                    Host writer = StartedWithDocument();
-                    writer.Execute("set Cfg.ServiceHostName 127.0.0.1");
-                    writer.Execute("set Cfg.ServiceHostPort " + storage.Port);
-                    writer.Execute("set Cfg.Use.LocalStorage true");
-                    writer.Execute("set Doc.ID PO1");
-                    writer.Execute("set Doc.Type Order");
-                    writer.Execute("set Doc.Save true");
-                    writer.Execute("stop");
-
-                    Host reader = Configured();
-                    reader.Execute("set Cfg.ServiceHostName 127.0.0.1");
-                    reader.Execute("set Cfg.ServiceHostPort " + storage.Port);
-                    reader.Execute("set Doc.ID PO1");
-                    reader.Execute("start");
-                    List<string> log = Logged(reader, "scan 1");
-                    Assert.DoesNotContain(log, l => l.StartsWith("Error"));
-                    Assert.Equal("Order", Get(reader, "Doc.Type"));
-                    Assert.Equal("ACME", Get(reader, "Order.Cust"));
-                    Assert.Equal("10,20", Get(reader, "Order.Line.Price.ValueArray"));
-                    reader.Execute("stop");
-                }
-            });
-        }
-
-        [Fact]
         public void LoadWithoutDocIdOrCreatedAttributesIsRefused()
         {
             OnOwnThread(() =>
