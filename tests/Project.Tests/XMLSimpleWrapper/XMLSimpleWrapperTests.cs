@@ -160,6 +160,31 @@ namespace Project.Tests.XMLSimpleWrapper
         }
 
         [Fact]
+        public void RootInstanceTriggersMoveTheRootElement()
+        {
+            OnOwnThread(() =>
+            {
+                Host host = StartedWithDocument();
+                host.Execute("set Order.Cust X");
+                List<string> log = Logged(host, "set Order.Load.ByID true");
+                Assert.DoesNotContain(log, l => l.Contains("Dynamic attribute"));
+                Assert.Equal("ACME", Get(host, "Order.Cust"));
+                Assert.Equal("1", Get(host, "Order.Index"));
+                Assert.Equal("/Order[OrderNo=\"A1\"]", Get(host, "Order.XPath"));
+
+                host.Execute("set Order.Cust Y");
+                host.Execute("set Order.Load.ByIndex true");
+                Assert.Equal("ACME", Get(host, "Order.Cust"));
+                Assert.Equal("/Order[1]", Get(host, "Order.XPath"));
+
+                host.Execute("set Order.Cust BETA");
+                host.Execute("set Order.Save true");
+                Assert.Contains("<Customer>BETA</Customer>", Get(host, "Doc.XML"));
+                host.Execute("stop");
+            });
+        }
+
+        [Fact]
         public void RootDefaultIdSelectsTheRootByItsId()
         {
             OnOwnThread(() =>

@@ -946,7 +946,8 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
                     {
                         // Get the instance
                         string instance = "";
-                        string xPatInstance = "";
+                        // A root-level instance's owner is the document (Doc.IChild.*, no XPath, no LastID).
+                        string xPatInstance = "Doc";
                         string sXPath = "";
                         string pathXPath = "";
                         string sInstIndxIDValue = "";
@@ -975,11 +976,11 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
                                     xPatInstance = instance.Substring(0, (instance.Length - (instance.Length - instance.LastIndexOf(".", StringComparison.CurrentCulture))));
                                 }
                             }
-                            pathXPath = (string)this.GetValue(this.getAttribID(xPatInstance + ".XPath"), PrimitiveID);
+                            pathXPath = xPatInstance == "Doc" ? "" : (string)this.GetValue(this.getAttribID(xPatInstance + ".XPath"), PrimitiveID);
                             
                             int i;
                             // index of the numeric suffix
-                            sInstIndxIDValue = instance.Substring(xPatInstance.Length + 1);
+                            sInstIndxIDValue = instance.Substring(instance.LastIndexOf('.') + 1);
                             for (i = 1; i <= this.GetNumElements(this.getAttribID(xPatInstance + ".IChild.List"), PrimitiveID); i++)
                             {
                                 this.GetString(this.getAttribID(xPatInstance + ".IChild.List"), PrimitiveID, i, out IndxIDValue);
@@ -989,6 +990,7 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
                                 }
                                 // Entries of _<owner>.IChild.LastID are carried over so selections
                                 // of other IChild slots are kept when the array is written back.
+                                if (xPatInstance == "Doc") continue;
                                 this.GetString(this.getAttribID(System.String.Concat("_",xPatInstance, ".IChild.LastID")), PrimitiveID,i,out IndxIDValue);
                                 if (IndxIDValue != "" && IndxIDValue != null)
                                 {
@@ -1006,7 +1008,7 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
 
 
 
-                                curPath.curParent = xPatInstance + "." + sInstIndxIDValue;
+                                curPath.curParent = instance;
                                 // Unindexed XPath of all candidate elements, e.g.
                                 // "/Order[1]/Line"; a predicate is appended below.
                                 curPath.curPath = pathXPath + "/" + xmlInstance;
@@ -1021,13 +1023,11 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
                                     curPath.curPath = curPath.curPath + "[" + instIndxID + "=\"" + IndxIDValue + "\"]";
                                     if (curPath.curPath != "" && curPath.curPath != null)
                                     {
-                                        if (curPath.curPath.Contains("/"))
+                                        if (sXPath.Contains("/"))
                                         {
                                             pathXPath = sXPath.Substring(0, (sXPath.Length - (sXPath.Length - sXPath.LastIndexOf("/", StringComparison.CurrentCulture))));
                                         }
                                     }
-                                    xPatInstance = instance.Substring(0, (instance.Length - (instance.Length - instance.LastIndexOf(".", StringComparison.CurrentCulture))));
-                                    sInstIndxIDValue = instance.Substring(xPatInstance.Length + 1);
                                     for (int xIDIndex = 1; xIDIndex <= IChildCount; xIDIndex++)
                                     {
                                         // Throws if xStartNode is null, so an unknown ID ends in
@@ -1062,7 +1062,7 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
                                 CMxStringArray LastIDListv = new CMxStringArray(LastIDList);
                                 // Written back in full so the next load of the owner re-selects
                                 // the same elements.
-                                this.SetValue(this.getAttribID("_" + xPatInstance + ".IChild.LastID"), PrimitiveID , LastIDListv);
+                                if (xPatInstance != "Doc") this.SetValue(this.getAttribID("_" + xPatInstance + ".IChild.LastID"), PrimitiveID , LastIDListv);
  
                                 this.SetValue(this.getAttribID(instance + ".XPath"), PrimitiveID , curPath.curPath);
 
@@ -1109,18 +1109,16 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
                                 }
                             }
                            
-                                // Unlike the ArrayValues branch, no check for a dot is made; an
-                                // instance without a dot makes LastIndexOf return -1 and Substring
-                                // throw.
-                                xPatInstance = instance.Substring(0, (instance.Length - (instance.Length - instance.LastIndexOf(".", StringComparison.CurrentCulture))));
+                                // A root-level instance's owner is the document (Doc.IChild.*, no XPath, no LastID).
+                                xPatInstance = instance.Contains(".") ? instance.Substring(0, (instance.Length - (instance.Length - instance.LastIndexOf(".", StringComparison.CurrentCulture)))) : "Doc";
                             
-                            pathXPath = (string)this.GetValue(this.getAttribID(xPatInstance + ".XPath"), PrimitiveID);
+                            pathXPath = xPatInstance == "Doc" ? "" : (string)this.GetValue(this.getAttribID(xPatInstance + ".XPath"), PrimitiveID);
                             // AbsXPath is kept beside XPath; it carries ID predicates on every
                             // level rather than positional ones.
-                            pathAbsXPath = (string)this.GetValue(this.getAttribID(xPatInstance + ".AbsXPath"), PrimitiveID);
+                            pathAbsXPath = xPatInstance == "Doc" ? "" : (string)this.GetValue(this.getAttribID(xPatInstance + ".AbsXPath"), PrimitiveID);
 
                             // index of the numeric suffix
-                            instIndxIDValue = instance.Substring(xPatInstance.Length + 1);
+                            instIndxIDValue = instance.Substring(instance.LastIndexOf('.') + 1);
 
                             for (short i = 1; i <= this.GetNumElements(this.getAttribID(xPatInstance + ".IChild.List"),PrimitiveID ); i++)
                             {
@@ -1130,6 +1128,7 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
                                 {
                                     instIndex = i;
                                 }
+                                if (xPatInstance == "Doc") continue;
                                 this.GetString(this.getAttribID(System.String.Concat("_",xPatInstance, ".IChild.LastID")), PrimitiveID , i, out sLastIDList);
                                 if (sLastIDList != "" && sLastIDList != null)
                                 {
@@ -1167,7 +1166,7 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
                                 // element.
                                 LastIDList[instIndex - 1] = instIndxIDValue;
                                 CMxStringArray LastIDListv = new CMxStringArray(LastIDList);
-                                this.SetValue(this.getAttribID("_" + xPatInstance + ".IChild.LastID"), PrimitiveID , LastIDListv);
+                                if (xPatInstance != "Doc") this.SetValue(this.getAttribID("_" + xPatInstance + ".IChild.LastID"), PrimitiveID , LastIDListv);
 
                                 // Set xPath and store the updates document.
                                 this.SetValue(
@@ -1411,7 +1410,8 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
                     return (short)(int)this._Cfg_CreatedAttributes_ID[i];
                 }
             }
-            return 0;
+            // The document's own lists (Doc.IChild.*), the owner of root-level instances.
+            return attribName.StartsWith("Doc.IChild.") ? this.GetAttributeHandle(attribName).shAttributeId : (short)0;
         }
 
         /// <summary>
