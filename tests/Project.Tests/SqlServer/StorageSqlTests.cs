@@ -296,7 +296,7 @@ namespace Project.Tests.SqlServer
 		public void Integrated_security_logs_in_with_a_Kerberos_ticket()
 		{
 			db.Realm();
-			using (SqlConnection c = new SqlConnection("Integrated Security=SSPI;database=XMLDB;server=127.0.0.1," + db.Port))
+			using (SqlConnection c = new SqlConnection("Integrated Security=SSPI;database=XMLDB;server=127.0.0.1," + db.Port + ";Enlist=false"))
 			{
 				c.Open();
 				Insert(c, "XMLStorage", "Sspi", "Login", "New", "W", "<s/>");
@@ -308,14 +308,14 @@ namespace Project.Tests.SqlServer
 		[Fact]
 		public void A_database_or_server_that_is_off_fails_the_connect()
 		{
-			SqlException e = Assert.Throws<SqlException>(() => new SqlConnection("User=sa;PWD=pw;database=OffDB;server=127.0.0.1," + db.Port + ";ConnectRetryCount=0").Open());
+			SqlException e = Assert.Throws<SqlException>(() => new SqlConnection("User=sa;PWD=pw;database=OffDB;server=127.0.0.1," + db.Port + ";ConnectRetryCount=0;Enlist=false").Open());
 			Assert.Equal(4060, e.Number);
 
 			System.Net.Sockets.TcpListener free = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
 			free.Start();
 			int port = ((System.Net.IPEndPoint)free.LocalEndpoint).Port;
 			free.Stop();
-			Assert.Throws<SqlException>(() => new SqlConnection("User=sa;PWD=pw;database=XMLDB;server=127.0.0.1," + port + ";Connect Timeout=2").Open());
+			Assert.Throws<SqlException>(() => new SqlConnection("User=sa;PWD=pw;database=XMLDB;server=127.0.0.1," + port + ";Connect Timeout=2;Enlist=false").Open());
 		}
 	}
 }
