@@ -16,8 +16,10 @@ namespace Project.Tests.Controls
             return Helpers.Texts(Helpers.Find<TreeView>(tree).Nodes);
         }
 
-        internal static void AssertShowsDocument(string[] texts, string description)
+        internal static void AssertShowsDocument(PerformanceTree tree, string description)
         {
+            string[] texts = Shown(tree);
+            Assert.True(texts.Length > 0, "The tree is empty; status: " + Helpers.Find<StatusStrip>(tree).Items[0].Text);
             Assert.Equal("ProductionPerformance", texts[0]);
             Assert.Contains("ID : PP1", texts);
             Assert.Contains("Description : " + description, texts);
@@ -38,7 +40,7 @@ namespace Project.Tests.Controls
                 {
                     tree.setFileName(file);
                     tree.buildTree(true);
-                    AssertShowsDocument(Shown(tree), "First");
+                    AssertShowsDocument(tree, "First");
 
                     tree.setTimerIntervall(100);
                     tree.setTimerState(true);
@@ -58,7 +60,7 @@ namespace Project.Tests.Controls
             {
                 tree.setXmlString(Helpers.Document("From a string", "SR1"));
                 tree.buildTree(true);
-                AssertShowsDocument(Shown(tree), "From a string");
+                AssertShowsDocument(tree, "From a string");
             }
         }
 
@@ -122,7 +124,7 @@ namespace Project.Tests.Controls
                 x.Client().SaveDocument("Tests", "PP1", "ProductionPerformance", "Running", "", "", Helpers.Document("Stored", "SR1"), "XMLStorage", "", "");
                 tree.setLocalStorage("PP1", "XMLStorage", PerformanceTreeTests.Address(x.ServicePort), 65536);
                 tree.buildTree(true);
-                PerformanceTreeTests.AssertShowsDocument(PerformanceTreeTests.Shown(tree), "Stored");
+                PerformanceTreeTests.AssertShowsDocument(tree, "Stored");
             }
         }
     }
