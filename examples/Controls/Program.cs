@@ -16,7 +16,8 @@ static class Program
   tree <file>                       PerformanceTree from a file; the refresh timer reloads it
   tree-xml <file>                   PerformanceTree from the file's text (setXmlString)
   tree-id <ID> [host]               PerformanceTree by ID from the storage service (XMLStorage)
-  grid <file>                       XMLGridControl with a list XML (<List><Row>... or <Rows><Row>...)
+  grid <file>                       XMLGridControl with a list XML (<List><Row>... or <Rows><Row>...),
+                                    editable; on close prints the edited list (getXML)
   rtf <file>                        RTFBox with the file's XML, tags coloured
   access <host> <port> <ID> <file>  XMLAccess: save the file under ID, get it, list, delete";
 
@@ -39,6 +40,7 @@ static class Program
         // colours only when its RTF is set after its window exists).
         Control c;
         Action fill;
+        Action done = () => { };
         if ((cmd == "tree" || cmd == "tree-xml" || cmd == "tree-id") && a.Length >= 2)
         {
             PerformanceTree tree = new PerformanceTree();
@@ -56,7 +58,13 @@ static class Program
         {
             XMLGridControl grid = new XMLGridControl();
             c = grid;
-            fill = () => grid.setXML(File.ReadAllText(a[1]));
+            fill = () =>
+            {
+                grid.setXML(File.ReadAllText(a[1]));
+                grid.gridLocked = false;
+                grid.setGridLocking(true, false, false, false);
+            };
+            done = () => Console.WriteLine(grid.getXML());
         }
         else if (cmd == "rtf" && a.Length == 2)
         {
@@ -74,6 +82,7 @@ static class Program
         form.Controls.Add(c);
         form.Shown += (s, e) => fill();
         Application.Run(form);
+        done();
         return 0;
     }
 

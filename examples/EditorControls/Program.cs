@@ -1,6 +1,7 @@
-// Example: shows an engine configuration page (006) or the InTouchProxy editor (001) in a window, with
-// the attribute data held in a name -> value table; closing the window prints what the editor wrote.
-//   mono bin/EditorControls/EditorControls.exe engine|viewengine|intouchproxy [seconds]
+// Example: shows an engine configuration page (006), the InTouchProxy editor (001) or an aaComboTextBox
+// (001, bound to ScanMode) in a window, with the attribute data held in a name -> value table; closing
+// the window prints what the editor wrote.
+//   mono bin/EditorControls/EditorControls.exe engine|viewengine|intouchproxy|combotextbox [seconds]
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -64,9 +65,16 @@ namespace EditorControls
                 page.Controls.Add(what == "engine" ? (Control)new aaEngineConfiguration(true) : new aaViewEngineConfiguration());
                 editor.MainTabControl.TabPages.Add(page);
             }
+            else if (what == "combotextbox")
+            {
+                editor = new aaBaseEditorForm();
+                TabPage page = new TabPage("Scan mode");
+                page.Controls.Add(new DeviceIntegration.aaComboTextBox());
+                editor.MainTabControl.TabPages.Add(page);
+            }
             else
             {
-                Console.Error.WriteLine("usage: EditorControls.exe engine|viewengine|intouchproxy [seconds]");
+                Console.Error.WriteLine("usage: EditorControls.exe engine|viewengine|intouchproxy|combotextbox [seconds]");
                 return 2;
             }
 

@@ -278,6 +278,7 @@ namespace ObjectHost
                 Console.WriteLine(host.Execute(line));
                 if (line.Trim().Equals("quit", StringComparison.OrdinalIgnoreCase)) break;
             }
+            if (line == null) Console.WriteLine(host.Execute("quit"));   // end of input (Ctrl-D, a piped file) is quit
             return 0;
         }
     }
