@@ -1154,6 +1154,33 @@ namespace ArchestrA.Toolkit.SegmentResponse
                 if (Trigg_SaveMCA_Property.Value == true)
                     Trigg_SaveMCA_Property.Value = false;
 
+                if (Trigg_GetSavedByID.Value == true)
+                    Trigg_GetSavedByID.Value = false;
+
+                if (Trigg_GetSavedByIndex.Value == true)
+                    Trigg_GetSavedByIndex.Value = false;
+
+                if (Trigg_GetSavedMPAByIndex.Value == true)
+                    Trigg_GetSavedMPAByIndex.Value = false;
+
+                if (Trigg_GetSavedMCAByIndex.Value == true)
+                    Trigg_GetSavedMCAByIndex.Value = false;
+
+                if (Trigg_GetSavedMPAPropertyByIndex.Value == true)
+                    Trigg_GetSavedMPAPropertyByIndex.Value = false;
+
+                if (Trigg_GetSavedMCAPropertyByIndex.Value == true)
+                    Trigg_GetSavedMCAPropertyByIndex.Value = false;
+
+                if (Trigg_GetSavedPDByIndex.Value == true)
+                    Trigg_GetSavedPDByIndex.Value = false;
+
+                if (Trigg_GetSavedEAByIndex.Value == true)
+                    Trigg_GetSavedEAByIndex.Value = false;
+
+                if (Trigg_GetSavedEAPropertyByIndex.Value == true)
+                    Trigg_GetSavedEAPropertyByIndex.Value = false;
+
                 triggered = false;
             }
         }
@@ -2514,7 +2541,7 @@ namespace ArchestrA.Toolkit.SegmentResponse
                                 ActualEndTime.Value = val.mValue;
                                 break;
 
-                            case "SegmentState":
+                            case "ResponseState":
                                     SegmentState.Value = val.mValue;
                                     Use_SegmentState.Value = true;
                                 break;

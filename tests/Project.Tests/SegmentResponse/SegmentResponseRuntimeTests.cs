@@ -106,11 +106,18 @@ namespace Project.Tests.SegmentResponse
             pp.addProductionData("test", ids, index, 0, 1, new[] { new xParameter("Temp", "", "180", "C") });
             pp.saveXml(DocPath);
 
-            Host host = Started("MaterialProducedActual", "ProductionData");
+            Host host = Started("MaterialProducedActual", "MaterialConsumedActual", "EquipmentActual", "ProductionData");
             host.Execute("set Trigg.GetSavedByID true");
             Assert.Equal("ID = SEG1", host.Execute("get ID"));
+            Assert.Equal("SegmentState = Running", host.Execute("get SegmentState"));
+            Assert.Equal("Use.SegmentState = True", host.Execute("get Use.SegmentState"));
             Assert.Equal("Location.EquipmentID = Mixer1", host.Execute("get Location.EquipmentID"));
             Assert.Contains("MaterialProducedActual", host.Execute("get Childs.Type"));
+            // The scan ends the read's pulse, so a second read is taken.
+            host.Execute("scan");
+            host.Execute("set ID x");
+            host.Execute("set Trigg.GetSavedByID true");
+            Assert.Equal("ID = SEG1", host.Execute("get ID"));
             host.Execute("set ID x");
             host.Execute("set SegmentResponseIndex 1");
             host.Execute("set Trigg.GetSavedByIndex true");
@@ -125,6 +132,11 @@ namespace Project.Tests.SegmentResponse
             host.Execute("set PD.Index 1");
             host.Execute("set Trigg.GetSavedPDByIndex true");
             Assert.Equal("PD.Value_ValueString = 180", host.Execute("get PD.Value_ValueString"));
+            foreach (string t in new[] { "MCAByIndex", "MCAPropertyByIndex", "EAByIndex", "EAPropertyByIndex" })
+                host.Execute("set Trigg.GetSaved" + t + " true");
+            host.Execute("scan");
+            foreach (string t in new[] { "ByID", "ByIndex", "MPAByIndex", "MCAByIndex", "MPAPropertyByIndex", "MCAPropertyByIndex", "PDByIndex", "EAByIndex", "EAPropertyByIndex" })
+                Assert.Equal("Trigg.GetSaved" + t + " = False", host.Execute("get Trigg.GetSaved" + t));
         }
 
         [Fact]

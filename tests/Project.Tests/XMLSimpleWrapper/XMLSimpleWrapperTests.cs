@@ -140,6 +140,11 @@ namespace Project.Tests.XMLSimpleWrapper
                 Assert.Equal("7", Get(host, "Order.Line.Qty"));
                 Assert.Equal("Order[1]/Line[2]", Get(host, "Order.Line.XPath"));
 
+                host.Execute("set Order.Line.LineID 2");
+                host.Execute("set Order.Line.Load.ByID true");
+                Assert.Equal("2", Get(host, "Order.Line.Index"));
+                host.Execute("scan 1");
+
                 host.Execute("set Order.Line.LineID 1");
                 host.Execute("set Order.Line.Load.ByID true");
                 Assert.Equal("5", Get(host, "Order.Line.Qty"));

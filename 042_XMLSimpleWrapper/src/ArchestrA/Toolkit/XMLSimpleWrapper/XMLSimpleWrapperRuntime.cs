@@ -1020,7 +1020,6 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
                                     // comparing InnerXml, so two identical elements resolve to the
                                     // first.
                                     xStartNode = this.xSourceDoc.SelectSingleNode(curPath.curPath + "[" + instIndxID + "=\"" + IndxIDValue + "\"]");
-                                    curPath.curPath = curPath.curPath + "[" + instIndxID + "=\"" + IndxIDValue + "\"]";
                                     if (curPath.curPath != "" && curPath.curPath != null)
                                     {
                                         if (sXPath.Contains("/"))
@@ -1038,6 +1037,7 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
                                             break;
                                         }
                                     }
+                                    curPath.curPath = curPath.curPath + "[" + instIndxID + "=\"" + IndxIDValue + "\"]";
 
                                     LastIDList[index - 1] = IndxIDValue;
                                     // The slot stores the ID value; the position found is written
