@@ -420,7 +420,6 @@ namespace XMLAccess
             }
             catch (Exception ex)
             {
-                ls.Close();
                 LastErrorMsg = "XMLAccess deleteFromXML " + ex.Source + " " + ex.Message;
                 log_To_Event_Viewer.Exception("deleteFromXML", "deleteFromXML", ex, 1077);
                 return "";
@@ -556,7 +555,6 @@ namespace XMLAccess
             }
             catch (Exception ex)
             {
-                ls.Close();
                 LastErrorMsg = "XMLAccess getInnerXMLList " + ex.Source + " " + ex.Message;
                 log_To_Event_Viewer.Exception("getInnerXMLList", "getInnerXMLList", ex, 1079);
                 return "";
@@ -715,7 +713,6 @@ namespace XMLAccess
             }
             catch (Exception ex)
             {
-                ls.Close();
                 LastErrorMsg = "XMLAccess getInnerXMLList " + ex.Source + " " + ex.Message;
                 log_To_Event_Viewer.Exception("setInnerXMLFromList", "setInnerXMLFromList", ex, 1080);
                 return "";
@@ -919,9 +916,10 @@ namespace XMLAccess
                         {
                             if (Doc.userDefinedColumnList[i].Name != "" && Doc.userDefinedColumnList[i].Name != null)
                             {
-                                // Values come from xSourceDoc, which only getdoc loads, not from
-                                // this row's SourceXml.
-                                XmlNode tNode = xSourceDoc.SelectSingleNode(Doc.userDefinedColumnList[i].XPath);
+                                XmlDocument rowDoc = new XmlDocument();
+                                rowDoc.XmlResolver = null;
+                                rowDoc.LoadXml(docinfo.XML);
+                                XmlNode tNode = rowDoc.SelectSingleNode(Doc.userDefinedColumnList[i].XPath);
                                 if (tNode != null)
                                 {
                                     XMLXpathPair lXpath = new XMLXpathPair();
@@ -1030,7 +1028,7 @@ namespace XMLAccess
                         {
                             if (Doc.userDefinedColumnList[i].Name != "" && Doc.userDefinedColumnList[i].Name != null)
                             {
-                                XmlNode tNode = xSourceDoc.SelectSingleNode(Doc.userDefinedColumnList[i].XPath);
+                                XmlNode tNode = lNode.SelectSingleNode(Doc.userDefinedColumnList[i].Name);
                                 if (tNode != null)
                                 {
                                     XMLXpathPair lXpath = new XMLXpathPair();
@@ -1064,7 +1062,18 @@ namespace XMLAccess
 
         public Int16 saveToFile()
         {
-            return 0;
+            LastErrorMsg = "";
+            try
+            {
+                File.WriteAllText(Path.Combine(Service.FileFolder, Service.FileName), Doc.XML);
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                LastErrorMsg = "XMLAccess saveToFile " + ex.Source + " " + ex.Message;
+                log_To_Event_Viewer.Exception("saveToFile", "saveToFile", ex, 1004);
+                return -1;
+            }
         }
 
         public Int16 saveDocument()

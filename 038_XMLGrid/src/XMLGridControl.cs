@@ -166,11 +166,11 @@ namespace XMLGrid
                     dataGridView1.Columns[columnName].ReadOnly = !allowEdit;
                     if (allowColumnReSizing)
                     {
-                        dataGridView1.Columns[columnName].Resizable = DataGridViewTriState.False;
+                        dataGridView1.Columns[columnName].Resizable = DataGridViewTriState.True;
                     }
                     else
                     {
-                        dataGridView1.Columns[columnName].Resizable = DataGridViewTriState.True;
+                        dataGridView1.Columns[columnName].Resizable = DataGridViewTriState.False;
                     }
                 }
             }
@@ -178,18 +178,18 @@ namespace XMLGrid
 
         public void setGridLocking(int columnIndex, bool allowEdit, bool allowColumnReSizing)
         {
-            if (columnIndex > 0)
+            if (columnIndex >= 0)
             {
                 if (dataGridView1.Columns[columnIndex] != null)
                 {
                     dataGridView1.Columns[columnIndex].ReadOnly = !allowEdit;
                     if (allowColumnReSizing)
                     {
-                        dataGridView1.Columns[columnIndex].Resizable = DataGridViewTriState.False;
+                        dataGridView1.Columns[columnIndex].Resizable = DataGridViewTriState.True;
                     }
                     else
                     {
-                        dataGridView1.Columns[columnIndex].Resizable = DataGridViewTriState.True;
+                        dataGridView1.Columns[columnIndex].Resizable = DataGridViewTriState.False;
                     }
                 }
             }
@@ -197,7 +197,7 @@ namespace XMLGrid
 
         public void setGridLocking(int rowIndex, bool allowEdit)
         {
-            if (rowIndex > 0)
+            if (rowIndex >= 0)
             {
                 if (dataGridView1.Rows[rowIndex] != null)
                 {

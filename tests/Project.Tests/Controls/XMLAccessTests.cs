@@ -1,3 +1,5 @@
+using System.IO;
+using System.Linq;
 using Project.Tests.SqlServer;
 using Project.Tests.XMLServiceHost;
 using XMLAccess;
@@ -32,6 +34,8 @@ namespace Project.Tests.Controls
                 XMLService service = Client(x.ServicePort);
                 service.Doc.XML = Helpers.Document("Saved", "SR1");
                 Assert.Equal(0, service.saveDocument("PP1"));
+                service.Doc.XML = Helpers.Document("Other", "SR2");
+                Assert.Equal(0, service.saveDocument("PP3"));
 
                 XMLService reader = Client(x.ServicePort);
                 string xml = reader.getDocument("PP1");
@@ -47,8 +51,11 @@ namespace Project.Tests.Controls
                 string list = reader.getDocumentList("PP%");
                 Assert.Contains("<Description>Saved</Description>", list);
                 Assert.DoesNotContain("SourceXml", list);
-                Assert.Single(reader.Docs);
-                Assert.Equal("PP1", reader.Docs[0].ID);
+                // Each row's column value is that row's, not the one of the last getDocument.
+                Assert.Equal("Other", reader.Docs.Single(d => d.ID == "PP3").userDefinedColumnList[0].Value);
+                reader.getDocuments("PP%");
+                Assert.Equal("Other", reader.Docs.Single(d => d.ID == "PP3").userDefinedColumnList[0].Value);
+                Assert.Equal(0, reader.deleteDocument("PP3", "ProductionPerformance", "XMLStorage", ""));
 
                 Assert.Equal(0, reader.deleteDocument("PP1", "ProductionPerformance", "XMLStorage", ""));
                 Assert.Equal("", reader.getDocuments("PP1"));
@@ -82,6 +89,29 @@ namespace Project.Tests.Controls
             Assert.Contains("GetDocument", service.LastErrorMsg);
             Assert.Equal("", service.getDocumentList("PP1"));
             Assert.Contains("GetDocumentsList", service.LastErrorMsg);
+        }
+
+        [Fact]
+        public void SavesToFileAndReportsBadXmlWithoutTheService()
+        {
+            XMLService service = Client(XmlServiceHostRun.FreeTcpPort());
+            service.Service.FileFolder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            service.Service.FileName = "PP1.xml";
+            service.Doc.XML = "<a>1</a>";
+            Assert.Equal(0, service.saveToFile());
+            Assert.Equal("<a>1</a>", File.ReadAllText(Path.Combine(service.Service.FileFolder, "PP1.xml")));
+            service.Service.FileFolder = Path.Combine(service.Service.FileFolder, "missing");
+            Assert.Equal(-1, service.saveToFile());
+            Assert.Contains("saveToFile", service.LastErrorMsg);
+
+            // Bad XPath or XML before any service call: "" and the error, no exception.
+            Assert.Equal("", service.deleteFromXML("<a>1</a>", "a"));
+            Assert.Contains("deleteFromXML", service.LastErrorMsg);
+            Assert.Equal("", service.getInnerXMLList("<a>", "b", "/a"));
+            Assert.Contains("getInnerXMLList", service.LastErrorMsg);
+            service.addXPathPair("ID", "ID");
+            Assert.Equal("", service.setInnerXMLFromList("<List>", "Row", "/List", "ID"));
+            Assert.Contains("getInnerXMLList", service.LastErrorMsg);
         }
     }
 }

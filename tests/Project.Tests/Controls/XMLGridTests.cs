@@ -27,6 +27,27 @@ namespace Project.Tests.Controls
         }
 
         [Fact]
+        public void LocksRowAndColumnZeroAndResizesAsAsked()
+        {
+            using (Form form = new Form())
+            using (XMLGridControl grid = new XMLGridControl())
+            {
+                form.Controls.Add(grid);
+                form.Show();
+                grid.setXML("<List><Row><ID>PP1</ID><Status>Running</Status></Row></List>");
+                DataGridView view = Helpers.Find<DataGridView>(grid);
+                grid.setGridLocking(true, false, false, true);
+                grid.setGridLocking(0, false);
+                Assert.True(view.Rows[0].ReadOnly);
+                grid.setGridLocking(0, false, true);
+                Assert.True(view.Columns[0].ReadOnly);
+                Assert.Equal(DataGridViewTriState.True, view.Columns[0].Resizable);
+                grid.setGridLocking("Status", true, false);
+                Assert.Equal(DataGridViewTriState.False, view.Columns["Status"].Resizable);
+            }
+        }
+
+        [Fact]
         public void BadXmlIsReportedAndNothingLoadedGivesNoXml()
         {
             using (XMLGridControl grid = new XMLGridControl())
