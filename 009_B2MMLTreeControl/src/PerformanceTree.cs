@@ -44,7 +44,6 @@ namespace B2MMLTreeControl
         private void Subscribe_To_Last_Error()
         {
             cglobal_Parameters.Eventstring_Last_Error += new string_Last_Error_Handler(get_Error_From_Global_Logger);
-            B2MMLDocument.cglobal_Parameters.Eventstring_Last_Error += (o, e) => toolStripStatusLabel_CurrentMsg_text(e.string_Last_Error);
         }
         //Gets latest error from the global logger
         public void get_Error_From_Global_Logger(object o, string_Last_Error_EventArgs e)

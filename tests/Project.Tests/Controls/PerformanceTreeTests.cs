@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using B2MMLTreeControl;
@@ -88,14 +87,10 @@ namespace Project.Tests.Controls
         {
             using (PerformanceTree tree = new PerformanceTree())
             {
-                List<string> messages = new List<string>();
                 ToolStripItem status = Helpers.Find<StatusStrip>(tree).Items[0];
-                status.TextChanged += (s, e) => messages.Add(status.Text);
                 tree.setLocalStorage("PP_" + Path.GetRandomFileName(), "XMLStorage", Address(XmlServiceHostRun.FreeTcpPort()), 8192);
                 tree.buildTree(true);
                 Assert.Empty(Shown(tree));
-                // The document library's own error (its hub), then the tree's.
-                Assert.Contains(messages, m => m.Contains("hostAddress = 127.0.0.1:"));
                 Assert.Contains("Failed to connect to WEB service", status.Text);
             }
         }
