@@ -52,7 +52,7 @@ namespace XMLAccess
             }
         }
 
-        public static string string_ProductName = "XMLAccess";
+        public static string string_ProductName = "B2MMLDocument";
         #region Debug_Logging
 
         public static string string_DebugLogDrive = "e";
