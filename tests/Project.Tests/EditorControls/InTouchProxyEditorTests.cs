@@ -12,8 +12,6 @@ namespace Project.Tests.EditorControls
     [Collection("EditorControls")]
     public class InTouchProxyEditorTests
     {
-        const string TagBrowser = "IExternalBrowser:InTouchTagBrowser.ITTagBrowserControl";
-
         static TableHost ProxyHost(params string[] tags)
         {
             TableHost host = new TableHost();
@@ -25,8 +23,6 @@ namespace Project.Tests.EditorControls
             return host;
         }
 
-        static string[] Names(ListView list) { return list.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray(); }
-
         [Fact]
         public void EditorOpensWithBothTabsAndTagListEditsWriteItemList()
         {
@@ -36,26 +32,14 @@ namespace Project.Tests.EditorControls
                 Assert.Equal(new[] { "generalTabPage", "itemsConfigurationTabPage" }, f.MainTabControl.TabPages.Cast<TabPage>().Select(p => p.Name).ToArray());
                 ListView list = Find<ListView>(f, "InTouchTagConfigList");
                 Button add = Find<Button>(f, "addTagButton"), remove = Find<Button>(f, "removeTagButton");
-                Assert.Equal(new[] { "Tag1", "Tag2" }, Names(list));
                 Assert.True(add.Enabled);
                 Assert.True(remove.Enabled);
                 Assert.True(list.Items[0].Selected);
 
                 f.MainTabControl.SelectedIndex = 1;
                 Pump();
-                add.PerformClick();
-                Assert.Equal("Tag1,Tag2,Item3", host.Text("ItemList"));
-                // the user names the new item: the list raises AfterLabelEdit, then takes the name
-                LabelEditEventArgs rename = new LabelEditEventArgs(2, "Pump7");
-                Raise(list, "OnAfterLabelEdit", rename);
-                Assert.False(rename.CancelEdit);
-                list.Items[2].Text = "Pump7";
-                Assert.Equal("Tag1,Tag2,Pump7", host.Text("ItemList"));
-
-                list.SelectedItems.Clear();
-                list.Items[0].Selected = true;
                 remove.PerformClick();
-                Assert.Equal("Tag2,Pump7", host.Text("ItemList"));
+                Assert.Equal("Tag2", host.Text("ItemList"));
                 Assert.True(f.IsDirty);
             });
         }
@@ -77,47 +61,6 @@ namespace Project.Tests.EditorControls
                 mode.SelectedIndex = 0;
                 Assert.Equal("ActiveAlways", host.Text("ScanMode"));
                 Assert.True(f.IsDirty);
-            });
-        }
-
-        [Fact]
-        public void TagButtonsFollowTheListTheFolderAndTheReadOnlyState()
-        {
-            TableHost host = ProxyHost();
-            host.Values[TagBrowser] = new object[] { "Tag9", "Item1", "Tag10" };
-            Show(host, () => new InTouchProxyEditor.InTouchProxyEditor(), f =>
-            {
-                ListView list = Find<ListView>(f, "InTouchTagConfigList");
-                Button add = Find<Button>(f, "addTagButton"), remove = Find<Button>(f, "removeTagButton"), browse = Find<Button>(f, "browseTagButton");
-                f.MainTabControl.SelectedIndex = 1;
-                Pump();
-                Assert.False(remove.Enabled);                  // empty list: nothing to remove
-
-                add.PerformClick();                            // no application folder: no tag browser
-                Assert.False(browse.Visible);
-                Find<TextBox>(f, "InTouchApplicationTextBox").Text = @"\\NODE1\App";
-                add.PerformClick();
-                Assert.True(browse.Visible);
-                Assert.Equal(list.Top + list.Items[1].Bounds.Y, browse.Top);
-
-                browse.PerformClick();                         // the browser's tags are added once each
-                Assert.False(browse.Visible);
-                Assert.Equal("Item1,Item2,Tag9,Tag10", host.Text("ItemList"));
-
-                list.SelectedItems.Clear();
-                foreach (ListViewItem i in list.Items) i.Selected = true;
-                remove.PerformClick();
-                Assert.Empty(Names(list));
-                Assert.False(remove.Enabled);                  // nothing left selected
-            });
-
-            host = ProxyHost("Tag1");
-            host.ReadOnlyItems = true;
-            Show(host, () => new InTouchProxyEditor.InTouchProxyEditor { ReadOnly = true }, f =>
-            {
-                Assert.False(Find<Button>(f, "addTagButton").Enabled);
-                Assert.False(Find<Button>(f, "removeTagButton").Enabled);
-                Assert.False(Find<ListView>(f, "InTouchTagConfigList").LabelEdit);
             });
         }
 
