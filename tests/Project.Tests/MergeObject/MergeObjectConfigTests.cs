@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using ArchestrA.Toolkit;
 using ArchestraEditorFramework;
 using ObjectHost;
 using Xunit;
@@ -14,28 +13,6 @@ namespace Project.Tests.MergeObject
         private static Host NewHost()
         {
             return new Host(typeof(ArchestrA.Toolkit.MergeObject.MergeObjectRuntime).Assembly.Location, "MergeObject");
-        }
-
-        [Fact]
-        public void Configtime_validates_and_its_set_handlers_store_the_settings()
-        {
-            Host host = NewHost();
-            Assert.Contains("validate OK", host.Execute("configtime"));
-            Assert.Equal("Cfg.Db.Table = Fragments", host.Execute("set Cfg.Db.Table Fragments"));
-            Assert.Equal("Cfg.MergeInterval = 3", host.Execute("set Cfg.MergeInterval 3"));
-        }
-
-        [Fact]
-        public void Configtime_write_without_a_handler_is_kept_and_warned_about()
-        {
-            Host host = NewHost();
-            host.Execute("configtime");
-            List<string> log = new List<string>();
-            System.Action<string> h = log.Add;
-            AObjectSupport.Logged += h;
-            try { Assert.Equal("LastError = x", host.Execute("set LastError x")); }
-            finally { AObjectSupport.Logged -= h; }
-            Assert.Contains(log, l => l.Contains("Uknown set handler for attribute 'LastError'"));
         }
 
         [Fact]

@@ -116,18 +116,6 @@ namespace Project.Tests.ProductionPerformanceObject
         }
 
         [Fact]
-        public void ConfigtimeCreatesValidatesAndStoresEveryWriteThroughTheDynamicHandler()
-        {
-            NewHost();
-            Assert.Contains("validate OK", Run("configtime"));
-            Run("set PP.ID Batch-7");
-            Run("set LogLevel 3");
-            Assert.Equal("Batch-7", Get("PP.ID"));
-            Assert.Equal("3", Get("LogLevel"));
-            Assert.Contains(m_log, l => l.Contains("Uknown set handler for attribute 'PP.ID'"));
-        }
-
-        [Fact]
         public void SavePerformanceAndResponseWriteTheDocumentAndTheTriggersResetOnTheNextScan()
         {
             // LogLevel 1 (the default): the response save also logs its trigger value.

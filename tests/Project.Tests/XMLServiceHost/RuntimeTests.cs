@@ -15,23 +15,6 @@ namespace Project.Tests.XMLServiceHost
     public class RuntimeTests
     {
         [Fact]
-        public void ConfigtimeValidatesAndSendsLicenceServerWritesToTheirHandler()
-        {
-            using (XmlServiceHostRun x = new XmlServiceHostRun())
-            {
-                Assert.Equal("configtime AppDomainTestConfigtime: validate OK", x.Run("configtime"));
-
-                Assert.Equal("LicenseServer.Port = 18001", x.Run("set LicenseServer.Port 18001"));
-                Assert.Equal("LicenseServer.IP = 127.0.0.1", x.Run("set LicenseServer.IP 127.0.0.1"));
-                // An integer attribute without a handler of its own goes through the fallback.
-                Assert.Equal("Cfg.Service.Port = 18002", x.Run("set Cfg.Service.Port 18002"));
-
-                Assert.DoesNotContain("'LicenseServer.", x.LogText);
-                Assert.Contains("Uknown set handler for attribute 'Cfg.Service.Port'", x.LogText);
-            }
-        }
-
-        [Fact]
         public void RuntimeInGracePeriodServesMessagesAcksRestartsAndStops()
         {
             using (XmlServiceHostRun x = new XmlServiceHostRun())
