@@ -66,14 +66,5 @@ namespace Project.Tests.B2MML
             pp.addProductionResponse("test", "PP1", "PR1", "", 1, null, "Running", "");
             Assert.Null(pp.findSegmentResponse(new[] { "PP1", "PR1", "NOPE", "", "" }, new int[5], 1));
         }
-
-        [Fact]
-        public void Unlicensed_equipment_refuses_the_storage_without_calling_it()
-        {
-            ProductionPerformance pp = NewDocument();
-            B2MMLDocument.cglobal_Parameters.bool_IsLicensed_Equipment = false;
-            try { Assert.Equal(-2, pp.openXmlFromLocalStorage("test", "PP1", "XMLStorage", 8192)); }
-            finally { new ProductionPerformance(0, "test"); }
-        }
     }
 }

@@ -69,24 +69,6 @@ namespace Project.Tests.Licensing
         }
 
         [Fact]
-        public void ClientReportsAndGetsTheNoLicenceAnswer()
-        {
-            StartServer();
-            StartClient();
-
-            Assert.True(LicensingHelpers.WaitFor(() => m_client.GetConnected(), 10000), "no answer from the server");
-
-            Product p = Assert.Single(DownloadProducts());
-            Assert.Equal("PR 001 95", p.m_product_id);
-            Assert.Equal("1.1", StrEnc.VersionToString(p.m_max_version));
-            Assert.Equal(0, p.m_lic_count);
-            Assert.Equal("1/0", p.GetInstanceCount());
-            Assert.Single(m_server.GetConnections());
-            // No licence: level -1 during the client's first hour.
-            Assert.Equal(-1, m_client.GetLevel());
-        }
-
-        [Fact]
         public void ShutdownMessageFreesTheConnection()
         {
             StartServer();

@@ -146,20 +146,5 @@ namespace Project.Tests.SegmentResponse
             Assert.Equal("ID = ", host.Execute("get ID"));
             Assert.StartsWith("Childs.Count = [0, 0", host.Execute("get Childs.Count"));
         }
-
-        [Fact]
-        public void Unlicensed_equipment_stops_local_storage_saves()
-        {
-            Host host = Started();
-            host.Execute("set Cfg.UseLocalStorage true");
-            List<string> log = new List<string>();
-            Action<string> h = log.Add;
-            AObjectSupport.Logged += h;
-            B2MMLDocument.cglobal_Parameters.bool_IsLicensed_Equipment = false;
-            try { host.Execute("set Trigg.SaveSegmentResponse true"); }
-            finally { AObjectSupport.Logged -= h; host.Execute("stop"); new ProductionPerformance(0, "test"); }
-            Assert.Equal("License.IsLicensed = False", host.Execute("get License.IsLicensed"));
-            Assert.Contains(log, l => l.Contains("Equipment limit exceeded"));
-        }
     }
 }

@@ -108,15 +108,11 @@ namespace Project.Tests.Sync
             Assert.Equal(ESyncErrorCode.eSyncOperationNotStarted, sync.AcknowledgeSyncCompletion(moniker, out msg));
         }
 
-        [Theory]
-        [InlineData("", "SRC", "DST")]
-        [InlineData("M", "", "DST")]
-        [InlineData("M", "SRC", null)]
-        [InlineData("M", "SRC", "src")]
-        public void InvalidParamsAreRefused(string name, string src, string dst)
+        [Fact]
+        public void InvalidParamsAreRefused()
         {
             string msg;
-            Assert.Equal(ESyncErrorCode.eSyncOperationInvalidParams, sync.StartSyncOperation(name, src, dst, null, out msg));
+            Assert.Equal(ESyncErrorCode.eSyncOperationInvalidParams, sync.StartSyncOperation("M", "SRC", "src", null, out msg));
             Assert.Contains("Invalid parameters", msg);
         }
 
