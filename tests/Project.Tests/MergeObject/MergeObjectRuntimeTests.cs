@@ -41,13 +41,15 @@ namespace Project.Tests.MergeObject
             }
         }
 
-        public object Scalar(string sql)
+        public object Scalar(string sql, string id, string spare1 = null)
         {
             using (SqlConnection c = new SqlConnection(Db.Service))
             {
                 c.Open();
                 SqlCommand cmd = c.CreateCommand();
                 cmd.CommandText = sql;
+                cmd.Parameters.Add(new SqlParameter("@ID", SqlDbType.VarChar, 50) { Value = id });
+                if (spare1 != null) cmd.Parameters.Add(new SqlParameter("@Spare1", SqlDbType.VarChar, 800) { Value = spare1 });
                 return cmd.ExecuteScalar();
             }
         }
@@ -101,8 +103,8 @@ namespace Project.Tests.MergeObject
                 string xml = ScanUntil(host, "CurrentXml", v => v.Contains("<Qty>7</Qty>"));
                 Assert.Equal("<Order><Head>h</Head><Line>5</Line><Qty>7</Qty></Order>", xml);
                 Assert.Equal("Status = True", host.Execute("get Status"));
-                Assert.Equal(2L, Convert.ToInt64(db.Scalar("select count(*) from XMLStorage where ID='M1' and Spare1='Merged'")));
-                Assert.Equal(xml, Convert.ToString(db.Scalar("select SourceXml from ActiveXML where ID='M1'")));
+                Assert.Equal(2L, Convert.ToInt64(db.Scalar("select count(*) from XMLStorage where ID=@ID and Spare1=@Spare1", "M1", "Merged")));
+                Assert.Equal(xml, Convert.ToString(db.Scalar("select SourceXml from ActiveXML where ID=@ID", "M1")));
 
                 ScanUntil(host, "MergeNow", v => v == "False");
                 host.Execute("set MergeNow true");
@@ -136,7 +138,7 @@ namespace Project.Tests.MergeObject
                 host.Execute("set MergeNow true");
                 ScanUntil(host, "MergeNow", v => v == "False");
                 Assert.Equal("CurrentXml = ", host.Execute("get CurrentXml"));
-                Assert.Equal("New", db.Scalar("select Spare1 from XMLStorage where ID='N1'"));
+                Assert.Equal("New", db.Scalar("select Spare1 from XMLStorage where ID=@ID", "N1"));
             }
             finally { host.Execute("stop"); }
         }
@@ -151,7 +153,7 @@ namespace Project.Tests.MergeObject
             {
                 host.Execute("set MergeNow true");
                 Assert.StartsWith("Failed find XPath /Order/Note", ScanUntil(host, "LastError", v => v.Length > 0));
-                Assert.Equal("New", db.Scalar("select Spare1 from XMLStorage where ID='X1'"));
+                Assert.Equal("New", db.Scalar("select Spare1 from XMLStorage where ID=@ID", "X1"));
             }
             finally { host.Execute("stop"); }
         }
