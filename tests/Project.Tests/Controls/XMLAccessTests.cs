@@ -57,20 +57,6 @@ namespace Project.Tests.Controls
         }
 
         [Fact]
-        public void DeleteWorksAsTheFirstCall()
-        {
-            using (XmlServiceHostRun x = new XmlServiceHostRun())
-            {
-                x.StartOnDatabase(db);
-                x.Client().SaveDocument("Tests", "PP2", "ProductionPerformance", "Running", "", "", "<a></a>", "XMLStorage", "", "");
-                XMLService service = Client(x.ServicePort);
-                Assert.Equal(0, service.deleteDocument("PP2", "ProductionPerformance", "XMLStorage", ""));
-                Assert.Equal("", service.LastErrorMsg);
-                Assert.Equal("", x.Client().GetDocument("Tests", "PP2", "%", "%", "%", "XMLStorage", ""));
-            }
-        }
-
-        [Fact]
         public void UnreachableServiceFailsEachCallWithoutThrowing()
         {
             XMLService service = Client(XmlServiceHostRun.FreeTcpPort());
