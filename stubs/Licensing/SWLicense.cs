@@ -1,7 +1,7 @@
 // Stand-in for SWLicense, the software-key check the XMLServiceHost runtime
 // (AppDomainTestRuntime) makes on its local demo key; its key check is not in the repository.
 // Like swp beside it, this stand-in refuses every key: KeyFailed stays true, there is no demo
-// licence and Decrypt reads nothing. It keeps the licence text and key it is given in memory only.
+// licence and Decrypt reads nothing. It keeps the licence text it is given in memory only.
 using System;
 
 public class SWLicense
@@ -10,7 +10,6 @@ public class SWLicense
     public bool m_demo_license = false;
 
     private string m_lic_text = "";
-    private string m_key = "";
 
     /// <summary>The runtime hands in its logger; nothing is logged here.</summary>
     public SWLicense(object log)
@@ -27,10 +26,9 @@ public class SWLicense
     {
     }
 
-    /// <summary>Keeps the key; reports it not accepted.</summary>
+    /// <summary>Reports the key not accepted.</summary>
     public bool SetKey(string key)
     {
-        m_key = key != null ? key : "";
         return false;
     }
 

@@ -12,8 +12,6 @@ public class swp
     public DateTime m_time_lo_limit = DateTime.MinValue;
     public DateTime m_time_hi_limit = DateTime.MinValue;
 
-    private string m_name;
-    private string m_prod_ver;
     private int[] m_limits;
     private string[] m_keys;
     private string m_lic_text = "";
@@ -27,8 +25,6 @@ public class swp
     /// </summary>
     public swp(string name, string prodId, string prodVer, int[] limits)
     {
-        m_name = name;
-        m_prod_ver = prodVer;
         m_limits = limits != null ? limits : new int[0];
         if (m_limits.Length == 0 || prodId == null || prodId.Length == 0)
         {

@@ -1,7 +1,7 @@
 // Stand-in for the toolkit's declaration attributes: the class attributes that describe an object
 // (ArchestrA.Toolkit.ObjectAttributes) and the field attributes that describe its attributes
-// (ArchestrA.Toolkit.Attributes). The host stand-in reads Name and AAttrName; the rest only hold
-// what they are given.
+// (ArchestrA.Toolkit.Attributes). The host stand-in reads Name, the two CLSIDs, AAttrName and
+// AAttrCategory; the rest keep nothing of what they are given.
 using System;
 using ArchestrA.Core;
 
@@ -10,25 +10,25 @@ namespace ArchestrA.Toolkit.ObjectAttributes
     [AttributeUsage(AttributeTargets.Class)]
     public class NameAttribute : Attribute { public readonly string Value; public NameAttribute(string name) { Value = name; } }
     [AttributeUsage(AttributeTargets.Class)]
-    public class VendorAttribute : Attribute { public readonly string Value; public VendorAttribute(string vendor) { Value = vendor; } }
+    public class VendorAttribute : Attribute { public VendorAttribute(string vendor) { } }
     [AttributeUsage(AttributeTargets.Class)]
-    public class ShortDescriptionAttribute : Attribute { public readonly string Value; public ShortDescriptionAttribute(string text) { Value = text; } }
+    public class ShortDescriptionAttribute : Attribute { public ShortDescriptionAttribute(string text) { } }
     [AttributeUsage(AttributeTargets.Class)]
-    public class ToolsetNameAttribute : Attribute { public readonly string Value; public ToolsetNameAttribute(string name) { Value = name; } }
+    public class ToolsetNameAttribute : Attribute { public ToolsetNameAttribute(string name) { } }
     [AttributeUsage(AttributeTargets.Class)]
-    public class DictionaryAttribute : Attribute { public readonly string Value; public DictionaryAttribute(string file) { Value = file; } }
+    public class DictionaryAttribute : Attribute { public DictionaryAttribute(string file) { } }
     [AttributeUsage(AttributeTargets.Class)]
     public class ConfigtimeCLSIDAttribute : Attribute { public readonly string Value; public ConfigtimeCLSIDAttribute(string clsid) { Value = clsid; } }
     [AttributeUsage(AttributeTargets.Class)]
     public class RuntimeCLSIDAttribute : Attribute { public readonly string Value; public RuntimeCLSIDAttribute(string clsid) { Value = clsid; } }
     [AttributeUsage(AttributeTargets.Class)]
-    public class MinDRALAVIAVersionAttribute : Attribute { public readonly string Value; public MinDRALAVIAVersionAttribute(string version) { Value = version; } }
+    public class MinDRALAVIAVersionAttribute : Attribute { public MinDRALAVIAVersionAttribute(string version) { } }
     [AttributeUsage(AttributeTargets.Class)]
-    public class MigrateAttribute : Attribute { public readonly string Value; public MigrateAttribute(string from) { Value = from; } }
+    public class MigrateAttribute : Attribute { public MigrateAttribute(string from) { } }
     [AttributeUsage(AttributeTargets.Class)]
-    public class MajorVersionAttribute : Attribute { public readonly int Value; public MajorVersionAttribute(int version) { Value = version; } }
+    public class MajorVersionAttribute : Attribute { public MajorVersionAttribute(int version) { } }
     [AttributeUsage(AttributeTargets.Class)]
-    public class MinorVersionAttribute : Attribute { public readonly int Value; public MinorVersionAttribute(int version) { Value = version; } }
+    public class MinorVersionAttribute : Attribute { public MinorVersionAttribute(int version) { } }
     [AttributeUsage(AttributeTargets.Class)]
     public class AObjectAttribute : Attribute { }
     [AttributeUsage(AttributeTargets.Class)]

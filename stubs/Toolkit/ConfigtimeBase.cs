@@ -26,10 +26,9 @@ namespace ArchestrA.Toolkit
     public class APrimitiveBase : Attribute
     {
         public readonly string PrimitiveName;
-        public readonly bool IsVirtual;
 
         public APrimitiveBase() { }
-        public APrimitiveBase(string name, bool isVirtual) { PrimitiveName = name; IsVirtual = isVirtual; }
+        public APrimitiveBase(string name, bool isVirtual) { PrimitiveName = name; }
     }
 
     public class ConfigtimeBase : AObjectSupport
@@ -136,12 +135,6 @@ namespace ArchestrA.Toolkit
             EPACKAGESTATUS status = EPACKAGESTATUS.ePackageGood;
             if (ConfigtimeValidate != null) ConfigtimeValidate(this, ref status);
             return status;
-        }
-
-        public void HostMigrate()
-        {
-            MigrateHandler m = new MigrateHandler();
-            if (ConfigtimeMigrate != null) ConfigtimeMigrate(this, ref m);
         }
     }
 }

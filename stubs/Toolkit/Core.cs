@@ -16,23 +16,19 @@ namespace ArchestrA.Core
         ePackageGood = 0,
         EPACK_SUCCESS = 0,
         PACKAGESTATUS_OK = 0,
-        APP_OK = 0,
-        ePackageBad = 1
+        APP_OK = 0
     }
 
-    /// <summary>What Get() returns of an attribute: its name or its current value.</summary>
+    /// <summary>What Get() returns of an attribute: its name.</summary>
     public enum EATTRIBUTEPROPERTY
     {
         idxAttribPropName = 0,
         ATTRIBUTEPROPERTY_NAME = 0,
-        EAPROP_ATTRIBUTENAME = 0,
-        ATTRIBUTEPROPERTY_VALUE = 1,
-        EATTRIBUTEPROPERTY_CURRENT = 1
+        EAPROP_ATTRIBUTENAME = 0
     }
 
     public enum MxAttributeCategory
     {
-        MxCategoryUndefined = 0,
         MxCategoryPackageOnly = 1,
         MxCategoryCalculated = 2,
         MxCategoryWriteable_UC_Lockable = 6
@@ -43,24 +39,19 @@ namespace ArchestrA.Core
         MxNoData = 0,
         MxBoolean = 1,
         MxInteger = 2,
-        MxDouble = 4,
-        MxString = 5,
-        MxTime = 6,
-        MxElapsedTime = 7,
-        MxReferenceType = 8
+        MxString = 5
     }
 
-    public enum MxPropertyLockedEnum { MxUnLocked, MxLocked }
+    public enum MxPropertyLockedEnum { MxUnLocked }
 
     public enum MxSecurityClassification { MxSecurityFreeAccess, MxSecurityConfigure }
 
-    public enum DataQuality { Good, Bad, Uncertain }
+    public enum DataQuality { }
 
-    public enum AttributeExceptionCode { NoError = 0 }
+    public enum AttributeExceptionCode { }
 }
 
 // Namespaces the objects import and take nothing from; each needs a type to exist in this assembly.
-namespace ArchestrA { internal static class NamespaceMarker { } }
 namespace ArchestrA.Log { internal static class NamespaceMarker { } }
 namespace ArchestrA.XmlWrapper { internal static class NamespaceMarker { } }
 namespace ArchestrA.Core.QMI { internal static class NamespaceMarker { } }
@@ -77,7 +68,6 @@ namespace ArchestrA.Toolkit.Utilities { internal static class NamespaceMarker { 
 namespace ArchestrA.Toolkit.CoreServices { internal static class NamespaceMarker { } }
 namespace ArchestrA.Toolkit.Support { internal static class NamespaceMarker { } }
 namespace ArchestrA.Toolkit.ProcessDefinition { internal static class NamespaceMarker { } }
-namespace ArchestrA.Toolkit.Runtime { internal static class NamespaceMarker { } }
 namespace ArchestrA.Toolkit.Runtime.Utilities { internal static class NamespaceMarker { } }
 namespace ArchestrA.Toolkit.Runtime.Command { internal static class NamespaceMarker { } }
 namespace ArchestrA.MESAPI { internal static class NamespaceMarker { } }

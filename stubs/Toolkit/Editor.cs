@@ -20,12 +20,11 @@ namespace ArchestraEditorFramework
         void SetData(string item, string subItem, object value);
     }
 
-    public enum E_AACONTROLSTYLE { Editor, Other }
+    public enum E_AACONTROLSTYLE { Editor }
 
     public class DataChangeEventArgs : EventArgs
     {
-        public readonly object Item, SubItem, Value;
-        public DataChangeEventArgs(object sItem, object SubItem, object sVal) { Item = sItem; this.SubItem = SubItem; Value = sVal; }
+        public DataChangeEventArgs(object sItem, object SubItem, object sVal) { }
     }
 
     public delegate void InitializedEventHandler(object sender, EventArgs e);
@@ -82,7 +81,6 @@ namespace ArchestraEditorFramework
 
         public event InitializedEventHandler Initialized;
         public event EventHandler EditorLoaded;
-        public event AppliedEventHandler Applied;
 
         public object GetData(string item) { return GetData(item, "value"); }
 
@@ -128,7 +126,6 @@ namespace ArchestraEditorFramework
         public void HostApply()
         {
             foreach (Control c in AllControls(this)) if (c is IaaControl) ((IaaControl)c).Apply();
-            if (Applied != null) Applied(this, EventArgs.Empty);
         }
 
         private static IEnumerable<Control> AllControls(Control parent)

@@ -42,9 +42,6 @@ namespace ArchestrA.Toolkit
         public event RuntimeDynamicSetHandlerDelegate RuntimeDynamic;
         public event RuntimeInitializeDelegate RuntimeInitialize;
 
-        /// <summary>The scan state the object asked for with SetScanState.</summary>
-        public bool RequestedScanState { get; private set; }
-
         /// <summary>Whether the host has the object on scan.</summary>
         public bool OnScan { get; private set; }
 
@@ -56,7 +53,7 @@ namespace ArchestrA.Toolkit
             handlers[attributeName] = handler;
         }
 
-        public void SetScanState(bool onScan) { RequestedScanState = onScan; }
+        public void SetScanState(bool onScan) { }
 
         /// <summary>Text of a phrase of the object's dictionary; no dictionary is loaded here, so "".</summary>
         public string GetText(int phraseId) { return ""; }

@@ -19,15 +19,10 @@ namespace ArchestrA.Toolkit
 
         public string GetString() { return Convert.ToString(data, CultureInfo.InvariantCulture) ?? ""; }
         public int GetInteger() { return Convert.ToInt32(data, CultureInfo.InvariantCulture); }
-        public bool GetBoolean() { return Convert.ToBoolean(data, CultureInfo.InvariantCulture); }
-        public double GetDouble() { return Convert.ToDouble(data, CultureInfo.InvariantCulture); }
 
         public static explicit operator string(MxValue v) { return v == null ? null : (string)v.data; }
         public static explicit operator bool(MxValue v) { return (bool)v.data; }
         public static explicit operator int(MxValue v) { return (int)v.data; }
-        public static explicit operator short(MxValue v) { return (short)(int)v.data; }
-        public static explicit operator double(MxValue v) { return (double)v.data; }
-        public static explicit operator DateTime(MxValue v) { return (DateTime)v.data; }
 
         public override string ToString() { return GetString(); }
     }
@@ -97,7 +92,6 @@ namespace ArchestrA.Toolkit
     public class CMxBigString : CMxString
     {
         public CMxBigString() { }
-        public CMxBigString(string value) : base(value) { }
     }
 
     public class CMxBoolean : CMxNonConfigurable
@@ -252,8 +246,7 @@ namespace ArchestrA.Toolkit
 
     public class CMxDataQuality
     {
-        public readonly DataQuality Quality;
-        public CMxDataQuality(DataQuality quality) { Quality = quality; }
+        public CMxDataQuality(DataQuality quality) { }
     }
 
     /// <summary>A reference bound with RuntimeBase.BindTo: writes go to the referenced attribute.</summary>
