@@ -912,13 +912,17 @@ namespace XMLAccess
                             //ignore version error if could not read WriterID
                         }
 
+                        XmlDocument rowDoc = null;
                         for (Int16 i = 0; i < Doc.userDefinedColumnList.Count; i++)
                         {
                             if (Doc.userDefinedColumnList[i].Name != "" && Doc.userDefinedColumnList[i].Name != null)
                             {
-                                XmlDocument rowDoc = new XmlDocument();
-                                rowDoc.XmlResolver = null;
-                                rowDoc.LoadXml(docinfo.XML);
+                                if (rowDoc == null)
+                                {
+                                    rowDoc = new XmlDocument();
+                                    rowDoc.XmlResolver = null;
+                                    rowDoc.LoadXml(docinfo.XML);
+                                }
                                 XmlNode tNode = rowDoc.SelectSingleNode(Doc.userDefinedColumnList[i].XPath);
                                 if (tNode != null)
                                 {
