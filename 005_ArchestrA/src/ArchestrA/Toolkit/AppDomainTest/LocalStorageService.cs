@@ -506,7 +506,9 @@ namespace ArchestrA.Toolkit.AppDomainTest
                     if (XmlReader_1.EOF)
                     {
 
-                        // This early return leaves the reader and the connection open.
+                        // This early return closes the reader and the connection first.
+                        XmlReader_1.Close();
+                        SQLComm_TheComm.CloseSQLConn();
                         return "";
                     }
 
@@ -614,7 +616,11 @@ namespace ArchestrA.Toolkit.AppDomainTest
                     XmlNode rootNode = xDoc_Result.FirstChild;
                     XmlNode TmpNode = null;
                     if (XmlReader_1.EOF)
+                    {
+                        XmlReader_1.Close();
+                        SQLComm_TheComm.CloseSQLConn();
                         return "";
+                    }
 
                     while (!XmlReader_1.EOF)
                     {
@@ -1034,14 +1040,16 @@ namespace ArchestrA.Toolkit.AppDomainTest
 
                 }
                 
-                SQLComm_TheComm.CloseSQLConn();
+                if (SQLComm_TheComm != null)
+                    SQLComm_TheComm.CloseSQLConn();
 
             }
             catch (Exception EXx)
             {
-                // CloseSQLConn is called on a SQLComm that may be null when the exception came
-                // from a failed open; a NullReferenceException from here would not be caught.
-                SQLComm_TheComm.CloseSQLConn();
+                // The SQLComm may be null when the exception came from a failed open, so
+                // CloseSQLConn is only called when it exists.
+                if (SQLComm_TheComm != null)
+                    SQLComm_TheComm.CloseSQLConn();
                 wwLog_Adv_Logging_For_WW.Exception(string_Component + "()", string_Component, EXx, 160);
             }
 
