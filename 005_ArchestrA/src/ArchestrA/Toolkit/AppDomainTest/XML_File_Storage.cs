@@ -108,6 +108,7 @@ namespace ArchestrA.Toolkit.AppDomainTest
             catch (Exception exc)
             {
                 wwLog_Adv_Logging_For_WW.Exception("Failed to save file to " + string_Full_XML_File_Name, string_Adv_Log_Val, exc, 2);
+                return false;
             }
 
             return true;
