@@ -338,9 +338,8 @@ namespace ElleLix.Visualization.Synchronization
                     // be deleted.
                     File.SetAttributes(m_strTempFolderPath, FileAttributes.Normal);
                     DirectoryInfo tempDir = new DirectoryInfo(m_strTempFolderPath);
-                    FileInfo[] aFiles = tempDir.GetFiles();
-                    // Only files directly in the folder lose their read-only flag; files in
-                    // subfolders keep theirs.
+                    FileInfo[] aFiles = tempDir.GetFiles("*", SearchOption.AllDirectories);
+                    // Files in the folder and in all its subfolders lose their read-only flag.
                     foreach (FileInfo file in aFiles)
                     {
                         // Remove read only attribute if any exists for one or more
@@ -549,6 +548,10 @@ namespace ElleLix.Visualization.Synchronization
                 if(Directory.Exists(strFolderPath))
                 {
                     File.SetAttributes(strFolderPath, FileAttributes.Normal);
+                    foreach (FileInfo file in new DirectoryInfo(strFolderPath).GetFiles("*", SearchOption.AllDirectories))
+                    {
+                        file.Attributes = file.Attributes & ~FileAttributes.ReadOnly;
+                    }
                     Directory.Delete(strFolderPath, true);
                 }
                 LastError = string.Empty;
