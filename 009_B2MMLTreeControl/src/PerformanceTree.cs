@@ -875,7 +875,8 @@ namespace B2MMLTreeControl
         private void treeView1_Click(object sender, EventArgs e)
         {
             // Pausing keeps the tree from being rebuilt under the user's selection, and timer2
-            // resumes refresh after 5000 ms.
+            // resumes refresh after 5000 ms. Nothing is done while refresh is off.
+            if (!timer1.Enabled && !timer2.Enabled) return;
             timer1.Enabled = false;
             timer2.Enabled = true;
             timer2.Interval = 5000;
@@ -883,7 +884,7 @@ namespace B2MMLTreeControl
         // Delay restart of timer after timer has been stopped by user
         private void timer2_Tick(object sender, EventArgs e)
         {
-            // This turns the refresh timer on whatever its state was before the click, then stops
+            // This turns the refresh timer back on after a pause made by a click, then stops
             // itself so it fires only once.
             timer1.Enabled = true;
             timer2.Enabled = false;
