@@ -310,13 +310,26 @@ namespace BelroLix
                     }
 
                     // Each receive re-arms the next one. If an exception is thrown before this
-                    // point, listening stops.
+                    // point, the catch below re-arms it.
                     DoRec();
                 }
             }
             catch (System.Exception ex)
             {
                 this.m_exception = ex.Message;
+
+                // A failed datagram must not end listening, so the next receive is posted here.
+                if (!this.m_b_exiting)
+                {
+                    try
+                    {
+                        DoRec();
+                    }
+                    catch (System.Exception rex)
+                    {
+                        this.m_exception = rex.Message;
+                    }
+                }
             }
 
             // Closing the server completes the pending receive. This callback then releases
@@ -415,8 +428,11 @@ namespace BelroLix
                     LogInfo("Closing UDP server.");
                     m_server.Close();
                     // This waits for the pending receive to finish. Without a pending receive,
-                    // nothing sets the event.
-                    m_closed_event.WaitOne();
+                    // nothing sets the event, so the wait is skipped.
+                    if (m_async_res != null && !m_async_res.IsCompleted)
+                    {
+                        m_closed_event.WaitOne();
+                    }
 
                     m_server = null;
                 }
