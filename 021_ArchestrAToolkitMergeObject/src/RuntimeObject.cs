@@ -463,12 +463,12 @@ namespace ArchestrA.Toolkit.MergeObject
                             m_status.SetNewBool(true);
                         }
                     }
-                    // Stamped after every attempt, so the auto-merge interval in Execute counts
-                    // from the last attempt, not the last success.
-                    m_merge_time = DateTime.Now;
 
                 }
             }
+            // Stamped after every attempt, so the auto-merge interval in Execute counts
+            // from the last attempt, not the last success.
+            m_merge_time = DateTime.Now;
             // Returns whether any fragment merged and every one was marked, not whether the save
             // succeeded.
             return merged;
@@ -501,7 +501,7 @@ namespace ArchestrA.Toolkit.MergeObject
             else
             {
                 //		We are going to create a new row
-                args = new string[] { "@aID", "@aType", "@aXML", "@aTime", "@aTime", "@aXpath" };
+                args = new string[] { "@aID", "@aType", "@aXML", "@aCreateTime", "@aUpdateTime", "@aXpath" };
                 values = new object[] { 
                     m_used_id, m_used_type, 
                     m_original.m_xml_string, 
@@ -509,7 +509,7 @@ namespace ArchestrA.Toolkit.MergeObject
                     m_original.m_update_time,
                     "/"};
 
-                sql = string.Format("INSERT INTO [{0}] ([{1}],[{2}],[{3}],[{4}],[{5}],[{6}]) VALUES (@aID, @aType, @aXML, @aTime, @aTime, @aXpath)", m_dest_table,
+                sql = string.Format("INSERT INTO [{0}] ([{1}],[{2}],[{3}],[{4}],[{5}],[{6}]) VALUES (@aID, @aType, @aXML, @aCreateTime, @aUpdateTime, @aXpath)", m_dest_table,
                         m_field_id,
                         m_field_type,
                         m_field_xml,

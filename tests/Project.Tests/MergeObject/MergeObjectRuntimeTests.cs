@@ -129,6 +129,30 @@ namespace Project.Tests.MergeObject
         }
 
         [Fact]
+        public void AutoMerge_tries_an_unreachable_database_once_an_interval()
+        {
+            System.Net.Sockets.TcpListener refusing = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            refusing.Start();
+            int tries = 0;
+            new Thread(() =>
+            {
+                try { while (true) { refusing.AcceptSocket().Close(); Interlocked.Increment(ref tries); } }
+                catch (System.Net.Sockets.SocketException) { }
+            }) { IsBackground = true }.Start();
+            Host host = Start("T1", "127.0.0.1," + ((System.Net.IPEndPoint)refusing.LocalEndpoint).Port + ";Pooling=false", "set Cfg.AutoMerge true\nset Cfg.MergeInterval 60");
+            try
+            {
+                Action scanTwoSeconds = () => { for (int i = 0; i < 10; i++) { host.Execute("scan 1"); Thread.Sleep(200); } };
+                ScanUntil(host, "LastError", v => v.Length > 0);
+                scanTwoSeconds();
+                int settled = tries;
+                scanTwoSeconds();
+                Assert.Equal(settled, tries);
+            }
+            finally { host.Execute("stop"); refusing.Stop(); }
+        }
+
+        [Fact]
         public void Without_a_master_row_nothing_is_merged_or_marked()
         {
             db.Save("XMLStorage", "N1", "<Line>1</Line>", "/Order/Line", "New");
