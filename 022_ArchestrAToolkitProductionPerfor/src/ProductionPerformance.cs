@@ -149,10 +149,10 @@ namespace ArchestrA.Toolkit.ProductionPerformance
         public CMxString PR_StartTime = new CMxString();
         public CMxString PR_EndTime = new CMxString();
         /// <summary>
-        /// "hh" is the 12-hour clock with no AM/PM marker, so 14:05:09 on 3 May 2024 reads
-        /// "20240503 02:05:09", the same as early morning; use "HH" if times must be told apart.
+        /// "HH" is the 24-hour clock, so 14:05:09 on 3 May 2024 reads "20240503 14:05:09",
+        /// distinct from early morning.
         /// </summary>
-        public CMxString DateTimeFormat = new CMxString("yyyyMMdd hh:mm:ss");
+        public CMxString DateTimeFormat = new CMxString("yyyyMMdd HH:mm:ss");
         [AAttrName("Cfg.LocalStorageHost")]
         public CMxString Cfg_LocalStorageHost = new CMxString("localhost");
         [AAttrName("Cfg.Storage")]
