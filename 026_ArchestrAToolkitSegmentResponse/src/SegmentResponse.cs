@@ -225,7 +225,7 @@ namespace ArchestrA.Toolkit.SegmentResponse
 		[AAttrFrequentlyAccessed(true)]
 		public CMxBoolean Trigg_GetSavedEAPropertyByIndex = new CMxBoolean();
 		// DateTime format
-		public CMxString DateTimeFormat = new CMxString("yyyyMMdd hh:mm:ss");
+		public CMxString DateTimeFormat = new CMxString("yyyyMMdd HH:mm:ss");
 		// Storage used for datastoring
 		[AAttrName("Cfg.Storage")]
 		public CMxString Cfg_Storage = new CMxString("XMLStorage");
