@@ -35,6 +35,7 @@ namespace Project.Tests.SegmentResponse
             host.Execute("configtime");
             host.Execute("set Use.MaterialConsumedActual true");
             host.Execute("set MCA.MaterialDefinitionID Flour");
+            host.Execute("set MCA.Property_Value_Key K1");
             Form window;
             aaBaseEditorForm editor = host.OpenEditor(out window);
             try
@@ -49,6 +50,7 @@ namespace Project.Tests.SegmentResponse
                 Application.DoEvents();
                 aaTextBox material = Find<aaTextBox>(mca).Single(t => t.Attribute == "MCA.MaterialDefinitionID");
                 Assert.Equal("Flour", material.Text);
+                Assert.Equal("K1", Find<aaTextBox>(mca).Single(t => t.Attribute == "MCA.Property_Value_Key").Text);
                 material.Text = "Rye";
                 Assert.Equal("MCA.MaterialDefinitionID = Rye", host.Execute("get MCA.MaterialDefinitionID"));
                 Assert.Contains("MCA.MaterialDefinitionID = Rye", host.EditorWrites);

@@ -290,7 +290,7 @@ namespace ArchestrA.Toolkit
             aaLockIcon43.Attribute =oAttribute;
             aaSecurityClassificationIcon43.Attribute = oAttribute;
 
-            oAttribute = "MPA.Property_Value_UnitOfMeasure";
+            oAttribute = "MPA.Property_Value_Key";
             aaTextBox32.Attribute = oAttribute;
             aaLockIcon44.Attribute = oAttribute;
             aaSecurityClassificationIcon44.Attribute = oAttribute;
@@ -414,7 +414,7 @@ namespace ArchestrA.Toolkit
             aaLockIcon65.Attribute = oAttribute;
             aaSecurityClassificationIcon65.Attribute = oAttribute;
 
-            oAttribute = "MCA.Property_Value_UnitOfMeasure";
+            oAttribute = "MCA.Property_Value_Key";
             aaTextBox41.Attribute = oAttribute;
             aaLockIcon60.Attribute = oAttribute;
             aaSecurityClassificationIcon60.Attribute = oAttribute;
@@ -531,7 +531,7 @@ namespace ArchestrA.Toolkit
             aaLockIcon107.Attribute = oAttribute;
             aaSecurityClassificationIcon107.Attribute = oAttribute;
 
-            oAttribute = "EA.Property_Value_UnitOfMeasure";
+            oAttribute = "EA.Property_Value_Key";
             aaTextBox77.Attribute = oAttribute;
             aaLockIcon106.Attribute = oAttribute;
             aaSecurityClassificationIcon106.Attribute = oAttribute;
