@@ -46,7 +46,7 @@ namespace XMLRTFTextBox
             if (i != -1)
             {
                 int end = strRtf.IndexOf('}', i);
-                strRtf = strRtf.Remove(i, end - i);
+                strRtf = strRtf.Remove(i, end - i + 1);
                 strRtf = strRtf.Insert(i,
                     "colortbl ;" +
                     "\\red255\\green0\\blue0;" +
