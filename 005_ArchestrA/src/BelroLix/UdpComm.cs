@@ -72,6 +72,18 @@ namespace BelroLix
 			catch (Exception e)
 			{
 				m_exception = e.Message;
+				// a failed datagram must not end listening
+				if (!m_b_exiting)
+				{
+					try
+					{
+						DoRec();
+					}
+					catch (Exception rex)
+					{
+						m_exception = rex.Message;
+					}
+				}
 			}
 			if (m_b_exiting)
 			{
@@ -146,7 +158,11 @@ namespace BelroLix
 				if (m_server != null)
 				{
 					m_server.Close();
-					m_closed_event.WaitOne();
+					// without a pending receive nothing sets the event
+					if (m_async_res != null && !m_async_res.IsCompleted)
+					{
+						m_closed_event.WaitOne();
+					}
 					m_server = null;
 				}
 			}
