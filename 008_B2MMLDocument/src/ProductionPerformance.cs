@@ -558,7 +558,7 @@ namespace B2MMLDocument
         private String mSubKey = "";
         private int int_WebService_MsgSize = 8192;
         private String nsURI = "http://www.wbf.org/xml/b2mml-v02";
-        private String dateFormat = "yyyyMMdd hh:mm:ss";
+        private String dateFormat = "yyyyMMdd HH:mm:ss";
         public ProductionPerformance(int int_Loglevel_, string string_Client_Name_)
         {
             try
