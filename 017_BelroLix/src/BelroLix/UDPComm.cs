@@ -245,6 +245,27 @@ namespace BelroLix
         }
     }
 
+    public class UdpResp
+    {
+        public IPEndPoint e;
+        public string s;
+        public UdpResp(IPEndPoint e1, string s1)
+        {
+            e = e1;
+            s = s1;
+        }
+    }
+
+    public class UdpState
+    {
+        public IPEndPoint e;
+        public Object u;
+
+        public UdpState()
+        {
+        }
+    }
+
     /// <summary>
     /// Listens for encrypted datagrams on a port, queues decrypted messages, and sends through a
     /// separate unbound client. Event slot 1 means a message was queued.

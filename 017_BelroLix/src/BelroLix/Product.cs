@@ -7,27 +7,6 @@ using System.Collections.Generic;
 
 namespace BelroLix
 {
-  public class UdpResp
-  {
-    public IPEndPoint e;
-    public string s;
-    public UdpResp(IPEndPoint e1, string s1)
-    {
-      e = e1;
-      s = s1;
-    }
-  }
-
-  public class UdpState
-  {
-    public IPEndPoint e;
-    public Object u;
-
-    public UdpState()
-    {
-    }
-  }
-
   public class Product
   {
     public string m_product_id;
