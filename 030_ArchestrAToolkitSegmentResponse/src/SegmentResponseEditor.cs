@@ -1,1024 +1,661 @@
 using System;
-using System.Windows.Forms;
+using System.Drawing;
 using System.Runtime.InteropServices;
-using System.ComponentModel;
-using Microsoft.Win32;
+using System.Windows.Forms;
+using System.Reflection;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 
-namespace ArchestrA.Toolkit.SegmentResponse
+namespace ArchestrA.Toolkit
 {
-	public partial class SegmentResponseEditor : ArchestraEditorFramework.aaBaseEditorForm
-	{
-		/// <summary>
-		/// Declared without an initializer, so this holds null until something assigns it, and any
-		/// code that disposes it has to test for null first. No field in this class has an
-		/// initializer. Their declaration order therefore has no effect at runtime, and every
-		/// control field is null until assigned, so touching one earlier throws
-		/// NullReferenceException.
-		/// </summary>
-		private System.ComponentModel.IContainer components;
-		/// <summary>
-		/// This field has the same name as the last segment of the enclosing namespace. Inside the
-		/// class body a simple name finds the member before the namespace, so "SegmentResponse"
-		/// here always means this TabPage. Reaching a type in ArchestrA.Toolkit.SegmentResponse
-		/// from inside this class needs the full namespace or a global:: prefix.
-		/// </summary>
-		private System.Windows.Forms.TabPage SegmentResponse;
-		/// <summary>
-		/// Lock and security classification icons come in pairs that share a numeric suffix,
-		/// declared near a label and an input control. Labels and controls count in their own
-		/// series, so equal numbers do not tie them together. Here icon pair 6 sits with aaLabel6
-		/// and aaCustomUpDown1, and the next group puts icon pair 5 with aaLabel5 and aaTextBox4.
-		/// </summary>
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon6;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon6;
-		private ArchestraEditorFramework.aaLabel aaLabel6;
-		private ArchestraEditorFramework.aaCustomUpDown aaCustomUpDown1;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon5;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon5;
-		private ArchestraEditorFramework.aaLabel aaLabel5;
-		private ArchestraEditorFramework.aaTextBox aaTextBox4;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon4;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon4;
-		private ArchestraEditorFramework.aaLabel aaLabel4;
-		private ArchestraEditorFramework.aaTextBox aaTextBox3;
-		private System.Windows.Forms.TabPage General;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon2;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon2;
-		private ArchestraEditorFramework.aaLabel aaLabel2;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox1;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon1;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon1;
-		private ArchestraEditorFramework.aaLabel aaLabel1;
-		private ArchestraEditorFramework.aaTextBox aaTextBox1;
-		/// <summary>
-		/// aaGroupBox1 and aaGroupBox2 form one series, and the plain groupBox1 to groupBox27 form
-		/// another. aaGroupBox1 and groupBox1 are two different containers.
-		/// </summary>
-		private ArchestraEditorFramework.aaGroupBox aaGroupBox1;
-		/// <summary>
-		/// The label is declared ahead of its neighbouring icon pair here, while elsewhere it comes
-		/// after, or after the check box. Order within a group varies through this list, so it
-		/// cannot be used to work out which controls go together.
-		/// </summary>
-		private ArchestraEditorFramework.aaLabel aaLabel12;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon12;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon12;
-		private ArchestraEditorFramework.aaCustomUpDown aaCustomUpDown4;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon11;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon11;
-		private ArchestraEditorFramework.aaLabel aaLabel11;
-		private ArchestraEditorFramework.aaCustomUpDown aaCustomUpDown3;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon10;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon10;
-		private ArchestraEditorFramework.aaLabel aaLabel10;
-		private ArchestraEditorFramework.aaTextBox aaTextBox7;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon9;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon9;
-		private ArchestraEditorFramework.aaLabel aaLabel9;
-		private ArchestraEditorFramework.aaTextBox aaTextBox6;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon7;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon7;
-		private ArchestraEditorFramework.aaLabel aaLabel7;
-		private ArchestraEditorFramework.aaTextBox aaTextBox5;
-		/// <summary>
-		/// aaLabel14 sits after icon pair 13 and aaCustomUpDown5, while aaLabel13 appears further
-		/// down beside icon pairs 15 and 14. Label and icon suffixes drift apart from here on.
-		/// </summary>
-		private ArchestraEditorFramework.aaLabel aaLabel14;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon13;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon13;
-		private ArchestraEditorFramework.aaCustomUpDown aaCustomUpDown5;
-		/// <summary>
-		/// groupBox4 is declared before groupBox1, 2 and 3, and groupBox6 comes before groupBox5.
-		/// Suffixes follow no declaration order.
-		/// </summary>
-		private System.Windows.Forms.GroupBox groupBox4;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon15;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon15;
-		private ArchestraEditorFramework.aaTextBox aaTextBox8;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon14;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon14;
-		private ArchestraEditorFramework.aaLabel aaLabel13;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox2;
-		/// <summary>
-		/// These two labels have no icon pair or input control declared beside them.
-		/// </summary>
-		private ArchestraEditorFramework.aaLabel aaLabel25;
-		private ArchestraEditorFramework.aaLabel aaLabel26;
-		private ArchestraEditorFramework.aaLabel aaLabel15;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon16;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon16;
-		private ArchestraEditorFramework.aaTextBox aaTextBox9;
-		private ArchestraEditorFramework.aaGroupBox aaGroupBox2;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon18;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon18;
-		private ArchestraEditorFramework.aaLabel aaLabel17;
-		private ArchestraEditorFramework.aaTextBox aaTextBox11;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon17;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon17;
-		private ArchestraEditorFramework.aaLabel aaLabel16;
-		private ArchestraEditorFramework.aaTextBox aaTextBox10;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon8;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon8;
-		private ArchestraEditorFramework.aaLabel aaLabel8;
-		private ArchestraEditorFramework.aaCustomUpDown aaCustomUpDown2;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon3;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon3;
-		private ArchestraEditorFramework.aaLabel aaLabel3;
-		private ArchestraEditorFramework.aaTextBox aaTextBox2;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon19;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon19;
-		private ArchestraEditorFramework.aaLabel aaLabel18;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox3;
-		private System.Windows.Forms.TabPage SegResponse2;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon20;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon20;
-		private ArchestraEditorFramework.aaLabel aaLabel19;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox4;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon22;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon22;
-		private ArchestraEditorFramework.aaLabel aaLabel21;
-		private ArchestraEditorFramework.aaTextBox aaTextBox12;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon21;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon21;
-		private ArchestraEditorFramework.aaLabel aaLabel20;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox5;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon23;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon23;
-		private ArchestraEditorFramework.aaLabel aaLabel22;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox6;
-		private System.Windows.Forms.TabPage MPA;
-		private System.Windows.Forms.TabPage MCA;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon24;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon24;
-		private ArchestraEditorFramework.aaLabel aaLabel23;
-		private ArchestraEditorFramework.aaTextBox aaTextBox13;
-		/// <summary>
-		/// This is a plain Windows Forms Label rather than an aaLabel. The label1 to label13 series
-		/// is separate from the aaLabel series.
-		/// </summary>
-		private System.Windows.Forms.Label label1;
-		private System.Windows.Forms.TabPage PA;
-		private System.Windows.Forms.TabPage EA;
-		private System.Windows.Forms.TabPage PData;
-		private System.Windows.Forms.TabPage MA;
-		private System.Windows.Forms.TabPage CA;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon30;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon30;
-		private ArchestraEditorFramework.aaLabel aaLabel32;
-		private ArchestraEditorFramework.aaTextBox aaTextBox18;
-		private System.Windows.Forms.GroupBox groupBox1;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon28;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon28;
-		private ArchestraEditorFramework.aaTextBox aaTextBox17;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon27;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon27;
-		private ArchestraEditorFramework.aaTextBox aaTextBox16;
-		private ArchestraEditorFramework.aaLabel aaLabel28;
-		private ArchestraEditorFramework.aaLabel aaLabel30;
-		private ArchestraEditorFramework.aaLabel aaLabel31;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon26;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon26;
-		private ArchestraEditorFramework.aaLabel aaLabel27;
-		private ArchestraEditorFramework.aaTextBox aaTextBox15;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon25;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon25;
-		private ArchestraEditorFramework.aaLabel aaLabel24;
-		private ArchestraEditorFramework.aaTextBox aaTextBox14;
-		private System.Windows.Forms.GroupBox groupBox2;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon34;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon34;
-		private ArchestraEditorFramework.aaLabel aaLabel36;
-		private ArchestraEditorFramework.aaTextBox aaTextBox22;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon33;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon33;
-		private ArchestraEditorFramework.aaLabel aaLabel35;
-		private ArchestraEditorFramework.aaTextBox aaTextBox21;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon32;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon32;
-		private ArchestraEditorFramework.aaLabel aaLabel34;
-		private ArchestraEditorFramework.aaTextBox aaTextBox20;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon31;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon31;
-		private ArchestraEditorFramework.aaLabel aaLabel33;
-		private ArchestraEditorFramework.aaTextBox aaTextBox19;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon29;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon29;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox7;
-		private ArchestraEditorFramework.aaLabel aaLabel29;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon47;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon47;
-		private ArchestraEditorFramework.aaLabel aaLabel49;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox10;
-		private System.Windows.Forms.Label label2;
-		private System.Windows.Forms.Label label4;
-		private System.Windows.Forms.GroupBox groupBox6;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon46;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon46;
-		private ArchestraEditorFramework.aaLabel aaLabel48;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox9;
-		/// <summary>
-		/// In this stretch, icon pairs and text boxes are declared one after another with no labels
-		/// between them, and aaLabel43 to aaLabel46 follow as a block. Neighbouring position does
-		/// not match a label to its field here either.
-		/// </summary>
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon44;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon44;
-		private ArchestraEditorFramework.aaTextBox aaTextBox32;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon43;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon43;
-		private ArchestraEditorFramework.aaTextBox aaTextBox31;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon42;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon42;
-		private ArchestraEditorFramework.aaTextBox aaTextBox30;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon41;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon41;
-		private ArchestraEditorFramework.aaTextBox aaTextBox29;
-		private ArchestraEditorFramework.aaLabel aaLabel43;
-		private ArchestraEditorFramework.aaLabel aaLabel44;
-		private ArchestraEditorFramework.aaLabel aaLabel45;
-		private ArchestraEditorFramework.aaLabel aaLabel46;
-		private System.Windows.Forms.GroupBox groupBox5;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon45;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon45;
-		private ArchestraEditorFramework.aaLabel aaLabel47;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox8;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon40;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon40;
-		private ArchestraEditorFramework.aaLabel aaLabel42;
-		private ArchestraEditorFramework.aaTextBox aaTextBox28;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon39;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon39;
-		private ArchestraEditorFramework.aaLabel aaLabel41;
-		private ArchestraEditorFramework.aaTextBox aaTextBox27;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon38;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon38;
-		private ArchestraEditorFramework.aaLabel aaLabel40;
-		private ArchestraEditorFramework.aaTextBox aaTextBox26;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon37;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon37;
-		private ArchestraEditorFramework.aaLabel aaLabel39;
-		private ArchestraEditorFramework.aaTextBox aaTextBox25;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon36;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon36;
-		private ArchestraEditorFramework.aaLabel aaLabel38;
-		private ArchestraEditorFramework.aaTextBox aaTextBox24;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon35;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon35;
-		private ArchestraEditorFramework.aaLabel aaLabel37;
-		private ArchestraEditorFramework.aaTextBox aaTextBox23;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon48;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon48;
-		private ArchestraEditorFramework.aaLabel aaLabel50;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox11;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon72;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon72;
-		private ArchestraEditorFramework.aaLabel aaLabel75;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox15;
-		private System.Windows.Forms.Label label5;
-		private System.Windows.Forms.GroupBox groupBox3;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon59;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon59;
-		private ArchestraEditorFramework.aaLabel aaLabel61;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox16;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon60;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon60;
-		private ArchestraEditorFramework.aaTextBox aaTextBox41;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon65;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon65;
-		private ArchestraEditorFramework.aaTextBox aaTextBox42;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon69;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon69;
-		private ArchestraEditorFramework.aaTextBox aaTextBox47;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon70;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon70;
-		private ArchestraEditorFramework.aaTextBox aaTextBox50;
-		private ArchestraEditorFramework.aaLabel aaLabel62;
-		private ArchestraEditorFramework.aaLabel aaLabel67;
-		private ArchestraEditorFramework.aaLabel aaLabel72;
-		private ArchestraEditorFramework.aaLabel aaLabel73;
-		private System.Windows.Forms.GroupBox groupBox7;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon71;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon71;
-		private ArchestraEditorFramework.aaLabel aaLabel74;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox17;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon73;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon73;
-		private ArchestraEditorFramework.aaLabel aaLabel76;
-		private ArchestraEditorFramework.aaTextBox aaTextBox51;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon74;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon74;
-		private ArchestraEditorFramework.aaLabel aaLabel77;
-		private ArchestraEditorFramework.aaTextBox aaTextBox52;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon75;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon75;
-		private ArchestraEditorFramework.aaLabel aaLabel78;
-		private ArchestraEditorFramework.aaTextBox aaTextBox53;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon76;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon76;
-		private ArchestraEditorFramework.aaLabel aaLabel79;
-		private ArchestraEditorFramework.aaTextBox aaTextBox54;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon77;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon77;
-		private ArchestraEditorFramework.aaLabel aaLabel80;
-		private ArchestraEditorFramework.aaTextBox aaTextBox55;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon78;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon78;
-		private ArchestraEditorFramework.aaLabel aaLabel81;
-		private ArchestraEditorFramework.aaTextBox aaTextBox56;
-		private System.Windows.Forms.GroupBox groupBox8;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon79;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon79;
-		private ArchestraEditorFramework.aaLabel aaLabel82;
-		private ArchestraEditorFramework.aaTextBox aaTextBox57;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon80;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon80;
-		private ArchestraEditorFramework.aaLabel aaLabel83;
-		private ArchestraEditorFramework.aaTextBox aaTextBox58;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon81;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon81;
-		private ArchestraEditorFramework.aaLabel aaLabel84;
-		private ArchestraEditorFramework.aaTextBox aaTextBox59;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon82;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon82;
-		private ArchestraEditorFramework.aaLabel aaLabel85;
-		private ArchestraEditorFramework.aaTextBox aaTextBox60;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon83;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon83;
-		private ArchestraEditorFramework.aaLabel aaLabel86;
-		private ArchestraEditorFramework.aaTextBox aaTextBox61;
-		private System.Windows.Forms.GroupBox groupBox9;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon84;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon84;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox18;
-		private ArchestraEditorFramework.aaLabel aaLabel87;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon85;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon85;
-		private ArchestraEditorFramework.aaTextBox aaTextBox62;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon86;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon86;
-		private ArchestraEditorFramework.aaTextBox aaTextBox63;
-		private ArchestraEditorFramework.aaLabel aaLabel88;
-		private ArchestraEditorFramework.aaLabel aaLabel89;
-		private ArchestraEditorFramework.aaLabel aaLabel90;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon87;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon87;
-		private ArchestraEditorFramework.aaLabel aaLabel91;
-		private ArchestraEditorFramework.aaTextBox aaTextBox64;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon88;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon88;
-		private ArchestraEditorFramework.aaLabel aaLabel92;
-		private ArchestraEditorFramework.aaTextBox aaTextBox65;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon89;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon89;
-		private ArchestraEditorFramework.aaLabel aaLabel93;
-		private ArchestraEditorFramework.aaTextBox aaTextBox66;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon49;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon49;
-		private ArchestraEditorFramework.aaLabel aaLabel51;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox12;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon50;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon50;
-		private ArchestraEditorFramework.aaTextBox aaTextBox33;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon51;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon51;
-		private ArchestraEditorFramework.aaTextBox aaTextBox34;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon52;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon52;
-		private ArchestraEditorFramework.aaTextBox aaTextBox35;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon53;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon53;
-		private ArchestraEditorFramework.aaTextBox aaTextBox36;
-		private ArchestraEditorFramework.aaLabel aaLabel52;
-		private ArchestraEditorFramework.aaLabel aaLabel53;
-		private ArchestraEditorFramework.aaLabel aaLabel54;
-		private ArchestraEditorFramework.aaLabel aaLabel55;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon54;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon54;
-		private ArchestraEditorFramework.aaLabel aaLabel56;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox13;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon55;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon55;
-		private ArchestraEditorFramework.aaLabel aaLabel57;
-		private ArchestraEditorFramework.aaTextBox aaTextBox37;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon56;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon56;
-		private ArchestraEditorFramework.aaLabel aaLabel58;
-		private ArchestraEditorFramework.aaTextBox aaTextBox38;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon57;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon57;
-		private ArchestraEditorFramework.aaLabel aaLabel59;
-		private ArchestraEditorFramework.aaTextBox aaTextBox39;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon58;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon58;
-		private ArchestraEditorFramework.aaLabel aaLabel60;
-		private ArchestraEditorFramework.aaTextBox aaTextBox40;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon61;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon61;
-		private ArchestraEditorFramework.aaLabel aaLabel63;
-		private ArchestraEditorFramework.aaTextBox aaTextBox43;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon62;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon62;
-		private ArchestraEditorFramework.aaLabel aaLabel64;
-		private ArchestraEditorFramework.aaTextBox aaTextBox44;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon63;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon63;
-		private ArchestraEditorFramework.aaLabel aaLabel65;
-		private ArchestraEditorFramework.aaTextBox aaTextBox45;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon64;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon64;
-		private ArchestraEditorFramework.aaLabel aaLabel66;
-		private ArchestraEditorFramework.aaTextBox aaTextBox46;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon66;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon66;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox14;
-		private ArchestraEditorFramework.aaLabel aaLabel68;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon67;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon67;
-		private ArchestraEditorFramework.aaTextBox aaTextBox48;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon68;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon68;
-		private ArchestraEditorFramework.aaTextBox aaTextBox49;
-		private ArchestraEditorFramework.aaLabel aaLabel69;
-		private ArchestraEditorFramework.aaLabel aaLabel70;
-		private ArchestraEditorFramework.aaLabel aaLabel71;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon91;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon91;
-		private ArchestraEditorFramework.aaLabel aaLabel95;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox20;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon90;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon90;
-		private ArchestraEditorFramework.aaLabel aaLabel94;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox19;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon92;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon92;
-		private ArchestraEditorFramework.aaLabel aaLabel96;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox21;
-		private System.Windows.Forms.Label label6;
-		private System.Windows.Forms.GroupBox groupBox10;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon105;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon105;
-		private ArchestraEditorFramework.aaLabel aaLabel109;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox24;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon106;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon106;
-		private ArchestraEditorFramework.aaTextBox aaTextBox77;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon107;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon107;
-		private ArchestraEditorFramework.aaTextBox aaTextBox78;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon112;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon112;
-		private ArchestraEditorFramework.aaTextBox aaTextBox83;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon116;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon116;
-		private ArchestraEditorFramework.aaTextBox aaTextBox86;
-		private ArchestraEditorFramework.aaLabel aaLabel110;
-		private ArchestraEditorFramework.aaLabel aaLabel111;
-		private ArchestraEditorFramework.aaLabel aaLabel116;
-		private ArchestraEditorFramework.aaLabel aaLabel121;
-		private System.Windows.Forms.GroupBox groupBox11;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon117;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon117;
-		private ArchestraEditorFramework.aaLabel aaLabel122;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox26;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon118;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon118;
-		private ArchestraEditorFramework.aaLabel aaLabel123;
-		private ArchestraEditorFramework.aaTextBox aaTextBox87;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon119;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon119;
-		private ArchestraEditorFramework.aaLabel aaLabel124;
-		private ArchestraEditorFramework.aaTextBox aaTextBox88;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon120;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon120;
-		private ArchestraEditorFramework.aaLabel aaLabel125;
-		private ArchestraEditorFramework.aaTextBox aaTextBox89;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon121;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon121;
-		private ArchestraEditorFramework.aaLabel aaLabel126;
-		private ArchestraEditorFramework.aaTextBox aaTextBox90;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon122;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon122;
-		private ArchestraEditorFramework.aaLabel aaLabel127;
-		private ArchestraEditorFramework.aaTextBox aaTextBox91;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon123;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon123;
-		private ArchestraEditorFramework.aaLabel aaLabel128;
-		private ArchestraEditorFramework.aaTextBox aaTextBox92;
-		private System.Windows.Forms.GroupBox groupBox12;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon125;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon125;
-		private ArchestraEditorFramework.aaLabel aaLabel130;
-		private ArchestraEditorFramework.aaTextBox aaTextBox93;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon126;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon126;
-		private ArchestraEditorFramework.aaLabel aaLabel131;
-		private ArchestraEditorFramework.aaTextBox aaTextBox94;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon127;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon127;
-		private ArchestraEditorFramework.aaLabel aaLabel132;
-		private ArchestraEditorFramework.aaTextBox aaTextBox95;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon128;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon128;
-		private ArchestraEditorFramework.aaLabel aaLabel133;
-		private ArchestraEditorFramework.aaTextBox aaTextBox96;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon129;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon129;
-		private ArchestraEditorFramework.aaLabel aaLabel134;
-		private ArchestraEditorFramework.aaTextBox aaTextBox97;
-		private System.Windows.Forms.GroupBox groupBox13;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon130;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon130;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox28;
-		private ArchestraEditorFramework.aaLabel aaLabel135;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon131;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon131;
-		private ArchestraEditorFramework.aaTextBox aaTextBox98;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon132;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon132;
-		private ArchestraEditorFramework.aaTextBox aaTextBox99;
-		private ArchestraEditorFramework.aaLabel aaLabel136;
-		private ArchestraEditorFramework.aaLabel aaLabel137;
-		private ArchestraEditorFramework.aaLabel aaLabel138;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon134;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon134;
-		private ArchestraEditorFramework.aaLabel aaLabel140;
-		private ArchestraEditorFramework.aaTextBox aaTextBox101;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon135;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon135;
-		private ArchestraEditorFramework.aaLabel aaLabel141;
-		private ArchestraEditorFramework.aaTextBox aaTextBox102;
-		private System.Windows.Forms.Label label7;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon95;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon95;
-		private ArchestraEditorFramework.aaLabel aaLabel99;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox22;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon96;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon96;
-		private ArchestraEditorFramework.aaTextBox aaTextBox67;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon97;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon97;
-		private ArchestraEditorFramework.aaTextBox aaTextBox68;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon98;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon98;
-		private ArchestraEditorFramework.aaTextBox aaTextBox69;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon99;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon99;
-		private ArchestraEditorFramework.aaTextBox aaTextBox72;
-		private ArchestraEditorFramework.aaLabel aaLabel100;
-		private ArchestraEditorFramework.aaLabel aaLabel101;
-		private ArchestraEditorFramework.aaLabel aaLabel102;
-		private ArchestraEditorFramework.aaLabel aaLabel103;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon100;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon100;
-		private ArchestraEditorFramework.aaLabel aaLabel104;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox23;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon101;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon101;
-		private ArchestraEditorFramework.aaLabel aaLabel105;
-		private ArchestraEditorFramework.aaTextBox aaTextBox73;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon102;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon102;
-		private ArchestraEditorFramework.aaLabel aaLabel106;
-		private ArchestraEditorFramework.aaTextBox aaTextBox74;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon103;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon103;
-		private ArchestraEditorFramework.aaLabel aaLabel107;
-		private ArchestraEditorFramework.aaTextBox aaTextBox75;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon104;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon104;
-		private ArchestraEditorFramework.aaLabel aaLabel108;
-		private ArchestraEditorFramework.aaTextBox aaTextBox76;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon108;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon108;
-		private ArchestraEditorFramework.aaLabel aaLabel112;
-		private ArchestraEditorFramework.aaTextBox aaTextBox79;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon109;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon109;
-		private ArchestraEditorFramework.aaLabel aaLabel113;
-		private ArchestraEditorFramework.aaTextBox aaTextBox80;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon110;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon110;
-		private ArchestraEditorFramework.aaLabel aaLabel114;
-		private ArchestraEditorFramework.aaTextBox aaTextBox81;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon111;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon111;
-		private ArchestraEditorFramework.aaLabel aaLabel115;
-		private ArchestraEditorFramework.aaTextBox aaTextBox82;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon113;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon113;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox25;
-		private ArchestraEditorFramework.aaLabel aaLabel117;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon114;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon114;
-		private ArchestraEditorFramework.aaTextBox aaTextBox84;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon115;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon115;
-		private ArchestraEditorFramework.aaTextBox aaTextBox85;
-		private ArchestraEditorFramework.aaLabel aaLabel118;
-		private ArchestraEditorFramework.aaLabel aaLabel119;
-		private ArchestraEditorFramework.aaLabel aaLabel120;
-		/// <summary>
-		/// Icon pairs 139 and 138 are declared back to back, in descending order, with no label or
-		/// input control between them.
-		/// </summary>
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon139;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon139;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon138;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon138;
-		private System.Windows.Forms.GroupBox groupBox14;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon124;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon124;
-		private ArchestraEditorFramework.aaLabel aaLabel129;
-		private ArchestraEditorFramework.aaTextBox aaTextBox100;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon133;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon133;
-		private ArchestraEditorFramework.aaLabel aaLabel139;
-		private ArchestraEditorFramework.aaTextBox aaTextBox103;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon136;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon136;
-		private ArchestraEditorFramework.aaLabel aaLabel142;
-		private ArchestraEditorFramework.aaTextBox aaTextBox104;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon137;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon137;
-		private ArchestraEditorFramework.aaLabel aaLabel143;
-		private ArchestraEditorFramework.aaTextBox aaTextBox105;
-		/// <summary>
-		/// aaLabel144 with aaTextBox106, and aaLabel145 with aaTextBox107, are declared without any
-		/// lock or security icon pair, unlike the fields around them.
-		/// </summary>
-		private ArchestraEditorFramework.aaLabel aaLabel144;
-		private ArchestraEditorFramework.aaTextBox aaTextBox106;
-		private ArchestraEditorFramework.aaLabel aaLabel145;
-		private ArchestraEditorFramework.aaTextBox aaTextBox107;
-		private System.Windows.Forms.Label label8;
-		private System.Windows.Forms.Label label3;
-		private System.Windows.Forms.GroupBox groupBox15;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon93;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon93;
-		private ArchestraEditorFramework.aaLabel aaLabel97;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox27;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon94;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon94;
-		private ArchestraEditorFramework.aaTextBox aaTextBox70;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon140;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon140;
-		private ArchestraEditorFramework.aaTextBox aaTextBox71;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon141;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon141;
-		private ArchestraEditorFramework.aaTextBox aaTextBox108;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon142;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon142;
-		private ArchestraEditorFramework.aaTextBox aaTextBox109;
-		private ArchestraEditorFramework.aaLabel aaLabel98;
-		private ArchestraEditorFramework.aaLabel aaLabel146;
-		private ArchestraEditorFramework.aaLabel aaLabel147;
-		private ArchestraEditorFramework.aaLabel aaLabel148;
-		private System.Windows.Forms.GroupBox groupBox16;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon143;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon143;
-		private ArchestraEditorFramework.aaLabel aaLabel149;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox29;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon144;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon144;
-		private ArchestraEditorFramework.aaLabel aaLabel150;
-		private ArchestraEditorFramework.aaTextBox aaTextBox110;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon145;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon145;
-		private ArchestraEditorFramework.aaLabel aaLabel151;
-		private ArchestraEditorFramework.aaTextBox aaTextBox111;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon146;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon146;
-		private ArchestraEditorFramework.aaLabel aaLabel152;
-		private ArchestraEditorFramework.aaTextBox aaTextBox112;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon147;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon147;
-		private ArchestraEditorFramework.aaLabel aaLabel153;
-		private ArchestraEditorFramework.aaTextBox aaTextBox113;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon148;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon148;
-		private ArchestraEditorFramework.aaLabel aaLabel154;
-		private ArchestraEditorFramework.aaTextBox aaTextBox114;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon149;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon149;
-		private ArchestraEditorFramework.aaLabel aaLabel155;
-		private ArchestraEditorFramework.aaTextBox aaTextBox115;
-		private System.Windows.Forms.GroupBox groupBox17;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon150;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon150;
-		private ArchestraEditorFramework.aaLabel aaLabel156;
-		private ArchestraEditorFramework.aaTextBox aaTextBox116;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon151;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon151;
-		private ArchestraEditorFramework.aaLabel aaLabel157;
-		private ArchestraEditorFramework.aaTextBox aaTextBox117;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon152;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon152;
-		private ArchestraEditorFramework.aaLabel aaLabel158;
-		private ArchestraEditorFramework.aaTextBox aaTextBox118;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon153;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon153;
-		private ArchestraEditorFramework.aaLabel aaLabel159;
-		private ArchestraEditorFramework.aaTextBox aaTextBox119;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon154;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon154;
-		private ArchestraEditorFramework.aaLabel aaLabel160;
-		private ArchestraEditorFramework.aaTextBox aaTextBox120;
-		private System.Windows.Forms.GroupBox groupBox18;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon155;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon155;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox30;
-		private ArchestraEditorFramework.aaLabel aaLabel161;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon156;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon156;
-		private ArchestraEditorFramework.aaTextBox aaTextBox121;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon157;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon157;
-		private ArchestraEditorFramework.aaTextBox aaTextBox122;
-		private ArchestraEditorFramework.aaLabel aaLabel162;
-		private ArchestraEditorFramework.aaLabel aaLabel163;
-		private ArchestraEditorFramework.aaLabel aaLabel164;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon159;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon159;
-		private ArchestraEditorFramework.aaLabel aaLabel166;
-		private ArchestraEditorFramework.aaTextBox aaTextBox124;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon160;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon160;
-		private ArchestraEditorFramework.aaLabel aaLabel167;
-		private ArchestraEditorFramework.aaTextBox aaTextBox125;
-		private System.Windows.Forms.Label label9;
-		private System.Windows.Forms.Label label10;
-		private System.Windows.Forms.GroupBox groupBox19;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon158;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon158;
-		private ArchestraEditorFramework.aaLabel aaLabel165;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox31;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon161;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon161;
-		private ArchestraEditorFramework.aaTextBox aaTextBox123;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon162;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon162;
-		private ArchestraEditorFramework.aaTextBox aaTextBox126;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon163;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon163;
-		private ArchestraEditorFramework.aaTextBox aaTextBox127;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon164;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon164;
-		private ArchestraEditorFramework.aaTextBox aaTextBox128;
-		private ArchestraEditorFramework.aaLabel aaLabel168;
-		private ArchestraEditorFramework.aaLabel aaLabel169;
-		private ArchestraEditorFramework.aaLabel aaLabel170;
-		private ArchestraEditorFramework.aaLabel aaLabel171;
-		private System.Windows.Forms.GroupBox groupBox20;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon165;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon165;
-		private ArchestraEditorFramework.aaLabel aaLabel172;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox32;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon166;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon166;
-		private ArchestraEditorFramework.aaLabel aaLabel173;
-		private ArchestraEditorFramework.aaTextBox aaTextBox129;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon167;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon167;
-		private ArchestraEditorFramework.aaLabel aaLabel174;
-		private ArchestraEditorFramework.aaTextBox aaTextBox130;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon168;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon168;
-		private ArchestraEditorFramework.aaLabel aaLabel175;
-		private ArchestraEditorFramework.aaTextBox aaTextBox131;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon169;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon169;
-		private ArchestraEditorFramework.aaLabel aaLabel176;
-		private ArchestraEditorFramework.aaTextBox aaTextBox132;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon170;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon170;
-		private ArchestraEditorFramework.aaLabel aaLabel177;
-		private ArchestraEditorFramework.aaTextBox aaTextBox133;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon171;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon171;
-		private ArchestraEditorFramework.aaLabel aaLabel178;
-		private ArchestraEditorFramework.aaTextBox aaTextBox134;
-		private System.Windows.Forms.GroupBox groupBox21;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon172;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon172;
-		private ArchestraEditorFramework.aaLabel aaLabel179;
-		private ArchestraEditorFramework.aaTextBox aaTextBox135;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon173;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon173;
-		private ArchestraEditorFramework.aaLabel aaLabel180;
-		private ArchestraEditorFramework.aaTextBox aaTextBox136;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon174;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon174;
-		private ArchestraEditorFramework.aaLabel aaLabel181;
-		private ArchestraEditorFramework.aaTextBox aaTextBox137;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon175;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon175;
-		private ArchestraEditorFramework.aaLabel aaLabel182;
-		private ArchestraEditorFramework.aaTextBox aaTextBox138;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon176;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon176;
-		private ArchestraEditorFramework.aaLabel aaLabel183;
-		private ArchestraEditorFramework.aaTextBox aaTextBox139;
-		private System.Windows.Forms.GroupBox groupBox22;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon177;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon177;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox33;
-		private ArchestraEditorFramework.aaLabel aaLabel184;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon178;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon178;
-		private ArchestraEditorFramework.aaTextBox aaTextBox140;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon179;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon179;
-		private ArchestraEditorFramework.aaTextBox aaTextBox141;
-		private ArchestraEditorFramework.aaLabel aaLabel185;
-		private ArchestraEditorFramework.aaLabel aaLabel186;
-		private ArchestraEditorFramework.aaLabel aaLabel187;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon180;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon180;
-		private ArchestraEditorFramework.aaLabel aaLabel188;
-		private ArchestraEditorFramework.aaTextBox aaTextBox142;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon181;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon181;
-		private ArchestraEditorFramework.aaLabel aaLabel189;
-		private ArchestraEditorFramework.aaTextBox aaTextBox143;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon182;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon182;
-		private ArchestraEditorFramework.aaLabel aaLabel190;
-		private ArchestraEditorFramework.aaTextBox aaTextBox144;
-		private System.Windows.Forms.Label label11;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon183;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon183;
-		private ArchestraEditorFramework.aaLabel aaLabel191;
-		private ArchestraEditorFramework.aaTextBox aaTextBox145;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon184;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon184;
-		private ArchestraEditorFramework.aaLabel aaLabel192;
-		private ArchestraEditorFramework.aaTextBox aaTextBox146;
-		private System.Windows.Forms.Label label12;
-		private System.Windows.Forms.GroupBox groupBox23;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon185;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon185;
-		private ArchestraEditorFramework.aaLabel aaLabel193;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox34;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon186;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon186;
-		private ArchestraEditorFramework.aaTextBox aaTextBox147;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon187;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon187;
-		private ArchestraEditorFramework.aaTextBox aaTextBox148;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon188;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon188;
-		private ArchestraEditorFramework.aaTextBox aaTextBox149;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon189;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon189;
-		private ArchestraEditorFramework.aaTextBox aaTextBox150;
-		private ArchestraEditorFramework.aaLabel aaLabel194;
-		private ArchestraEditorFramework.aaLabel aaLabel195;
-		private ArchestraEditorFramework.aaLabel aaLabel196;
-		private ArchestraEditorFramework.aaLabel aaLabel197;
-		private System.Windows.Forms.GroupBox groupBox24;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon190;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon190;
-		private ArchestraEditorFramework.aaLabel aaLabel198;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox35;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon191;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon191;
-		private ArchestraEditorFramework.aaLabel aaLabel199;
-		private ArchestraEditorFramework.aaTextBox aaTextBox151;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon192;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon192;
-		private ArchestraEditorFramework.aaLabel aaLabel200;
-		private ArchestraEditorFramework.aaTextBox aaTextBox152;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon193;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon193;
-		private ArchestraEditorFramework.aaLabel aaLabel201;
-		private ArchestraEditorFramework.aaTextBox aaTextBox153;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon194;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon194;
-		private ArchestraEditorFramework.aaLabel aaLabel202;
-		private ArchestraEditorFramework.aaTextBox aaTextBox154;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon195;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon195;
-		private ArchestraEditorFramework.aaLabel aaLabel203;
-		private ArchestraEditorFramework.aaTextBox aaTextBox155;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon196;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon196;
-		private ArchestraEditorFramework.aaLabel aaLabel204;
-		private ArchestraEditorFramework.aaTextBox aaTextBox156;
-		private System.Windows.Forms.GroupBox groupBox25;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon197;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon197;
-		private ArchestraEditorFramework.aaLabel aaLabel205;
-		private ArchestraEditorFramework.aaTextBox aaTextBox157;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon198;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon198;
-		private ArchestraEditorFramework.aaLabel aaLabel206;
-		private ArchestraEditorFramework.aaTextBox aaTextBox158;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon199;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon199;
-		private ArchestraEditorFramework.aaLabel aaLabel207;
-		private ArchestraEditorFramework.aaTextBox aaTextBox159;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon200;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon200;
-		private ArchestraEditorFramework.aaLabel aaLabel208;
-		private ArchestraEditorFramework.aaTextBox aaTextBox160;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon201;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon201;
-		private ArchestraEditorFramework.aaLabel aaLabel209;
-		private ArchestraEditorFramework.aaTextBox aaTextBox161;
-		private System.Windows.Forms.GroupBox groupBox26;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon202;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon202;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox36;
-		private ArchestraEditorFramework.aaLabel aaLabel210;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon203;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon203;
-		private ArchestraEditorFramework.aaTextBox aaTextBox162;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon204;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon204;
-		private ArchestraEditorFramework.aaTextBox aaTextBox163;
-		private ArchestraEditorFramework.aaLabel aaLabel211;
-		private ArchestraEditorFramework.aaLabel aaLabel212;
-		private ArchestraEditorFramework.aaLabel aaLabel213;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon205;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon205;
-		private ArchestraEditorFramework.aaLabel aaLabel214;
-		private ArchestraEditorFramework.aaTextBox aaTextBox164;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon206;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon206;
-		private ArchestraEditorFramework.aaLabel aaLabel215;
-		private ArchestraEditorFramework.aaTextBox aaTextBox165;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon207;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon207;
-		private ArchestraEditorFramework.aaLabel aaLabel216;
-		private ArchestraEditorFramework.aaTextBox aaTextBox166;
-		private System.Windows.Forms.Label label13;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon208;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon208;
-		private ArchestraEditorFramework.aaLabel aaLabel217;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox37;
-		/// <summary>
-		/// comboBox1 is a plain Windows Forms ComboBox, the only combo box in this class, and no
-		/// icon pair is declared next to it.
-		/// </summary>
-		private System.Windows.Forms.ComboBox comboBox1;
-		/// <summary>
-		/// The label suffixes run downward here, 219 then 218, and aaCustomUpDown6 has no icon pair
-		/// beside it.
-		/// </summary>
-		private ArchestraEditorFramework.aaLabel aaLabel219;
-		private ArchestraEditorFramework.aaLabel aaLabel218;
-		private ArchestraEditorFramework.aaCustomUpDown aaCustomUpDown6;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon209;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon209;
-		private ArchestraEditorFramework.aaLabel aaLabel220;
-		private ArchestraEditorFramework.aaTextBox aaTextBox167;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon210;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon210;
-		private ArchestraEditorFramework.aaLabel aaLabel221;
-		private ArchestraEditorFramework.aaTextBox aaTextBox168;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon211;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon211;
-		private ArchestraEditorFramework.aaLabel aaLabel222;
-		private ArchestraEditorFramework.aaTextBox aaTextBox169;
-		/// <summary>
-		/// Here the icon pairs run 214, 213, 212 while their labels run 225, 224, 223. That puts
-		/// the gap between icon and label suffix at 11 (214 + 11 = 225), against a gap of 0 for
-		/// icon pair 6 near the top.
-		/// </summary>
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon214;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon214;
-		private ArchestraEditorFramework.aaLabel aaLabel225;
-		private ArchestraEditorFramework.aaTextBox aaTextBox170;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon213;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon213;
-		private ArchestraEditorFramework.aaLabel aaLabel224;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox39;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon212;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon212;
-		private ArchestraEditorFramework.aaLabel aaLabel223;
-		private ArchestraEditorFramework.aaCheckBox aaCheckBox38;
-		/// <summary>
-		/// tabPage1 is the only tab page whose field name is its type plus a number. groupBox27 and
-		/// richTextBox_About are declared right after it.
-		/// </summary>
-		private System.Windows.Forms.TabPage tabPage1;
-		private System.Windows.Forms.GroupBox groupBox27;
-		/// <summary>
-		/// This is the only control field other than the tab pages that is named by purpose rather
-		/// than by type and number.
-		/// </summary>
-		private System.Windows.Forms.RichTextBox richTextBox_About;
-		/// <summary>
-		/// The text box is declared here before its icon pair 215 and label 226, reversing the
-		/// usual order. The highest suffixes used in this class are 215 for aaLockIcon and
-		/// aaSecurityClassificationIcon, 226 for aaLabel, 171 for aaTextBox, 39 for aaCheckBox, 6
-		/// for aaCustomUpDown, 27 for groupBox and 13 for label. A new field needs a suffix that is
-		/// not already taken, because two fields with the same name in one class do not compile.
-		/// </summary>
-		private ArchestraEditorFramework.aaTextBox aaTextBox171;
-		private ArchestraEditorFramework.aaLockIcon aaLockIcon215;
-		private ArchestraEditorFramework.aaSecurityClassificationIcon aaSecurityClassificationIcon215;
-		private ArchestraEditorFramework.aaLabel aaLabel226;
-	}
+    namespace SegmentResponse
+    {
+        [Guid("a1603859-c279-496c-8680-c5a97a6aaf8a"), ProgId("Galleto Finland.SegmentResponse.60")]
+        public partial class SegmentResponseEditor : ArchestraEditorFramework.aaBaseEditorForm
+        {
+        /// <summary>
+        /// Sets up the editor form for the SegmentResponse60 dictionary and writes the About text
+        /// once. Nothing here refreshes that text later, so it reflects the assembly loaded when
+        /// the form was constructed.
+        /// </summary>
+        public SegmentResponseEditor()
+        {
+            // Assigned before InitializeComponent, so the dictionary name is already set while the
+            // designer code creates the bound controls. Keep this order if the constructor is
+            // reworked.
+            Dictionary = "Galleto Finland:SegmentResponse60.aaDCT";
+            InitializeComponent();
+
+            //Source Code Version
+            string productname = "Automation Intelligence XML Objects";
+            DateTime obuildtime;
+            DateTime oreferenceDate = new DateTime(2000, 1, 1);
+            // The build number is read as a day count from the reference date. This is the
+            // convention used when the assembly version ends in wildcard parts.
+            DateTime oSystemTime = oreferenceDate.AddDays(Assembly.GetExecutingAssembly().GetName().Version.Build);
+            // Revision counts two-second steps since midnight, hence the doubling. Example: Build
+            // 10 and Revision 21600 give the reference date plus 10 days, at 12:00:00 (21600 × 2 =
+            // 43200 seconds). A fixed version such as x.y.0.0 yields the reference date itself, at
+            // midnight.
+            obuildtime = oSystemTime.AddSeconds(Assembly.GetExecutingAssembly().GetName().Version.Revision * 2);
+            Assembly objExecutingAssemblies = Assembly.GetExecutingAssembly();
+
+            // Clearing first makes the text below start at position zero, so each SelectedText
+            // assignment appends after the previous one.
+            richTextBox_About.Clear();
+
+            Font oFont;
+            oFont = new Font("System", 8, FontStyle.Regular);
+            // A selection font and colour set before an insertion apply to the inserted text. The
+            // version line below keeps this black because the colour is not changed before it.
+            richTextBox_About.SelectionFont = oFont;
+            richTextBox_About.SelectionColor = Color.Black;
+            richTextBox_About.SelectedText = productname + " (PR00195 100)";
+
+            richTextBox_About.SelectedText = Environment.NewLine + Environment.NewLine + "Object Segment Response Version: " + Assembly.GetExecutingAssembly().GetName().Version.ToString();
+            richTextBox_About.SelectionColor = Color.Blue;
+            richTextBox_About.SelectedText = Environment.NewLine + Environment.NewLine + "Build date: " + obuildtime.ToLongDateString() + " : " + obuildtime.ToLongTimeString();
+            richTextBox_About.SelectionColor = Color.Black;
+            richTextBox_About.SelectedText = Environment.NewLine + Environment.NewLine + "Copyright © Galleto Finland  " + obuildtime.Year; ;
+        }
+
+        /// <summary>
+        /// Serializes the whole object graph with BinaryFormatter into a byte array. Every type
+        /// reachable from obj must be marked serializable, or Serialize throws. GetObject reverses
+        /// this.
+        /// </summary>
+        public byte[] StoreObject(object obj)
+        {
+            BinaryFormatter bFormatter = new BinaryFormatter();
+            using (MemoryStream mStream = new MemoryStream())
+            {
+                bFormatter.Serialize(mStream, obj);
+                // ToArray copies only the bytes written, not the stream's spare capacity, so the
+                // array length equals the serialized size.
+                return mStream.ToArray();
+            }
+        }
+
+        public object GetObject(byte[] data)
+        {
+            // Null or empty data returns null instead of throwing. Deserializing an empty stream
+            // would raise an exception.
+            if (data != null && data.Length > 0)
+            {
+                BinaryFormatter formatter = new BinaryFormatter();
+                using (MemoryStream stream = new MemoryStream(data))
+                {
+                    // The result is typed as object. Callers cast it back to the type that was
+                    // passed to StoreObject.
+                    return formatter.Deserialize(stream);
+                }
+            }
+            else
+                return null;
+        }
+        private void aaCheckBox4_CheckedChanged(object sender, EventArgs e)
+        {
+            if (aaCheckBox4.Checked)
+            {
+                aaCheckBox5.Attribute = "Any.AnyAsString";                
+                aaTextBox12.Attribute = "Any.AnyString";
+            }
+            else
+            {
+                aaCheckBox5.Attribute = "Any.AnyAsString";
+                aaTextBox12.Attribute = "Any.AnyString";
+            }
+        }
+
+        private void SegmentResponse_Enter(object sender, EventArgs e)
+        {
+            
+        }
+
+        private void aaCheckBox2_CheckedChanged(object sender, EventArgs e)
+        {
+
+            if (aaCheckBox2.Checked)
+            {
+                aaTextBox8.Attribute = "Location.EquipmentID";
+                aaTextBox9.Attribute = "Location.EquipmentElementLevel";
+            }
+            else
+            {
+                aaTextBox8.Attribute = "Location.EquipmentID";
+                aaTextBox9.Attribute = "Location.EquipmentElementLevel";
+            }
+        }
+
+        private void groupBox6_Enter(object sender, EventArgs e)
+        {
+
+        }
+
+        private void aaTextBox16_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void aaTextBox31_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// Binding happens only when the box becomes checked. Unchecking leaves the MPA bindings as
+        /// they are.
+        /// </summary>
+        private void aaCheckBox10_CheckedChanged(object sender, EventArgs e)
+        {
+            if (aaCheckBox10.Checked)
+            {
+                setMPA();
+            }
+        }
+
+        /// <summary>
+        /// Binding happens only when the box becomes checked. Unchecking leaves the MPA bindings as
+        /// they are.
+        /// </summary>
+        private void aaCheckBox11_CheckedChanged(object sender, EventArgs e)
+        {
+
+            if (aaCheckBox11.Checked)
+            {
+                setMCA();
+            }
+        }
+
+        /// <summary>
+        /// Binds the material-produced fields. Each block gives one attribute name to a field, its
+        /// lock icon and its security-classification icon, so both icons report on the attribute
+        /// shown beside them. Control numbers do not follow one sequence: Use_Location uses lock
+        /// icon 29, while Location_EquipmentID uses 27. Change all three controls of a block
+        /// together, and check the designer layout rather than relying on the numbering.
+        /// </summary>
+        private void setMPA(){
+            string oAttribute = "MPA.MaterialDefinitionID";
+            aaTextBox13.Attribute = oAttribute;
+            aaLockIcon24.Attribute = oAttribute;
+            aaSecurityClassificationIcon24.Attribute = oAttribute;
+
+            oAttribute = "MPA.MaterialLotID";
+            aaTextBox14.Attribute = oAttribute;
+            aaLockIcon25.Attribute = oAttribute;
+            aaSecurityClassificationIcon25.Attribute = oAttribute;
+
+            oAttribute = "MPA.MaterialSubLotID";
+            aaTextBox15.Attribute = oAttribute;
+            aaLockIcon26.Attribute = oAttribute;
+            aaSecurityClassificationIcon26.Attribute = oAttribute;
+
+            oAttribute = "MPA.Description";
+            aaTextBox18.Attribute = oAttribute;
+            aaLockIcon30.Attribute = oAttribute;
+            aaSecurityClassificationIcon30.Attribute = oAttribute;
+
+            oAttribute = "MPA.Use_Location";
+            aaCheckBox7.Attribute = oAttribute;
+            aaLockIcon29.Attribute = oAttribute;
+            aaSecurityClassificationIcon29.Attribute = oAttribute;
+
+            oAttribute = "MPA.Location_EquipmentID";
+            aaTextBox16.Attribute = oAttribute;
+            aaLockIcon27.Attribute = oAttribute;
+            aaSecurityClassificationIcon27.Attribute = oAttribute;
+
+            oAttribute = "MPA.Location_EquipmentElementLevel";
+            aaTextBox17.Attribute = oAttribute;
+            aaLockIcon28.Attribute = oAttribute;
+            aaSecurityClassificationIcon28.Attribute = oAttribute;
+
+            oAttribute = "MPA.Quantity_QuantityString";
+            aaTextBox19.Attribute = oAttribute;
+            aaLockIcon31.Attribute = oAttribute;
+            aaSecurityClassificationIcon31.Attribute = oAttribute;
+
+            oAttribute = "MPA.Quantity_DataType";
+            aaTextBox20.Attribute = oAttribute;
+            aaLockIcon32.Attribute = oAttribute;
+            aaSecurityClassificationIcon32.Attribute = oAttribute;
+
+            oAttribute = "MPA.Quantity_UnitOfMeasure";
+            aaTextBox21.Attribute = oAttribute;
+            aaLockIcon33.Attribute = oAttribute;
+            aaSecurityClassificationIcon33.Attribute = oAttribute;
+
+            oAttribute = "MPA.Quantity_Key";
+            aaTextBox22.Attribute = oAttribute;
+            aaLockIcon34.Attribute = oAttribute;
+            aaSecurityClassificationIcon34.Attribute = oAttribute;
+
+            oAttribute = "MPA.Property_ID";
+            aaTextBox23.Attribute = oAttribute;
+            aaLockIcon35.Attribute = oAttribute;
+            aaSecurityClassificationIcon35.Attribute = oAttribute;
+
+            oAttribute = "MPA.Property_Description";
+            aaTextBox24.Attribute = oAttribute;
+            aaLockIcon36.Attribute = oAttribute;
+            aaSecurityClassificationIcon36.Attribute = oAttribute;
+
+            oAttribute = "MPA.Property_Description";
+            aaTextBox24.Attribute = oAttribute;
+            aaLockIcon36.Attribute = oAttribute;
+            aaSecurityClassificationIcon36.Attribute = oAttribute;
+
+            oAttribute = "MPA.Property_Use_Quantity";
+            aaCheckBox8.Attribute = oAttribute;
+            aaLockIcon45.Attribute = oAttribute;
+            aaSecurityClassificationIcon45.Attribute = oAttribute;
+
+            oAttribute = "MPA.Property_Quantity_QuantityString";
+            aaTextBox25.Attribute = oAttribute;
+            aaLockIcon37.Attribute = oAttribute;
+            aaSecurityClassificationIcon37.Attribute = oAttribute;
+
+            oAttribute = "MPA.Property_Quantity_DataType";
+            aaTextBox26.Attribute = oAttribute;
+            aaLockIcon38.Attribute = oAttribute;
+            aaSecurityClassificationIcon38.Attribute = oAttribute;
+
+            oAttribute = "MPA.Property_Quantity_UnitOfMeasure";
+            aaTextBox27.Attribute = oAttribute;
+            aaLockIcon39.Attribute = oAttribute;
+            aaSecurityClassificationIcon39.Attribute = oAttribute;
+
+            oAttribute = "MPA.Property_Quantity_Key";
+            aaTextBox28.Attribute = oAttribute;
+            aaLockIcon40.Attribute = oAttribute;
+            aaSecurityClassificationIcon40.Attribute = oAttribute;
+
+            oAttribute = "MPA.Property_Use_Value";
+            aaCheckBox9.Attribute = oAttribute;
+            aaLockIcon46.Attribute = oAttribute;
+            aaSecurityClassificationIcon46.Attribute = oAttribute;
+
+            oAttribute = "MPA.Property_Value_ValueString";
+            aaTextBox29.Attribute = oAttribute;
+            aaLockIcon41.Attribute = oAttribute;
+            aaSecurityClassificationIcon41.Attribute = oAttribute;
+
+            oAttribute = "MPA.Property_Value_DataType";
+            aaTextBox30.Attribute = oAttribute;
+            aaLockIcon42.Attribute = oAttribute;
+            aaSecurityClassificationIcon42.Attribute = oAttribute;
+
+            oAttribute = "MPA.Property_Value_UnitOfMeasure";
+            aaTextBox31.Attribute = oAttribute;
+            aaLockIcon43.Attribute =oAttribute;
+            aaSecurityClassificationIcon43.Attribute = oAttribute;
+
+            oAttribute = "MPA.Property_Value_Key";
+            aaTextBox32.Attribute = oAttribute;
+            aaLockIcon44.Attribute = oAttribute;
+            aaSecurityClassificationIcon44.Attribute = oAttribute;
+        
+        }
+
+        /// <summary>
+        /// Same three-controls-per-attribute scheme as setMPA, for the MCA attributes. Here the
+        /// control numbers mostly run downward, so a block cannot be found by offsetting from its
+        /// MPA counterpart.
+        /// </summary>
+        private void setMCA(){
+
+            string oAttribute = "MCA.MaterialDefinitionID";
+            aaTextBox66.Attribute = oAttribute;
+            aaLockIcon89.Attribute = oAttribute;
+            aaSecurityClassificationIcon89.Attribute = oAttribute;
+
+            oAttribute = "MCA.MaterialLotID";
+            aaTextBox65.Attribute = oAttribute;
+            aaLockIcon88.Attribute = oAttribute;
+            aaSecurityClassificationIcon88.Attribute = oAttribute;
+
+            oAttribute = "MCA.MaterialSubLotID";
+            aaTextBox64.Attribute = oAttribute;
+            aaLockIcon87.Attribute = oAttribute;
+            aaSecurityClassificationIcon87.Attribute = oAttribute;
+
+            oAttribute = "MCA.Description";
+            aaTextBox61.Attribute = oAttribute;
+            aaLockIcon83.Attribute = oAttribute;
+            aaSecurityClassificationIcon83.Attribute = oAttribute;
+
+            oAttribute = "MCA.Use_Location";
+            aaCheckBox18.Attribute = oAttribute;
+            aaLockIcon84.Attribute = oAttribute;
+            aaSecurityClassificationIcon84.Attribute = oAttribute;
+
+            oAttribute = "MCA.Location_EquipmentID";
+            aaTextBox63.Attribute = oAttribute;
+            aaLockIcon86.Attribute = oAttribute;
+            aaSecurityClassificationIcon86.Attribute = oAttribute;
+
+            oAttribute = "MCA.Location_EquipmentElementLevel";
+            aaTextBox62.Attribute = oAttribute;
+            aaLockIcon85.Attribute = oAttribute;
+            aaSecurityClassificationIcon85.Attribute = oAttribute;
+
+            oAttribute = "MCA.Quantity_QuantityString";
+            aaTextBox60.Attribute = oAttribute;
+            aaLockIcon82.Attribute = oAttribute;
+            aaSecurityClassificationIcon82.Attribute = oAttribute;
+
+            oAttribute = "MCA.Quantity_DataType";
+            aaTextBox59.Attribute = oAttribute;
+            aaLockIcon81.Attribute = oAttribute;
+            aaSecurityClassificationIcon81.Attribute = oAttribute;
+
+            oAttribute = "MCA.Quantity_UnitOfMeasure";
+            aaTextBox58.Attribute = oAttribute;
+            aaLockIcon80.Attribute = oAttribute;
+            aaSecurityClassificationIcon80.Attribute = oAttribute;
+
+            oAttribute = "MCA.Quantity_Key";
+            aaTextBox57.Attribute = oAttribute;
+            aaLockIcon79.Attribute = oAttribute;
+            aaSecurityClassificationIcon79.Attribute = oAttribute;
+
+            oAttribute = "MCA.Property_ID";
+            aaTextBox56.Attribute = oAttribute;
+            aaLockIcon78.Attribute = oAttribute;
+            aaSecurityClassificationIcon78.Attribute = oAttribute;
+
+            oAttribute = "MCA.Property_Description";
+            aaTextBox55.Attribute = oAttribute;
+            aaLockIcon77.Attribute = oAttribute;
+            aaSecurityClassificationIcon77.Attribute = oAttribute;
+
+            oAttribute = "MCA.Property_Use_Quantity";
+            aaCheckBox17.Attribute = oAttribute;
+            aaLockIcon71.Attribute = oAttribute;
+            aaSecurityClassificationIcon71.Attribute = oAttribute;
+
+            oAttribute = "MCA.Property_Quantity_QuantityString";
+            aaTextBox54.Attribute = oAttribute;
+            aaLockIcon76.Attribute = oAttribute;
+            aaSecurityClassificationIcon76.Attribute = oAttribute;
+
+            oAttribute = "MCA.Property_Quantity_DataType";
+            aaTextBox53.Attribute = oAttribute;
+            aaLockIcon75.Attribute = oAttribute;
+            aaSecurityClassificationIcon75.Attribute = oAttribute;
+
+            oAttribute = "MCA.Property_Quantity_UnitOfMeasure";
+            aaTextBox52.Attribute = oAttribute;
+            aaLockIcon74.Attribute = oAttribute;
+            aaSecurityClassificationIcon74.Attribute = oAttribute;
+
+            oAttribute = "MCA.Property_Quantity_Key";
+            aaTextBox51.Attribute = oAttribute;
+            aaLockIcon73.Attribute = oAttribute;
+            aaSecurityClassificationIcon73.Attribute = oAttribute;
+
+            oAttribute = "MCA.Property_Use_Value";
+            aaCheckBox16.Attribute = oAttribute;
+            aaLockIcon59.Attribute = oAttribute;
+            aaSecurityClassificationIcon59.Attribute = oAttribute;
+
+            oAttribute = "MCA.Property_Value_ValueString";
+            aaTextBox50.Attribute = oAttribute;
+            aaLockIcon70.Attribute = oAttribute;
+            aaSecurityClassificationIcon70.Attribute = oAttribute;
+
+            oAttribute = "MCA.Property_Value_DataType";
+            aaTextBox47.Attribute = oAttribute;
+            aaLockIcon69.Attribute = oAttribute;
+            aaSecurityClassificationIcon69.Attribute = oAttribute;
+
+            oAttribute = "MCA.Property_Value_UnitOfMeasure";
+            aaTextBox42.Attribute = oAttribute;
+            aaLockIcon65.Attribute = oAttribute;
+            aaSecurityClassificationIcon65.Attribute = oAttribute;
+
+            oAttribute = "MCA.Property_Value_Key";
+            aaTextBox41.Attribute = oAttribute;
+            aaLockIcon60.Attribute = oAttribute;
+            aaSecurityClassificationIcon60.Attribute = oAttribute;
+                
+        }
+        /// <summary>
+        /// Same three-controls-per-attribute scheme for the EA attributes. Unlike MPA and MCA, EA
+        /// starts with an equipment ID and a class ID instead of material and lot IDs.
+        /// </summary>
+        private void setEA(){
+
+            string oAttribute = "EA.EquipmentID";
+            aaTextBox102.Attribute = oAttribute;
+            aaLockIcon135.Attribute = oAttribute;
+            aaSecurityClassificationIcon135.Attribute = oAttribute;
+
+            oAttribute = "EA.EquipmentClassID";
+            aaTextBox101.Attribute = oAttribute;
+            aaLockIcon134.Attribute = oAttribute;
+            aaSecurityClassificationIcon134.Attribute = oAttribute;
+
+            oAttribute = "EA.Description";
+            aaTextBox97.Attribute = oAttribute;
+            aaLockIcon129.Attribute = oAttribute;
+            aaSecurityClassificationIcon129.Attribute = oAttribute;
+
+            oAttribute = "EA.Use_Location";
+            aaCheckBox28.Attribute = oAttribute;
+            aaLockIcon130.Attribute = oAttribute;
+            aaSecurityClassificationIcon130.Attribute = oAttribute;
+
+            oAttribute = "EA.Location_EquipmentID";
+            aaTextBox99.Attribute = oAttribute;
+            aaLockIcon132.Attribute = oAttribute;
+            aaSecurityClassificationIcon132.Attribute = oAttribute;
+
+            oAttribute = "EA.Location_EquipmentElementLevel";
+            aaTextBox98.Attribute = oAttribute;
+            aaLockIcon131.Attribute = oAttribute;
+            aaSecurityClassificationIcon131.Attribute = oAttribute;
+
+            oAttribute = "EA.Quantity_QuantityString";
+            aaTextBox96.Attribute = oAttribute;
+            aaLockIcon128.Attribute =oAttribute;
+            aaSecurityClassificationIcon128.Attribute = oAttribute;
+
+            oAttribute = "EA.Quantity_DataType";
+            aaTextBox95.Attribute = oAttribute;
+            aaLockIcon127.Attribute = oAttribute;
+            aaSecurityClassificationIcon127.Attribute = oAttribute;
+
+            oAttribute = "EA.Quantity_UnitOfMeasure";
+            aaTextBox94.Attribute = oAttribute;
+            aaLockIcon126.Attribute = oAttribute;
+            aaSecurityClassificationIcon126.Attribute = oAttribute;
+
+            oAttribute = "EA.Quantity_Key";
+            aaTextBox93.Attribute = oAttribute;
+            aaLockIcon125.Attribute = oAttribute;
+            aaSecurityClassificationIcon125.Attribute = oAttribute;
+
+            oAttribute = "EA.Property_ID";
+            aaTextBox92.Attribute = oAttribute;
+            aaLockIcon123.Attribute = oAttribute;
+            aaSecurityClassificationIcon123.Attribute = oAttribute;
+
+            oAttribute = "EA.Property_Description";
+            aaTextBox91.Attribute =oAttribute;
+            aaLockIcon122.Attribute = oAttribute;
+            aaSecurityClassificationIcon122.Attribute = oAttribute;
+
+            oAttribute = "EA.Property_Use_Quantity";
+            aaCheckBox26.Attribute = oAttribute;
+            aaLockIcon117.Attribute = oAttribute;
+            aaSecurityClassificationIcon117.Attribute = oAttribute;
+
+            oAttribute = "EA.Property_Quantity_QuantityString";
+            aaTextBox90.Attribute = oAttribute;
+            aaLockIcon121.Attribute = oAttribute;
+            aaSecurityClassificationIcon121.Attribute = oAttribute;
+
+            oAttribute = "EA.Property_Quantity_DataType";
+            aaTextBox89.Attribute = oAttribute;
+            aaLockIcon120.Attribute = oAttribute;
+            aaSecurityClassificationIcon120.Attribute = oAttribute;
+
+            oAttribute = "EA.Property_Quantity_UnitOfMeasure";
+            aaTextBox88.Attribute = oAttribute;
+            aaLockIcon119.Attribute = oAttribute;
+            aaSecurityClassificationIcon119.Attribute = oAttribute;
+
+            oAttribute = "EA.Property_Quantity_Key";
+            aaTextBox87.Attribute = oAttribute;
+            aaLockIcon118.Attribute = oAttribute;
+            aaSecurityClassificationIcon118.Attribute = oAttribute;
+
+            oAttribute = "EA.Property_Use_Value";
+            aaCheckBox24.Attribute = oAttribute;
+            aaLockIcon105.Attribute = oAttribute;
+            aaSecurityClassificationIcon105.Attribute = oAttribute;
+
+            oAttribute = "EA.Property_Value_ValueString";
+            aaTextBox86.Attribute =oAttribute;
+            aaLockIcon116.Attribute = oAttribute;
+            aaSecurityClassificationIcon116.Attribute = oAttribute;
+
+            oAttribute = "EA.Property_Value_DataType";
+            aaTextBox83.Attribute = oAttribute;
+            aaLockIcon112.Attribute = oAttribute;
+            aaSecurityClassificationIcon112.Attribute = oAttribute;
+
+            oAttribute = "EA.Property_Value_UnitOfMeasure";
+            aaTextBox78.Attribute = oAttribute;
+            aaLockIcon107.Attribute = oAttribute;
+            aaSecurityClassificationIcon107.Attribute = oAttribute;
+
+            oAttribute = "EA.Property_Value_Key";
+            aaTextBox77.Attribute = oAttribute;
+            aaLockIcon106.Attribute = oAttribute;
+            aaSecurityClassificationIcon106.Attribute = oAttribute;
+                
+        }
+        /// <summary>
+        /// Binds the parameter-data fields. Unlike the other groups, it has no location, quantity
+        /// or property blocks, only an ID, a description and the value parts.
+        /// </summary>
+        private void setPD(){
+        
+            string oAttribute = "PD.ID";
+            aaTextBox107.Attribute =oAttribute;
+            aaLockIcon138.Attribute = oAttribute;
+            aaSecurityClassificationIcon138.Attribute = oAttribute;
+
+            oAttribute = "PD.Description";
+            aaTextBox106.Attribute = oAttribute;
+            aaLockIcon139.Attribute = oAttribute;
+            aaSecurityClassificationIcon139.Attribute = oAttribute;
+
+            oAttribute = "PD.Value_ValueString";
+            aaTextBox105.Attribute = oAttribute;
+            aaLockIcon137.Attribute = oAttribute;
+            aaSecurityClassificationIcon137.Attribute = oAttribute;
+
+            oAttribute = "PD.Value_DataType";
+            aaTextBox104.Attribute = oAttribute;
+            aaLockIcon136.Attribute = oAttribute;
+            aaSecurityClassificationIcon136.Attribute = oAttribute;
+
+            oAttribute = "PD.Value_UnitOfMeasure";
+            aaTextBox103.Attribute = oAttribute;
+            aaLockIcon133.Attribute = oAttribute;
+            aaSecurityClassificationIcon133.Attribute = oAttribute;
+
+            oAttribute = "PD.Value_Key";
+            aaTextBox100.Attribute = oAttribute;
+            aaLockIcon124.Attribute = oAttribute;
+            aaSecurityClassificationIcon124.Attribute = oAttribute;
+            
+        
+        }
+
+        private void MCA_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// Entering MPA rebinds every time. setMPA assigns the same fixed strings on each call, so
+        /// repeated entries yield the same bindings.
+        /// </summary>
+        private void MPA_Enter(object sender, EventArgs e)
+        {
+            setMPA();
+        }
+
+        /// <summary>
+        /// The button triggers the same binding as entering MPA or checking its box.
+        /// </summary>
+        private void button1_Click(object sender, EventArgs e)
+        {
+            setMPA();
+        }
+
+        private void MPA_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// Entering MCA rebinds with the same fixed strings on every entry.
+        /// </summary>
+        private void MCA_Enter(object sender, EventArgs e)
+        {
+            setMCA();
+        }
+
+        /// <summary>
+        /// Binding happens only when the box becomes checked. Unchecking leaves the EA bindings as
+        /// they are.
+        /// </summary>
+        private void aaCheckBox20_CheckedChanged(object sender, EventArgs e)
+        {
+            if (aaCheckBox20.Checked)
+            {
+                setEA();
+            }
+        }
+
+        private void EA_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// Entering EA rebinds with the same fixed strings on every entry.
+        /// </summary>
+        private void EA_Enter(object sender, EventArgs e)
+        {
+            setEA();
+        }
+
+        /// <summary>
+        /// Binding happens only when the box becomes checked. Unchecking leaves the PD bindings as
+        /// they are.
+        /// </summary>
+        private void aaCheckBox19_CheckedChanged(object sender, EventArgs e)
+        {
+            if (aaCheckBox19.Checked)
+            {
+                setPD();
+            }
+        }
+
+        /// <summary>
+        /// Entering PData rebinds the parameter-data fields with the same fixed strings on every
+        /// entry.
+        /// </summary>
+        private void PData_Enter(object sender, EventArgs e)
+        {
+            setPD();
+        }
+    }
+    }
 }
