@@ -20,7 +20,7 @@ namespace Project.Tests.SqlServer
 			Port = server.Port;
 			Root = AppDomain.CurrentDomain.BaseDirectory;
 			while (!File.Exists(Path.Combine(Root, "Project.sln"))) Root = Path.GetDirectoryName(Root.TrimEnd('/'));
-			global::SqlServer.Program.RunScript(Path.Combine(Root, "005_ArchestrA/src/ArchestrA/Toolkit/AppDomainTest/XMLDB.sql"),
+			global::SqlServer.Program.RunScript(Path.Combine(Root, "src/XMLServiceHost/XMLDB.sql"),
 				"server=127.0.0.1," + Port + ";User=sa;PWD=pw;Pooling=false;Enlist=false");
 		}
 
