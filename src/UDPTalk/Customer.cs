@@ -97,19 +97,17 @@ namespace UDPTalk
     /// </summary>
     public BelroLix.Product FindProduct(string product_id, int version)
     {
-      BelroLix.Product n = null;
       lock (m_products)
       {
         foreach (BelroLix.Product p in m_products)
         {
           if (p.IsProductID(product_id) && (version == -1 || version <= p.m_max_version))
           {
-            n = p;
-            break;
+            return p;
           }
         }
       }
-      return n;
+      return null;
     }
 
     public void Clear()

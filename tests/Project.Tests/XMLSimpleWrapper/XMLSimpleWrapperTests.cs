@@ -312,8 +312,8 @@ namespace Project.Tests.XMLSimpleWrapper
                 try
                 {
                     Form window;
-                    Control editor = host.OpenEditor(out window);
-                    TabControl tc = ((ArchestraEditorFramework.aaBaseEditorForm)editor).MainTabControl;
+                    ArchestraEditorFramework.aaBaseEditorForm editor = host.OpenEditor(out window);
+                    TabControl tc = editor.MainTabControl;
                     tabs = tc.TabPages.Cast<TabPage>().Select(p => p.Text).ToArray();
                     tc.SelectedTab = tc.TabPages.Cast<TabPage>().Single(p => p.Text == "XML Definition");
                     Application.DoEvents();
