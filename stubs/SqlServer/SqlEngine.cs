@@ -294,7 +294,7 @@ namespace SqlServer
 			return Kind.Text;
 		}
 
-		static readonly byte[] Collation = { 0x09, 0x04, 0xd0, 0x00, 0x34 };
+		internal static readonly byte[] Collation = { 0x09, 0x04, 0xd0, 0x00, 0x34 };
 
 		static void WriteResult(List<string> names, List<Kind> kinds, List<object[]> rows, TokenWriter w)
 		{
@@ -391,15 +391,15 @@ namespace SqlServer
 		static SqlError Map(string message)
 		{
 			string m = message.Substring(message.LastIndexOf('\n') + 1).Trim();
-			Match x;
-			if ((x = Regex.Match(m, @"^no such table: (.*)$")).Success)
-				return new SqlError(208, "Invalid object name '" + x.Groups[1].Value + "'.");
-			if ((x = Regex.Match(m, @"^no such column: (.*)$")).Success)
-				return new SqlError(207, "Invalid column name '" + x.Groups[1].Value + "'.");
-			if ((x = Regex.Match(m, @"^table (\S+) already exists")).Success)
-				return new SqlError(2714, "There is already an object named '" + x.Groups[1].Value + "' in the database.");
-			if ((x = Regex.Match(m, "^near \"(.*)\": syntax error")).Success)
-				return new SqlError(102, "Incorrect syntax near '" + x.Groups[1].Value + "'.");
+			Match match;
+			if ((match = Regex.Match(m, @"^no such table: (.*)$")).Success)
+				return new SqlError(208, "Invalid object name '" + match.Groups[1].Value + "'.");
+			if ((match = Regex.Match(m, @"^no such column: (.*)$")).Success)
+				return new SqlError(207, "Invalid column name '" + match.Groups[1].Value + "'.");
+			if ((match = Regex.Match(m, @"^table (\S+) already exists")).Success)
+				return new SqlError(2714, "There is already an object named '" + match.Groups[1].Value + "' in the database.");
+			if ((match = Regex.Match(m, "^near \"(.*)\": syntax error")).Success)
+				return new SqlError(102, "Incorrect syntax near '" + match.Groups[1].Value + "'.");
 			if (m.StartsWith("NOT NULL constraint failed"))
 				return new SqlError(515, "Cannot insert the value NULL into column. " + m);
 			if (m.StartsWith("UNIQUE constraint failed"))

@@ -133,7 +133,7 @@ namespace SqlServer
 				w.Done(0xfd, 0x02, 0, 0);
 				return false;
 			}
-			w.Bytes(0xe3, 0x08, 0x00, 0x07, 0x05, 0x09, 0x04, 0xd0, 0x00, 0x34, 0x00); // ENVCHANGE collation
+			w.Bytes(0xe3, 0x08, 0x00, 0x07, 0x05); w.Bytes(SqlEngine.Collation); w.Byte(0x00); // ENVCHANGE collation
 			if (requested >= 512 && requested <= 32767)
 			{
 				string size = requested.ToString();
