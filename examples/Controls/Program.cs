@@ -22,55 +22,55 @@ static class Program
   access <host> <port> <ID> <file>  XMLAccess: save the file under ID, get it, list, delete";
 
     [STAThread]
-    static int Main(string[] a)
+    static int Main(string[] args)
     {
-        string cmd = a.Length > 0 ? a[0] : "";
-        if (cmd == "new" && a.Length == 2)
+        string cmd = args.Length > 0 ? args[0] : "";
+        if (cmd == "new" && args.Length == 2)
         {
             ProductionPerformance pp = new ProductionPerformance("1.0", "utf-8", "yes", 0);
             pp.addProductionPerformance("ControlsExample", "PP1", "PS1", null, "Running", "Example performance");
             pp.addProductionResponse("ControlsExample", "PP1", "PR1", "REQ1", 1, null, "Running", "RULE1");
             pp.addSegmentResponse("ControlsExample", "SR1", new string[] { "PP1", "PR1", "" }, 1, new int[] { 0, 1, 0 }, 1, null, "Running", "Mixing");
-            return pp.saveXml(a[1]);
+            return pp.saveXml(args[1]);
         }
-        if (cmd == "access" && a.Length == 5)
-            return Access(a[1], short.Parse(a[2]), a[3], File.ReadAllText(a[4]));
+        if (cmd == "access" && args.Length == 5)
+            return Access(args[1], short.Parse(args[2]), args[3], File.ReadAllText(args[4]));
 
         // The window comes up first and the caller fills the control then (Mono's RichTextBox keeps
         // colours only when its RTF is set after its window exists).
         Control c;
         Action fill;
         Action done = () => { };
-        if ((cmd == "tree" || cmd == "tree-xml" || cmd == "tree-id") && a.Length >= 2)
+        if ((cmd == "tree" || cmd == "tree-xml" || cmd == "tree-id") && args.Length >= 2)
         {
             PerformanceTree tree = new PerformanceTree();
             c = tree;
             fill = () =>
             {
-                if (cmd == "tree") tree.setFileName(a[1]);
-                if (cmd == "tree-xml") tree.setXmlString(File.ReadAllText(a[1]));
-                if (cmd == "tree-id") tree.setLocalStorage(a[1], "XMLStorage", a.Length > 2 ? a[2] : "localhost", 8192);
+                if (cmd == "tree") tree.setFileName(args[1]);
+                if (cmd == "tree-xml") tree.setXmlString(File.ReadAllText(args[1]));
+                if (cmd == "tree-id") tree.setLocalStorage(args[1], "XMLStorage", args.Length > 2 ? args[2] : "localhost", 8192);
                 tree.buildTree(true);
                 if (cmd == "tree") tree.setTimerState(true);
             };
         }
-        else if (cmd == "grid" && a.Length == 2)
+        else if (cmd == "grid" && args.Length == 2)
         {
             XMLGridControl grid = new XMLGridControl();
             c = grid;
             fill = () =>
             {
-                grid.setXML(File.ReadAllText(a[1]));
+                grid.setXML(File.ReadAllText(args[1]));
                 grid.gridLocked = false;
                 grid.setGridLocking(true, false, false, false);
             };
             done = () => Console.WriteLine(grid.getXML());
         }
-        else if (cmd == "rtf" && a.Length == 2)
+        else if (cmd == "rtf" && args.Length == 2)
         {
             RTFBox box = new RTFBox();
             c = box;
-            fill = () => box.AddColouredText(File.ReadAllText(a[1]));
+            fill = () => box.AddColouredText(File.ReadAllText(args[1]));
         }
         else
         {

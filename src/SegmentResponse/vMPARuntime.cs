@@ -319,7 +319,7 @@ namespace ArchestrA.Toolkit.SegmentResponse
         void vMPARuntime_RuntimeDynamic(object sender, ref RuntimeSetHandlerEventArgs e)
         {
 
-                // Every method ID is routed to the default case here, so handled is always false
+                // Every attribute ID is routed to the default case here, so handled is always false
                 // and each dynamic set goes to the plain store. A new case must set handled to true
                 // itself, or the default handler will also run for that ID.
                 bool handled = true;

@@ -14,20 +14,20 @@ namespace XMLTree
     /// </summary>
     public class XMLTree : UserControl
     {
-        private TreeView treeView1;
+        private TreeView treeView;
         private XmlDocument xDoc;
         private string sUnparsedXML = "";
 
         public XMLTree()
         {
-            treeView1 = new TreeView();
-            treeView1.Dock = DockStyle.Fill;
-            treeView1.LabelEdit = true;
-            treeView1.HideSelection = false;
-            treeView1.BeforeLabelEdit += new NodeLabelEditEventHandler(this.treeView1_BeforeLabelEdit);
-            treeView1.AfterLabelEdit += new NodeLabelEditEventHandler(this.treeView1_AfterLabelEdit);
-            treeView1.KeyDown += new KeyEventHandler(this.treeView1_KeyDown);
-            this.Controls.Add(treeView1);
+            treeView = new TreeView();
+            treeView.Dock = DockStyle.Fill;
+            treeView.LabelEdit = true;
+            treeView.HideSelection = false;
+            treeView.BeforeLabelEdit += new NodeLabelEditEventHandler(this.treeView1_BeforeLabelEdit);
+            treeView.AfterLabelEdit += new NodeLabelEditEventHandler(this.treeView1_AfterLabelEdit);
+            treeView.KeyDown += new KeyEventHandler(this.treeView1_KeyDown);
+            this.Controls.Add(treeView);
         }
 
         /// <summary>
@@ -39,8 +39,8 @@ namespace XMLTree
             xDoc = new XmlDocument();
             xDoc.XmlResolver = null;
             sUnparsedXML = XMLString ?? "";
-            treeView1.BeginUpdate();
-            treeView1.Nodes.Clear();
+            treeView.BeginUpdate();
+            treeView.Nodes.Clear();
             try
             {
                 xDoc.LoadXml(sUnparsedXML);
@@ -49,19 +49,19 @@ namespace XMLTree
                 {
                     if (xNode.NodeType == XmlNodeType.Element)
                     {
-                        treeView1.Nodes.Add(this.makeNode(xNode));
+                        treeView.Nodes.Add(this.makeNode(xNode));
                     }
                 }
-                treeView1.ExpandAll();
+                treeView.ExpandAll();
             }
             catch (XmlException ex)
             {
                 xDoc = null;
                 TreeNode errNode = new TreeNode("Not well-formed XML: " + ex.Message);
                 errNode.ForeColor = Color.Red;
-                treeView1.Nodes.Add(errNode);
+                treeView.Nodes.Add(errNode);
             }
-            treeView1.EndUpdate();
+            treeView.EndUpdate();
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace XMLTree
             {
                 return tNode;
             }
-            tNode.NodeFont = new Font(treeView1.Font, FontStyle.Bold);
+            tNode.NodeFont = new Font(treeView.Font, FontStyle.Bold);
             foreach (XmlAttribute xAttr in xNode.Attributes)
             {
                 TreeNode aNode = new TreeNode(this.nodeText(xAttr));
@@ -192,7 +192,7 @@ namespace XMLTree
 
         private void treeView1_KeyDown(object sender, KeyEventArgs e)
         {
-            TreeNode tNode = treeView1.SelectedNode;
+            TreeNode tNode = treeView.SelectedNode;
             if (tNode == null || !(tNode.Tag is XmlNode) || tNode.IsEditing)
             {
                 return;
@@ -202,7 +202,7 @@ namespace XMLTree
             {
                 TreeNode tNew = this.makeNode(xNode.AppendChild(xDoc.CreateElement("NewNode")));
                 tNode.Nodes.Add(tNew);
-                treeView1.SelectedNode = tNew;
+                treeView.SelectedNode = tNew;
                 tNew.BeginEdit();
             }
             else if (e.KeyCode == Keys.Delete && xNode != xDoc.DocumentElement)

@@ -100,9 +100,9 @@ namespace Project.Tests.XMLServiceHost
             return f.CreateChannel();
         }
 
-        /// <summary>A free loopback port below 32768: XMLAccess keeps the service port in an Int16.</summary>
         static readonly Random random = new Random();
 
+        /// <summary>A free loopback port below 32768: XMLAccess keeps the service port in an Int16.</summary>
         public static int FreeTcpPort()
         {
             while (true)

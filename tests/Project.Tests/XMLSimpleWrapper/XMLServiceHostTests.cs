@@ -3,7 +3,7 @@ using ObjectHost;
 using Project.Tests.SqlServer;
 using Project.Tests.XMLServiceHost;
 using Xunit;
-using W = Project.Tests.XMLSimpleWrapper.XMLSimpleWrapperTests;
+using Wrapper = Project.Tests.XMLSimpleWrapper.XMLSimpleWrapperTests;
 
 namespace Project.Tests.XMLSimpleWrapper
 {
@@ -18,7 +18,7 @@ namespace Project.Tests.XMLSimpleWrapper
         [Fact]
         public void DocumentIsSavedAndLoadedThroughTheServiceAndAMessageArrives()
         {
-            W.OnOwnThread(() =>
+            Wrapper.OnOwnThread(() =>
             {
                 using (XmlDbFixture db = new XmlDbFixture())
                 using (XmlServiceHostRun x = new XmlServiceHostRun())
@@ -26,25 +26,25 @@ namespace Project.Tests.XMLSimpleWrapper
                     x.ConfigureAndStart("Cfg.DBServerName 127.0.0.1," + db.Port, "Cfg.UseIntegratedSecurity false", "Cfg.DBUser sa", "Cfg.DBPassword pw");
                     x.Run("scan 1");
 
-                    Host writer = W.Configured(x.ServicePort);
+                    Host writer = Wrapper.Configured(x.ServicePort);
                     writer.Execute("start");
                     writer.Execute("scan 1");
-                    writer.Execute("set Doc.XML " + W.Document);
+                    writer.Execute("set Doc.XML " + Wrapper.Document);
                     writer.Execute("set Doc.ID PO1");
                     writer.Execute("set Doc.Type Order");
-                    List<string> log = W.Logged(writer, "set Doc.Save true", "set Msg.Destination Dest1", "set Msg.Message hello", "set Msg.Send true");
+                    List<string> log = Wrapper.Logged(writer, "set Doc.Save true", "set Msg.Destination Dest1", "set Msg.Message hello", "set Msg.Send true");
                     Assert.DoesNotContain(log, l => l.StartsWith("Error"));
                     writer.Execute("stop");
 
-                    Host reader = W.Configured(x.ServicePort);
+                    Host reader = Wrapper.Configured(x.ServicePort);
                     reader.Execute("set Doc.ID PO1");
                     reader.Execute("start");
-                    log = W.Logged(reader, "scan 1");
+                    log = Wrapper.Logged(reader, "scan 1");
                     Assert.DoesNotContain(log, l => l.StartsWith("Error"));
-                    Assert.Equal("Order", W.Get(reader, "Doc.Type"));
-                    Assert.Equal("sa", W.Get(reader, "Doc.LastUpdatedUser"));
-                    Assert.Equal("ACME", W.Get(reader, "Order.Cust"));
-                    Assert.Equal("10,20", W.Get(reader, "Order.Line.Price.ValueArray"));
+                    Assert.Equal("Order", Wrapper.Get(reader, "Doc.Type"));
+                    Assert.Equal("sa", Wrapper.Get(reader, "Doc.LastUpdatedUser"));
+                    Assert.Equal("ACME", Wrapper.Get(reader, "Order.Cust"));
+                    Assert.Equal("10,20", Wrapper.Get(reader, "Order.Line.Price.ValueArray"));
                     reader.Execute("stop");
 
                     x.Run("scan 1");
