@@ -1,6 +1,3 @@
-using System;
-using System.ServiceModel;
-
 namespace XMLAccess.LocalStorage
 {
     /// <summary>

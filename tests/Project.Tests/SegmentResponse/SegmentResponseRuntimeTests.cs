@@ -1,8 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Xml;
-using ArchestrA.Toolkit;
 using B2MMLDocument;
 using ObjectHost;
 using Xunit;
