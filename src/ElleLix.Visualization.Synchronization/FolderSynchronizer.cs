@@ -334,19 +334,7 @@ namespace ElleLix.Visualization.Synchronization
                 if(Strings.IsValidString(m_strTempFolderPath) 
                     && Directory.Exists(m_strTempFolderPath))
                 {
-                    // Clearing the folder's own attributes first lets a hidden or read-only folder
-                    // be deleted.
-                    File.SetAttributes(m_strTempFolderPath, FileAttributes.Normal);
-                    DirectoryInfo tempDir = new DirectoryInfo(m_strTempFolderPath);
-                    FileInfo[] aFiles = tempDir.GetFiles("*", SearchOption.AllDirectories);
-                    // Files in the folder and in all its subfolders lose their read-only flag.
-                    foreach (FileInfo file in aFiles)
-                    {
-                        // Remove read only attribute if any exists for one or more
-                        // files in temporary folder
-                        file.Attributes = file.Attributes & ~FileAttributes.ReadOnly;
-                    }
-                    Directory.Delete(m_strTempFolderPath, true);
+                    DeleteReadOnlyFolder(m_strTempFolderPath);
                     Logger.LogTrace("Temporary folder deleted : " + m_strTempFolderPath);
                 }
             }
@@ -535,6 +523,27 @@ namespace ElleLix.Visualization.Synchronization
         }
 
         /// <summary>
+        /// Deletes a folder with everything in it, even where the folder or files in it are
+        /// read-only or hidden.
+        /// </summary>
+        private static void DeleteReadOnlyFolder(string strFolderPath)
+        {
+            // Clearing the folder's own attributes first lets a hidden or read-only folder
+            // be deleted.
+            File.SetAttributes(strFolderPath, FileAttributes.Normal);
+            DirectoryInfo folder = new DirectoryInfo(strFolderPath);
+            FileInfo[] aFiles = folder.GetFiles("*", SearchOption.AllDirectories);
+            // Files in the folder and in all its subfolders lose their read-only flag.
+            foreach (FileInfo file in aFiles)
+            {
+                // Remove read only attribute if any exists for one or more
+                // files in the folder
+                file.Attributes = file.Attributes & ~FileAttributes.ReadOnly;
+            }
+            Directory.Delete(strFolderPath, true);
+        }
+
+        /// <summary>
         /// Deletes the specified folder from file system (even if it is not empty).
         /// </summary>
         /// <param name="strFolderPath">Folder path which will be deleted.</param>
@@ -547,12 +556,7 @@ namespace ElleLix.Visualization.Synchronization
                 // A missing folder counts as success, so a retry after a partial delete moves on.
                 if(Directory.Exists(strFolderPath))
                 {
-                    File.SetAttributes(strFolderPath, FileAttributes.Normal);
-                    foreach (FileInfo file in new DirectoryInfo(strFolderPath).GetFiles("*", SearchOption.AllDirectories))
-                    {
-                        file.Attributes = file.Attributes & ~FileAttributes.ReadOnly;
-                    }
-                    Directory.Delete(strFolderPath, true);
+                    DeleteReadOnlyFolder(strFolderPath);
                 }
                 LastError = string.Empty;
                 bResult = true;
