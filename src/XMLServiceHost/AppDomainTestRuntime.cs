@@ -1206,10 +1206,10 @@ namespace ArchestrA.Toolkit.AppDomainTest
                         {
                             bool_BreakOut = true;
                             // The message ID counter goes up by one per delivered message and
-                            // resets to 0 once it has reached 999.
+                            // starts again at 1 once it has reached 999, as ID 0 marks a free slot.
                             if (Messages_lastID >= 999)
                             {
-                                Messages_lastID = 0;                                
+                                Messages_lastID = 1;                                
                             }
                             else
                             {

@@ -49,6 +49,13 @@ namespace Project.Tests.XMLServiceHost
                 Assert.Equal("[2, 0, 0, 0, 0, 0, 0, 0, 0, 0]", x.Get("Messages.ID"));
                 Assert.StartsWith("[after restart, ", x.Get("Messages.Message"));
 
+                // The ID after 999 is 1: 0 marks a free slot.
+                x.Run("set Messages.lastID 998");
+                x.Client().AddMessage("Test", "Dest3", "m999");
+                x.Client().AddMessage("Test", "Dest4", "m1");
+                x.Run("scan 1");
+                Assert.Equal("[2, 999, 1, 0, 0, 0, 0, 0, 0, 0]", x.Get("Messages.ID"));
+
                 x.Run("stop");
                 Assert.Contains("Web Service LocalStorage stopped successfully.", x.LogText);
                 Assert.ThrowsAny<CommunicationException>(() => x.Client().AddMessage("Test", "Dest3", "after stop"));
