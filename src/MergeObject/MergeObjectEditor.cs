@@ -116,6 +116,7 @@ namespace ArchestrA.Toolkit.MergeObject
         public object GetObject(byte[] data)
         {
             BinaryFormatter ser = new BinaryFormatter();
+            ser.Binder = new OwnTypesBinder();
             if (data != null && data.Length > 0)
             {
                 using (MemoryStream mem = new MemoryStream(data))
@@ -124,6 +125,20 @@ namespace ArchestrA.Toolkit.MergeObject
                 }
             }
             return null;
+        }
+
+        /// <summary>
+        /// Lets GetObject make only the types of this object's own assembly.
+        /// </summary>
+        private sealed class OwnTypesBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = typeof(OwnTypesBinder).Assembly.GetType(typeName);
+                if (type == null)
+                    throw new System.Runtime.Serialization.SerializationException("Type not allowed: " + typeName);
+                return type;
+            }
         }
 
         #endregion

@@ -211,12 +211,27 @@ namespace ArchestrA.Toolkit.ProductionPerformance
             {
                 System.Runtime.Serialization.Formatters.Binary.BinaryFormatter fmtr =
                     new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                fmtr.Binder = new OwnTypesBinder();
                 using (System.IO.MemoryStream strm = new System.IO.MemoryStream(data))
                 {
                     return (fmtr.Deserialize(strm));
                 }
             }
             return null;
+        }
+
+        /// <summary>
+        /// Lets GetObject make only the types of this object's own assembly.
+        /// </summary>
+        private sealed class OwnTypesBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = typeof(OwnTypesBinder).Assembly.GetType(typeName);
+                if (type == null)
+                    throw new System.Runtime.Serialization.SerializationException("Type not allowed: " + typeName);
+                return type;
+            }
         }
         
 		protected override void Dispose(bool disposing)

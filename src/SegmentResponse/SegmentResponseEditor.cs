@@ -62,7 +62,7 @@ namespace ArchestrA.Toolkit
         /// <summary>
         /// Serializes the whole object graph with BinaryFormatter into a byte array. Every type
         /// reachable from obj must be marked serializable, or Serialize throws. GetObject reverses
-        /// this.
+        /// this for the types of this assembly.
         /// </summary>
         public byte[] StoreObject(object obj)
         {
@@ -83,6 +83,7 @@ namespace ArchestrA.Toolkit
             if (data != null && data.Length > 0)
             {
                 BinaryFormatter formatter = new BinaryFormatter();
+                formatter.Binder = new OwnTypesBinder();
                 using (MemoryStream stream = new MemoryStream(data))
                 {
                     // The result is typed as object. Callers cast it back to the type that was
@@ -92,6 +93,20 @@ namespace ArchestrA.Toolkit
             }
             else
                 return null;
+        }
+
+        /// <summary>
+        /// Lets GetObject make only the types of this object's own assembly.
+        /// </summary>
+        private sealed class OwnTypesBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = typeof(OwnTypesBinder).Assembly.GetType(typeName);
+                if (type == null)
+                    throw new System.Runtime.Serialization.SerializationException("Type not allowed: " + typeName);
+                return type;
+            }
         }
         private void aaCheckBox4_CheckedChanged(object sender, EventArgs e)
         {

@@ -53,6 +53,7 @@ namespace ArchestrA.Toolkit.AppDomainTest
 			if (data != null && data.Length > 0)
 			{
 				BinaryFormatter bFormatter = new BinaryFormatter();
+				bFormatter.Binder = new OwnTypesBinder();
 				using (MemoryStream ms = new MemoryStream(data))
 				{
 					return bFormatter.Deserialize(ms);
@@ -60,6 +61,20 @@ namespace ArchestrA.Toolkit.AppDomainTest
 			}
 			else 
 				return null;
+		}
+
+		/// <summary>
+		/// Lets GetObject make only the types of this object's own assembly.
+		/// </summary>
+		private sealed class OwnTypesBinder : System.Runtime.Serialization.SerializationBinder
+		{
+			public override Type BindToType(string assemblyName, string typeName)
+			{
+				Type type = typeof(OwnTypesBinder).Assembly.GetType(typeName);
+				if (type == null)
+					throw new System.Runtime.Serialization.SerializationException("Type not allowed: " + typeName);
+				return type;
+			}
 		}
 
 		/// <summary> 

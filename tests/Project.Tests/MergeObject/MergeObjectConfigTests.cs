@@ -31,6 +31,9 @@ namespace Project.Tests.MergeObject
                 table.Text = "Pieces";
                 Assert.Equal("Cfg.Db.Table = Pieces", host.Execute("get Cfg.Db.Table"));
                 Assert.True(editor.IsDirty);
+                // Stored bytes give back only the object's own types.
+                ArchestrA.Toolkit.MergeObject.MergeObjectEditor moEditor = (ArchestrA.Toolkit.MergeObject.MergeObjectEditor)editor;
+                Assert.Throws<System.Runtime.Serialization.SerializationException>(() => moEditor.GetObject(moEditor.StoreObject(new System.Version(1, 2))));
                 Assert.Contains("Cfg.Db.Table = Pieces", host.EditorWrites);
             }
             finally { window.Close(); window.Dispose(); }

@@ -271,6 +271,9 @@ namespace Project.Tests.ProductionPerformanceObject
                     using (window)
                     {
                         tabs = editor.MainTabControl.TabPages.Cast<TabPage>().Select(p => p.Text).ToList();
+                        // Stored bytes give back only the object's own types.
+                        ProductionPerformanceEditor ppEditor = (ProductionPerformanceEditor)editor;
+                        Assert.Throws<System.Runtime.Serialization.SerializationException>(() => ppEditor.GetObject(ppEditor.StoreObject(new Version(1, 2))));
                         foreach (TabPage page in editor.MainTabControl.TabPages)
                         {
                             editor.MainTabControl.SelectedTab = page;

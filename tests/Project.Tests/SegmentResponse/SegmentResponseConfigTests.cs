@@ -42,6 +42,9 @@ namespace Project.Tests.SegmentResponse
             {
                 TabPage[] tabs = editor.MainTabControl.TabPages.Cast<TabPage>().ToArray();
                 Assert.Equal(11, tabs.Length);
+                // Stored bytes give back only the object's own types.
+                ArchestrA.Toolkit.SegmentResponse.SegmentResponseEditor srEditor = (ArchestrA.Toolkit.SegmentResponse.SegmentResponseEditor)editor;
+                Assert.Throws<System.Runtime.Serialization.SerializationException>(() => srEditor.GetObject(srEditor.StoreObject(new System.Version(1, 2))));
                 TabPage mca = tabs.Single(t => t.Name == "MCA");
                 Assert.Equal("MCA", mca.Text);
                 Assert.Equal(4, Find<GroupBox>(mca).Count());

@@ -40,7 +40,7 @@ namespace Project.Tests.XMLServiceHost
 
                 string[] tabs = null;
                 string name = null, port = null, ip = null, licPort = null, about = null, result = null;
-                Exception error = null;
+                Exception error = null, refused = null;
                 Thread t = new Thread(() =>
                 {
                     try
@@ -60,6 +60,7 @@ namespace Project.Tests.XMLServiceHost
                             ip = ed.Controls.Find("edIPAddr", true).Single().Text;
                             licPort = ed.Controls.Find("edPort", true).Single().Text;
                             about = ed.Controls.Find("richTextBox_About", true).Single().Text;
+                            refused = Record.Exception(() => ed.GetObject(ed.StoreObject(new Version(1, 2))));
                             All(ed).OfType<aaTextBox>().Single(b => b.Attribute == "Cfg.Service.Name").Text = "Storage2";
                         };
                         probe.Start();
@@ -82,6 +83,8 @@ namespace Project.Tests.XMLServiceHost
                 Assert.Equal("127.0.0.1", ip);
                 Assert.Equal("18124", licPort);
                 Assert.Contains("Object XMLServiceHost Version: 1.0.", about);
+                // Stored bytes give back only the object's own types.
+                Assert.IsType<System.Runtime.Serialization.SerializationException>(refused);
                 // Only the edit is written: opening the licence tab writes nothing.
                 Assert.Equal("editor closed; wrote: Cfg.Service.Name = Storage2", result);
                 Assert.Equal("Storage2", x.Get("Cfg.Service.Name"));
