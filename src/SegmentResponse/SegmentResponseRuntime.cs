@@ -1127,6 +1127,9 @@ namespace ArchestrA.Toolkit.SegmentResponse
                 if (Trigg_SaveMPA.Value == true)
                     Trigg_SaveMPA.Value = false;
 
+                if (Trigg_SaveMPA_Property.Value == true)
+                    Trigg_SaveMPA_Property.Value = false;
+
                 if (Start.Value == true)
                     Start.Value = false;
 

@@ -90,6 +90,9 @@ namespace Project.Tests.SegmentResponse
             Assert.Equal("Oven2", Text(seg, "n:EquipmentActual/n:EquipmentID"));
             Assert.Equal("180", Text(seg, "n:ProductionData/n:ProductionData/n:Value/n:ValueString"));
             Assert.Equal("REQ7", Text(seg.ParentNode, "n:ProductionRequestID"));
+            // The scan ends each pulse, the MPA property's too.
+            host.Execute("scan");
+            Assert.Equal("Trigg.SaveMPA.Property = False", host.Execute("get Trigg.SaveMPA.Property"));
         }
 
         [Fact]
