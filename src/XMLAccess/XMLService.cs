@@ -441,7 +441,7 @@ namespace XMLAccess
             }
             catch (Exception ex)
             {
-                ls.Close();
+                if (ls != null) ls.Abort();
                 LastErrorMsg = "XMLAccess deleteFromXML " + ex.Source + " " + ex.Message;
                 log_To_Event_Viewer.Exception("deleteDocument", "deleteDocument", ex, 1078);
                 return -1;
@@ -849,7 +849,7 @@ namespace XMLAccess
             }
             catch (Exception ex)
             {
-                ls.Close();
+                if (ls != null) ls.Abort();
                 LastErrorMsg = "XMLAccess GetDocument " + ex.Source + " " + ex.Message;
                 log_To_Event_Viewer.Exception("getdoc", "getdoc", ex, 1830);
                 return "";
@@ -948,7 +948,7 @@ namespace XMLAccess
             }
             catch (Exception ex)
             {
-                ls.Close();
+                if (ls != null) ls.Abort();
                 LastErrorMsg = "XMLAccess GetDocuments " + ex.Source + " " + ex.Message;
                 log_To_Event_Viewer.Exception("getdocs", "getdocs", ex, 1831);
                 return "";
@@ -1057,7 +1057,7 @@ namespace XMLAccess
             }
             catch (Exception ex)
             {
-                ls.Close();
+                if (ls != null) ls.Abort();
                 log_To_Event_Viewer.Exception("XMLAccess GetDocumentsList", "getdocsList", ex, 1001);
                 LastErrorMsg = "XMLAccess GetDocumentsList " + ex.Source + " " + ex.Message;
                 return "";

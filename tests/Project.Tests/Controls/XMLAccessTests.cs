@@ -75,6 +75,13 @@ namespace Project.Tests.Controls
             Assert.Contains("GetDocument", service.LastErrorMsg);
             Assert.Equal("", service.getDocumentList("PP1"));
             Assert.Contains("GetDocumentsList", service.LastErrorMsg);
+
+            // No address: no client is built, and each call still fails without throwing.
+            XMLService unset = new XMLService("Tests", "", "XMLStorage", (short)XmlServiceHostRun.FreeTcpPort(), 65536);
+            Assert.Equal(-1, unset.deleteDocument("PP1", "ProductionPerformance", "XMLStorage", ""));
+            Assert.Equal("", unset.getDocument("PP1"));
+            Assert.Equal("", unset.getDocuments("PP1"));
+            Assert.Equal("", unset.getDocumentList("PP1"));
         }
 
         [Fact]
