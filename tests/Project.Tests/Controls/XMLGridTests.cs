@@ -23,6 +23,18 @@ namespace Project.Tests.Controls
                 Assert.Contains("<Status>Stopped</Status>", xml);
                 Assert.Contains("<Status>Done</Status>", xml);
                 Assert.DoesNotContain("Running", xml);
+
+                // A load that finds no table or bad XML still passes selections on to the host.
+                int selections = 0;
+                grid.OnSelectionChanged += () => selections++;
+                DataGridView view = Helpers.Find<DataGridView>(grid);
+                foreach (string failed in new[] { "<List/>", "<List><Row>" })
+                {
+                    Assert.Equal(-1, grid.setXML(failed));
+                    int before = selections;
+                    view.CurrentCell = view.Rows[view.CurrentRow.Index == 0 ? 1 : 0].Cells[0];
+                    Assert.True(selections > before);
+                }
             }
         }
 
