@@ -76,7 +76,7 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
 
 		/// <summary>
 		/// This is the next free 1-based slot in _Cfg_CreatedAttributes and
-		/// _Cfg_CreatedAttributes_ID, shared by every create pass in the lifetime of this instance.
+		/// _Cfg_CreatedAttributes_ID; deleteCreatedAttributes sets it back to 1.
 		/// </summary>
 		short attribNr = 1;
 
@@ -286,6 +286,12 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
 				{
 					xdoc.RemoveChild(xdoc.FirstChild);
 				}
+				// Nor do comments, text or other nodes that are not elements, and have no Attributes.
+				XmlNodeList xOther = xdoc.SelectNodes("//node()[not(self::*)]");
+				for (int i = xOther.Count - 1; i >= 0; i--)
+				{
+					xOther[i].ParentNode.RemoveChild(xOther[i]);
+				}
 				this.getChildInfo(xdoc.ChildNodes, out mIChilds, out mVChilds);
 				lxi = 1;
 				// Entries are written from index 1 upward, one per distinct iterator child of the
@@ -358,6 +364,7 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
 				Doc_IChild_List[i] = "";
 				Doc_IChild_ListXml[i] = "";
 			}
+			attribNr = 1;
 			// The flag is cleared even when some deletes threw. Clearing it this way never runs
 			// Cfg_AttributesCreatedSetHandler's create branch, because that branch only runs on
 			// true.
@@ -366,10 +373,8 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
 
 		private void addCreatedAttib(string attrName, short attrID)
 		{
-			// Slots are filled from the current attribNr upward. The counter starts at 1 and is
-			// never reset, not even by deleteCreatedAttributes. A second create pass in the same
-			// instance therefore appends after the earlier entries instead of reusing the cleared
-			// slots.
+			// Slots are filled from the current attribNr upward. A second create pass without a
+			// delete between appends after the earlier entries.
 			this._Cfg_CreatedAttributes[attribNr] = attrName;
 			this._Cfg_CreatedAttributes_ID[attribNr] = attrID;
 			attribNr++;
@@ -615,9 +620,8 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
 			foreach (XmlNode xChild in xNode.ChildNodes)
 			{
 				IName = "";
-				// Attributes is null for text, comment and whitespace nodes. A definition with
-				// mixed or text content would make GetNamedItem throw here, and the same applies
-				// in getChildInfo and hasIteratorInChilds.
+				// Attributes is null for text, comment and whitespace nodes, which
+				// createDynamicAttributes removes from the definition before it is walked.
 				xmlAttributes = xChild.Attributes;
 				xItem = xmlAttributes.GetNamedItem("_Alias");
 				if (xItem == null)

@@ -67,6 +67,7 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
             if (data != null && data.Length > 0)
             {
                 BinaryFormatter bf = new BinaryFormatter();
+                bf.Binder = new OwnTypesBinder();
                 using (MemoryStream in_stream = new MemoryStream(data))
                 {
                     return bf.Deserialize(in_stream);
@@ -75,6 +76,20 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
             else
             {
                 return null;
+            }
+        }
+
+        /// <summary>
+        /// Lets GetObject make only the types of this object's own assembly.
+        /// </summary>
+        private sealed class OwnTypesBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = typeof(OwnTypesBinder).Assembly.GetType(typeName);
+                if (type == null)
+                    throw new System.Runtime.Serialization.SerializationException("Type not allowed: " + typeName);
+                return type;
             }
         }
         #endregion

@@ -772,9 +772,9 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
                 
 
                 // Only a rising edge of a boolean trigger acts; writing false or writing true
-                // again is stored without running anything. A non-boolean value here throws and is
-                // logged by the outer catch.
-                if ((bool)e.Value && bool.Parse(e.Value.ToString()) != (bool)this.GetValue(getAttribID(sAttribName), PrimitiveID))
+                // again is stored without running anything. A value of another type is stored
+                // below.
+                if (this.GetValue(e.attributeHandle.shAttributeId, e.attributeHandle.shPrimitiveId) is bool && (bool)e.Value && bool.Parse(e.Value.ToString()) != (bool)this.GetValue(getAttribID(sAttribName), PrimitiveID))
                 {
                     // look for instance, up to '.Save...'
                     if (sAttribName.Contains(".Save.ArrayValues"))
@@ -824,9 +824,7 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
                             // find index number instance name...
                             instIndx = instance.Substring(xPatInstance.Length + 1);
 
-                            // The loop stops before the last element, so a match at the final
-                            // position of IChild.List is never found and nothing is saved.
-                            for (short IChildID = 1; IChildID < this.GetNumElements(this.getAttribID(xPatInstance + ".IChild.List"),PrimitiveID ); IChildID++)
+                            for (short IChildID = 1; IChildID <= this.GetNumElements(this.getAttribID(xPatInstance + ".IChild.List"),PrimitiveID ); IChildID++)
                             {
                                 this.GetString(this.getAttribID(xPatInstance + ".IChild.List"), PrimitiveID , IChildID, out LastIDListIDIndex);
                                 if (LastIDListIDIndex.ToString() == instIndx)
@@ -1357,13 +1355,11 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
                             }
                             else
                             {
-                               // Without a default ID the first root element is used. The paths
-                               // and parent always come from slot 1, whatever index is being
-                               // processed.
+                               // Without a default ID the first root element is used.
                                xArrNode = xSourceDoc.SelectSingleNode("/" + Doc_IChild_ListXml[index] + "[1]");
-                               curPath.curAbsPath = Doc_IChild_ListXml[1].ToString() + "[1]";
-                                curPath.curPath = Doc_IChild_ListXml[1].ToString() + "[1]";
-                                curPath.curParent = Doc_IChild_List[1].ToString();
+                               curPath.curAbsPath = Doc_IChild_ListXml[index].ToString() + "[1]";
+                                curPath.curPath = Doc_IChild_ListXml[index].ToString() + "[1]";
+                                curPath.curParent = Doc_IChild_List[index].ToString();
                             }
 
                             this.loadComplexType(xArrNode, curPath, "", 0);
@@ -1427,23 +1423,20 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
         {
             short IChildlistsize = 0;
             short VChildlistsize = 0;
-            // Definition arrays are indexed from 1 with a fixed size of 20; more than 19 entries
-            // throw IndexOutOfRange, which the empty catch below swallows.
-            string[] childNodesName = new string[20];
-            string[] childAttrName = new string[20];
-            string[] IChildVariablesName = new string[20];
-            string[] IChildXmlName = new string[20];
-            string[] IChildID = new string[20];
-            string[] IChildDefID = new string[20];
-            string[] IChildLastID = new string[20];
-            int[] IChildLastIDListInt = new int[20];
+            // Definition arrays are indexed from 1 to 20, the size of the definition lists.
+            string[] childNodesName = new string[21];
+            string[] childAttrName = new string[21];
+            string[] IChildVariablesName = new string[21];
+            string[] IChildXmlName = new string[21];
+            string[] IChildID = new string[21];
+            string[] IChildDefID = new string[21];
+            string[] IChildLastID = new string[21];
+            int[] IChildLastIDListInt = new int[21];
             CMxIntegerArray currentIChildValues = new CMxIntegerArray(20);
             short getIndex = 0;
             XmlNode xChildNode;
             tPath tempCurPath = new tPath();
-            // The loop stops one short of GetNumElements, so the last VChild and IChild definition
-            // entry is never read.
-            for (short i = 1; i < this.GetNumElements(this.getAttribID(curPath.curParent + ".VChild.List"), PrimitiveID ); i++)
+            for (short i = 1; i <= this.GetNumElements(this.getAttribID(curPath.curParent + ".VChild.List"), PrimitiveID ); i++)
             {
                 try
                 {
@@ -1635,19 +1628,19 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
         {
             short IChildlistsize = 0;
             short VChildlistsize = 0;
-            string[] childNodesName = new string[20];
-            string[] childAttrName = new string[20];
-            string[] IChildVariablesName = new string[20];
-            string[] IChildXmlName = new string[20];
-            string[] IChildID = new string[20];
-            string[] IChildDefID = new string[20];
-            string[] IChildLastID = new string[20];
-            int[] IChildLastIDListInt = new int[20];
+            string[] childNodesName = new string[21];
+            string[] childAttrName = new string[21];
+            string[] IChildVariablesName = new string[21];
+            string[] IChildXmlName = new string[21];
+            string[] IChildID = new string[21];
+            string[] IChildDefID = new string[21];
+            string[] IChildLastID = new string[21];
+            int[] IChildLastIDListInt = new int[21];
             CMxIntegerArray currentIChildValues = new CMxIntegerArray(20);
             short getIndex = 0;
             tPath tempCurPath = new tPath();
 
-            for (short i = 1; i < this.GetNumElements(this.getAttribID(curPath.curParent + ".VChild.List"),PrimitiveID ); i++)
+            for (short i = 1; i <= this.GetNumElements(this.getAttribID(curPath.curParent + ".VChild.List"),PrimitiveID ); i++)
             {
                 try
                 {
@@ -1701,10 +1694,8 @@ namespace ArchestrA.Toolkit.XMLSimpleWrapper
             tempCurPath.curPath = curPath.curPath;
             for ( short iChildIndex = 1; iChildIndex <= IChildlistsize; iChildIndex++)
             {
-                // Paths accumulate across iterations here, unlike loadComplexType, so later IChild
-                // slots get the names of earlier ones prepended.
-                tempCurPath.curPath = tempCurPath.curPath + "/" + childNodesName[iChildIndex].ToString();
-                tempCurPath.curParent = tempCurPath.curParent + "." + childAttrName[iChildIndex].ToString();
+                tempCurPath.curPath = curPath.curPath + "/" + childNodesName[iChildIndex].ToString();
+                tempCurPath.curParent = curPath.curParent + "." + childAttrName[iChildIndex].ToString();
                 currentIChildValues[iChildIndex] = 0;
                 this.SetValue(this.getAttribID(curPath.curParent + ".IChild.Count"),PrimitiveID , currentIChildValues);
                 this.SetValue(this.getAttribID(tempCurPath.curParent + ".Index"), PrimitiveID , 0);

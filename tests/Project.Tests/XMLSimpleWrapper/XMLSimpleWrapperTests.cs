@@ -30,12 +30,12 @@ namespace Project.Tests.XMLSimpleWrapper
             + "<Line><LineID>2</LineID><Qty>7</Qty><Price>20</Price></Line></Order>";
 
         /// <summary>A host with the object configured from Definition (attributes created), not started.</summary>
-        internal static Host Configured(int servicePort = 0)
+        internal static Host Configured(int servicePort = 0, string definition = Definition)
         {
             Host host = new Host(typeof(XMLSimpleWrapperRuntime).Assembly.Location, "XMLSimpleWrapper");
             host.Tagname = "XSW_" + Guid.NewGuid().ToString("N").Substring(0, 8);
             host.Execute("configtime");
-            host.Execute("set Cfg.XMLDefinition " + Definition);
+            host.Execute("set Cfg.XMLDefinition " + definition);
             host.Execute("set _Cfg.CreateAttributes true");
             // Without a service port: registrations go to a port where nothing listens.
             host.Execute("set Cfg.ServiceHostPort " + (servicePort != 0 ? servicePort : FreePort()));
@@ -104,7 +104,8 @@ namespace Project.Tests.XMLSimpleWrapper
         public void ConfigtimeCreatesTheDefinedAttributesAndDeletesThem()
         {
             Host host = Configured();
-            string[] created = Get(host, "_Cfg.CreatedAttributes").Split(',').Where(s => s != "").ToArray();
+            string first = Get(host, "_Cfg.CreatedAttributes");
+            string[] created = first.Split(',').Where(s => s != "").ToArray();
 
             Assert.Equal("True", Get(host, "Cfg.AttributesCreated"));
             Assert.Equal(30, created.Length);
@@ -121,6 +122,11 @@ namespace Project.Tests.XMLSimpleWrapper
             Assert.Equal("False", Get(host, "Cfg.AttributesCreated"));
             Assert.Null(host.Configtime.Attributes.Find("Order.Line.Qty"));
             Assert.DoesNotContain(Get(host, "_Cfg.CreatedAttributes").Split(','), s => s != "");
+
+            // Created again from slot 1, with a comment and text content in the definition.
+            host.Execute("set Cfg.XMLDefinition " + Definition.Replace("<Qty/>", "<!-- count --><Qty>5</Qty>"));
+            host.Execute("set _Cfg.CreateAttributes true");
+            Assert.Equal(first, Get(host, "_Cfg.CreatedAttributes"));
         }
 
         [Fact]
@@ -160,6 +166,40 @@ namespace Project.Tests.XMLSimpleWrapper
                 host.Execute("set Order.Line.LineID 3");
                 host.Execute("set Order.Line.Save true");
                 Assert.Contains("<Line><LineID>3</LineID><Qty>99</Qty><Price>10</Price></Line></Order>", Get(host, "Doc.XML"));
+                host.Execute("stop");
+            });
+        }
+
+        [Fact]
+        public void LastListSlotLoadsAndSavesAndAMissingElementClearsEachInstanceChild()
+        {
+            OnOwnThread(() =>
+            {
+                // Line in the last (20th) slot of Order's instance list.
+                string others = string.Concat(Enumerable.Range(1, 19).Select(i => "<I" + i + " _I=''><K _ID=''/></I" + i + ">"));
+                Host host = Configured(0, "<Order _I=''>" + others + "<Line _I=''><LineID _ID='' _Array=''/><Price _Array=''/></Line></Order>");
+                host.Execute("set Cfg.Use.LocalStorage false");
+                host.Execute("start");
+                host.Execute("set Doc.XML " + Document);
+                host.Execute("set Doc.UpdateAttributesFromXML true");
+                Assert.Equal("10,20", Get(host, "Order.Line.Price.ValueArray"));
+                host.Execute("set Order.Line.Price.ValueArray 11,21");
+                host.Execute("set Order.Line.Save.ArrayValues true");
+                Assert.Contains("<LineID>2</LineID><Qty>7</Qty><Price>21</Price>", Get(host, "Doc.XML"));
+                host.Execute("stop");
+
+                host = Configured(0, "<Order _I=''><OrderNo _ID=''/><Line _I=''><LineID _ID=''/><A _I=''><AID _ID=''/></A>"
+                    + "<B _I=''><BID _ID=''/><Val/></B></Line></Order>");
+                host.Execute("set Cfg.Use.LocalStorage false");
+                host.Execute("start");
+                host.Execute("set Doc.XML <Order><OrderNo>1</OrderNo><Line><LineID>L1</LineID><A><AID>a</AID></A><B><BID>b</BID><Val>x</Val></B></Line></Order>");
+                host.Execute("set Doc.UpdateAttributesFromXML true");
+                Assert.Equal("x", Get(host, "Order.Line.B.Val"));
+                host.Execute("scan 1");
+                host.Execute("set Doc.XML <Order><OrderNo>2</OrderNo></Order>");
+                host.Execute("set Doc.UpdateAttributesFromXML true");
+                Assert.Equal("", Get(host, "Order.Line.A.AID"));
+                Assert.Equal("", Get(host, "Order.Line.B.Val"));
                 host.Execute("stop");
             });
         }
@@ -315,6 +355,9 @@ namespace Project.Tests.XMLSimpleWrapper
                     ArchestraEditorFramework.aaBaseEditorForm editor = host.OpenEditor(out window);
                     TabControl tc = editor.MainTabControl;
                     tabs = tc.TabPages.Cast<TabPage>().Select(p => p.Text).ToArray();
+                    // Stored bytes give back only the object's own types.
+                    XMLSimpleWrapperEditor xswEditor = (XMLSimpleWrapperEditor)editor;
+                    Assert.Throws<System.Runtime.Serialization.SerializationException>(() => xswEditor.GetObject(xswEditor.StoreObject(new Version(1, 2))));
                     tc.SelectedTab = tc.TabPages.Cast<TabPage>().Single(p => p.Text == "XML Definition");
                     Application.DoEvents();
                     Control tree = editor.Controls.Find("xmlTree2", true).Single();
