@@ -89,9 +89,9 @@ namespace Project.Tests.XMLSimpleWrapper
                 throw new Exception("test body failed", error);
         }
 
-        internal static Host StartedWithDocument()
+        internal static Host StartedWithDocument(string definition = Definition)
         {
-            Host host = Configured();
+            Host host = Configured(0, definition);
             host.Execute("set Cfg.Use.LocalStorage false");
             host.Execute("start");
             host.Execute("scan 1");
@@ -177,11 +177,7 @@ namespace Project.Tests.XMLSimpleWrapper
             {
                 // Line in the last (20th) slot of Order's instance list.
                 string others = string.Concat(Enumerable.Range(1, 19).Select(i => "<I" + i + " _I=''><K _ID=''/></I" + i + ">"));
-                Host host = Configured(0, "<Order _I=''>" + others + "<Line _I=''><LineID _ID='' _Array=''/><Price _Array=''/></Line></Order>");
-                host.Execute("set Cfg.Use.LocalStorage false");
-                host.Execute("start");
-                host.Execute("set Doc.XML " + Document);
-                host.Execute("set Doc.UpdateAttributesFromXML true");
+                Host host = StartedWithDocument("<Order _I=''>" + others + "<Line _I=''><LineID _ID='' _Array=''/><Price _Array=''/></Line></Order>");
                 Assert.Equal("10,20", Get(host, "Order.Line.Price.ValueArray"));
                 host.Execute("set Order.Line.Price.ValueArray 11,21");
                 host.Execute("set Order.Line.Save.ArrayValues true");
