@@ -110,7 +110,7 @@ namespace XMLGrid
             {
                 if (curNames[i] == Name && row < dataGridView1.Rows.Count)
                 {
-                    return dataGridView1.Rows[row].Cells[i].Value.ToString();
+                    return Convert.ToString(dataGridView1.Rows[row].Cells[i].Value);
                 }
             }
             return "";
@@ -246,7 +246,7 @@ namespace XMLGrid
                 {
 
                     curNames.Add(dataGridView1.Columns[v.ColumnIndex].Name);
-                    curValues.Add(v.Value.ToString());
+                    curValues.Add(Convert.ToString(v.Value));
                 }
             }
             if ((OnSelectionChanged != null) && (!loadingGrid)) OnSelectionChanged();
@@ -275,7 +275,7 @@ namespace XMLGrid
 
         private void dataGridView1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Delete)//test for keyvalue
+            if (e.KeyCode == Keys.Delete && dataGridView1.AllowUserToDeleteRows && dataGridView1.CurrentRow != null && !dataGridView1.CurrentRow.IsNewRow)//test for keyvalue
             {//perform action if activated at the kay event
                 dataGridView1.Rows.RemoveAt(dataGridView1.CurrentRow.Index);//removes the current row from the grid
             }

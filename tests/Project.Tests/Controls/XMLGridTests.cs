@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 using XMLGrid;
 using Xunit;
@@ -35,6 +36,38 @@ namespace Project.Tests.Controls
                     view.CurrentCell = view.Rows[view.CurrentRow.Index == 0 ? 1 : 0].Cells[0];
                     Assert.True(selections > before);
                 }
+            }
+        }
+
+        [Fact]
+        public void NewRowReadsEmptyAndTheDeleteKeyKeepsToTheDeleteSetting()
+        {
+            using (Form form = new Form())
+            using (XMLGridControl grid = new XMLGridControl())
+            {
+                form.Controls.Add(grid);
+                form.Show();
+                grid.setXML("<List><Row><ID>PP1</ID></Row><Row><ID>PP2</ID></Row></List>");
+                DataGridView view = Helpers.Find<DataGridView>(grid);
+                grid.setGridLocking(true, true, true, false);
+                view.CurrentCell = view.Rows[2].Cells[0];
+                Assert.Equal("", grid.getCurrentValue("ID"));
+                Assert.Equal("", grid.getCurrentValue("ID", 2));
+
+                // Delete on the new row, with no current row and while deleting is off removes nothing.
+                MethodInfo keyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+                keyDown.Invoke(view, new object[] { new KeyEventArgs(Keys.Delete) });
+                view.CurrentCell = null;
+                keyDown.Invoke(view, new object[] { new KeyEventArgs(Keys.Delete) });
+                grid.setXML("<List><Row><ID>PP1</ID></Row><Row><ID>PP2</ID></Row></List>");
+                grid.setGridLocking(true, false, false, false);
+                view.CurrentCell = view.Rows[0].Cells[0];
+                keyDown.Invoke(view, new object[] { new KeyEventArgs(Keys.Delete) });
+                Assert.Equal(2, grid.rowCount);
+
+                grid.setGridLocking(true, false, true, false);
+                keyDown.Invoke(view, new object[] { new KeyEventArgs(Keys.Delete) });
+                Assert.Equal(1, grid.rowCount);
             }
         }
 
