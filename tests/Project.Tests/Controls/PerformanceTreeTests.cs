@@ -90,6 +90,9 @@ namespace Project.Tests.Controls
             using (PerformanceTree tree = new PerformanceTree())
             {
                 ToolStripItem status = Helpers.Find<StatusStrip>(tree).Items[0];
+                // All trees share the last error and only a changed text is raised: clear one that
+                // another test's tree left.
+                cglobal_Parameters.string_Last_Error = null;
                 tree.setLocalStorage("PP_" + Path.GetRandomFileName(), "XMLStorage", Address(XmlServiceHostRun.FreeTcpPort()), 8192);
                 tree.buildTree(true);
                 Assert.Empty(Shown(tree));
@@ -115,6 +118,10 @@ namespace Project.Tests.Controls
             using (XmlServiceHostRun x = new XmlServiceHostRun())
             using (PerformanceTree tree = new PerformanceTree())
             {
+                // The tree installed WinForms' context on this thread: Mono's HTTP client may post its
+                // completions there, and this thread waits in the call, so a busy machine ran into
+                // the 5 s timeouts.
+                System.Threading.SynchronizationContext.SetSynchronizationContext(null);
                 x.StartOnDatabase(db);
                 x.Client().SaveDocument("Tests", "PP1", "ProductionPerformance", "Running", "", "", Helpers.Document("Stored", "SR1"), "XMLStorage", "", "");
                 tree.setLocalStorage("PP1", "XMLStorage", PerformanceTreeTests.Address(x.ServicePort), 65536);
